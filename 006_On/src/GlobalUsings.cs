@@ -1,0 +1,2 @@
+global using MonoMod.RuntimeDetour;
+global using MonoMod.RuntimeDetour.HookGen;

@@ -1,0 +1,21 @@
+namespace IL.EntityStates.Bandit2.Weapon {
+    /// <summary>
+    /// The IL-editing counterpart of On.EntityStates.Bandit2.Weapon.EnterReload. Each event takes
+    /// an ILContext.Manipulator that rewrites the method body instead of wrapping the call.
+    /// </summary>
+    public static class EnterReload {
+        /// <summary>
+        /// This uses the same name, flags and empty parameter list as the On event, so both reach
+        /// the same parameterless OnEnter. The generic argument names the matching hook delegate
+        /// type. Unsubscribing needs the same manipulator instance that was added.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator OnEnter { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_FixedUpdate>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("FixedUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_FixedUpdate>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("FixedUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator GetMinimumInterruptPriority { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        /// <summary>
+        /// GetConstructor with Instance flags finds only the parameterless instance constructor, so
+        /// the static constructor is never edited through this event.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.EnterReload.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.EnterReload).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+    }
+}

@@ -1,0 +1,30 @@
+namespace IL.EntityStates.Bandit2.Weapon {
+    /// <summary>
+    /// The IL-editing counterpart for Reload. A manipulator changes the game's method body itself,
+    /// so On hooks that call orig reach the edited body.
+    /// </summary>
+    public static class Reload {
+        /// <summary>
+        /// This uses the same name, flags and empty parameter list as the On event, so the IL edit
+        /// and the On hook address the same parameterless OnEnter.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator OnEnter { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_FixedUpdate>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("FixedUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_FixedUpdate>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("FixedUpdate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        /// <summary>
+        /// The OnExit edit targets the parameterless instance overload only. Unmodify must receive
+        /// the manipulator instance that was passed to Modify.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator OnExit { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnExit>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnExit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_OnExit>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("OnExit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        /// <summary>
+        /// GiveStock is looked up the same way. The generic argument only ties the edit to the On
+        /// hook delegate type of the same name.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator GiveStock { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_GiveStock>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GiveStock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_GiveStock>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GiveStock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator GetMinimumInterruptPriority { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+        /// <summary>
+        /// GetConstructor with Instance flags finds the parameterless instance constructor, so this
+        /// event never reaches the static constructor.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.Bandit2.Weapon.Reload.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.Reload).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+    }
+}

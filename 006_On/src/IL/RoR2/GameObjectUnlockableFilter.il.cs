@@ -1,0 +1,37 @@
+using System;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace IL.RoR2
+{
+    /// <summary>
+    /// Each event here edits the instructions of the same target method that the matching On event
+    /// wraps. The lookup repeats the same binding flags and parameter types, and the On hook
+    /// delegate type is given as the type argument. A manipulator receives an ILContext for that
+    /// method and rewrites its body, so the change also shows when an On hook calls orig. Removal
+    /// goes through Unmodify and, as with On hooks, needs the same delegate instance that was
+    /// added.
+    /// </summary>
+    public static class GameObjectUnlockableFilter {
+        /// <summary>Event object to modify Start</summary>
+        public static event ILContext.Manipulator Start { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_Start>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_Start>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify ShouldShowGameObject</summary>
+        public static event ILContext.Manipulator ShouldShowGameObject { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_ShouldShowGameObject>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("ShouldShowGameObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_ShouldShowGameObject>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("ShouldShowGameObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify ctor</summary>
+        public static event ILContext.Manipulator ctor { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_ctor>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_ctor>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify UNetVersion</summary>
+        public static event ILContext.Manipulator UNetVersion { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_UNetVersion>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("UNetVersion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_UNetVersion>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("UNetVersion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify OnSerialize</summary>
+        public static event ILContext.Manipulator OnSerialize { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("OnSerialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter),typeof(bool)}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("OnSerialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter),typeof(bool)}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify OnDeserialize</summary>
+        public static event ILContext.Manipulator OnDeserialize { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("OnDeserialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader),typeof(bool)}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("OnDeserialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader),typeof(bool)}, null), (Delegate) value); } }
+
+        /// <summary>Event object to modify PreStartClient</summary>
+        public static event ILContext.Manipulator PreStartClient { add { HookEndpointManager.Modify<On.RoR2.GameObjectUnlockableFilter.hook_PreStartClient>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("PreStartClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } remove { HookEndpointManager.Unmodify<On.RoR2.GameObjectUnlockableFilter.hook_PreStartClient>((System.Reflection.MethodBase)typeof(global::RoR2.GameObjectUnlockableFilter).GetMethod("PreStartClient", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), (Delegate) value); } }
+    }
+}

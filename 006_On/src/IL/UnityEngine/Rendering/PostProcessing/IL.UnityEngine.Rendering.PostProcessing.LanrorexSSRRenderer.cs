@@ -1,0 +1,2 @@
+namespace IL.UnityEngine.Rendering.PostProcessing {
+}

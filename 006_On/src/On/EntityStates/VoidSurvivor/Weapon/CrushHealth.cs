@@ -1,0 +1,36 @@
+using EntityStates;
+using EntityStates.VoidSurvivor.Weapon;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace On.EntityStates.VoidSurvivor.Weapon
+{
+	/// <summary>
+	/// Only the constructor of the health crush variant can be hooked from here.
+	/// </summary>
+	public static class CrushHealth
+	{
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				// This binds the parameterless instance constructor, whether public or not.
+				HookEndpointManager.Add<hook_ctor>(typeof(global::EntityStates.VoidSurvivor.Weapon.CrushHealth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+			remove
+			{
+				// Removal requires the same delegate instance that was added.
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::EntityStates.VoidSurvivor.Weapon.CrushHealth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::EntityStates.VoidSurvivor.Weapon.CrushHealth self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::EntityStates.VoidSurvivor.Weapon.CrushHealth self);
+	}
+}

@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+namespace On.RoR2
+{
+	/// <summary>
+	/// Hook delegates for RoR2.ApplyForceOnStart. Start runs once per component, so a hook on it
+	/// fires once per instance.
+	/// </summary>
+	public static class ApplyForceOnStart
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Start(global::RoR2.ApplyForceOnStart self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RoR2.ApplyForceOnStart self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Start(orig_Start orig, global::RoR2.ApplyForceOnStart self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RoR2.ApplyForceOnStart self);
+	}
+}

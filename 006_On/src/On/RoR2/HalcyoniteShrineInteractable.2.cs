@@ -1,0 +1,20 @@
+namespace On.RoR2 {
+    public static partial class HalcyoniteShrineInteractable {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CalculateCredits(global::RoR2.HalcyoniteShrineInteractable self);
+        /// <summary>
+        /// The hook receives orig and the same instance. self stays an explicit first argument
+        /// because the target is an instance method.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CalculateCredits(orig_CalculateCredits orig, global::RoR2.HalcyoniteShrineInteractable self);
+        /// <summary>
+        /// If a hook skips orig, the original CalculateCredits body does not run for that call.
+        /// </summary>
+        public static event hook_CalculateCredits CalculateCredits {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CalculateCredits>(typeof(global::RoR2.HalcyoniteShrineInteractable).GetMethod("CalculateCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+            // Removal repeats the same lookup and must be given the same delegate that was added.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculateCredits>(typeof(global::RoR2.HalcyoniteShrineInteractable).GetMethod("CalculateCredits", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.RoR2.Networking{
+
+    public static partial class NetworkManagerSystem {
+
+        public static  partial class AddPlayerMessage {
+
+            /// <summary>
+            /// This attaches to AddPlayerMessage's parameterless constructor. Removal undoes it
+            /// only when given the same handler instance that was added.
+            /// </summary>
+            public static event cpn ctor{
+                add {
+                    HookEndpointManager.Add<cpn>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                }
+                remove {
+                    HookEndpointManager.Remove<cpn>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.Networking;
+
+namespace On.RoR2
+{
+	public static partial class PickupDropletController
+	{
+		/// <summary>
+		/// PreStartClient is a parameterless instance method. NonPublic is among the flags so a
+		/// non-public declaration is still found.
+		/// </summary>
+		public static event hook_PreStartClient PreStartClient
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_PreStartClient>(typeof(global::RoR2.PickupDropletController).GetMethod("PreStartClient", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_PreStartClient>(typeof(global::RoR2.PickupDropletController).GetMethod("PreStartClient", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
+			}
+		}
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_PreStartClient(global::RoR2.PickupDropletController self);
+		/// <summary>
+		/// Work done before calling orig runs ahead of the original client setup, and work done
+		/// after it runs afterwards.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.PickupDropletController self);
+	}
+}
