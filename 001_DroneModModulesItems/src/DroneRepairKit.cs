@@ -151,7 +151,7 @@ namespace DroneMod.Modules.Items
 
         internal static void CreatePurchaseEffect()
         {
-            indicator = Resources.Load<Sprite>("textures/miscicons/texWIPIcon.png");
+            indicator = Resources.Load<Sprite>("textures/miscicons/texWIPIcon");
         }
 
         internal static void FixedUpdate(EquipmentSlot self)

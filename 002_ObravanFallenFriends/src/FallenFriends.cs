@@ -122,7 +122,7 @@ namespace Obravan.FallenFriends
 			Print(player.playerCharacterMasterController.GetDisplayName() + "'s body prefab has been stored!");
 		}
 
-		private CharacterBody CharacterMaster_Respawn(On.RoR2.CharacterMaster.orig_Respawn orig, CharacterMaster self, Vector3 footPosition, Quaternion rotation)
+		private CharacterBody CharacterMaster_Respawn(On.RoR2.CharacterMaster.orig_Respawn orig, CharacterMaster self, Vector3 footPosition, Quaternion rotation, bool wasRevivedMidStage)
 		{
 			if (self.GetComponent<PlayerCharacterMasterController>() != null)
 			{
@@ -143,7 +143,7 @@ namespace Obravan.FallenFriends
 				}
 			}
 
-			CharacterBody orig2 = orig.Invoke(self, footPosition, rotation);
+			CharacterBody orig2 = orig.Invoke(self, footPosition, rotation, wasRevivedMidStage);
 
 			if (self.GetComponent<PlayerCharacterMasterController>() != null)
             {

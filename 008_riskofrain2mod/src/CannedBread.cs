@@ -11,8 +11,7 @@ using UnityEngine.Networking;
 namespace risk_of_rain_2_mod
 {
     /// <summary>
-    /// Never initialized by Main, so none of its hooks run. If init is called, it depends on
-    /// Ketchup.init having loaded the bundle first.
+    /// Initialized by Main after Ketchup.init, which loads the bundle it depends on.
     /// </summary>
     static class CannedBread
     {

@@ -14,7 +14,7 @@ namespace risk_of_rain_2_mod
     class Main : BaseUnityPlugin
     {
         /// <summary>
-        /// Only Ketchup is initialized here; CannedBread stays unregistered.
+        /// Ketchup is initialized first, then CannedBread, which reads Ketchup's bundle.
         /// </summary>
         public void Awake()
         {
@@ -22,6 +22,7 @@ namespace risk_of_rain_2_mod
             // Must run before anything reads Ketchup.resources, since this call is what loads the
             // bundle.
             Ketchup.init();
+            CannedBread.init();
         }
     }
 }

@@ -22,27 +22,27 @@ namespace IL
         /// Each add and remove resolves the method again by name and exact parameter list; if the
         /// game drops or changes that signature, the lookup yields null and the hook call fails.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Serialize { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_Serialize>(Method("Serialize", typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_Serialize>(Method("Serialize", typeof(byte[])), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator Serialize { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("Serialize", typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("Serialize", typeof(byte[])), value); }
         /// <summary>
         /// The int and byte array parameters are by reference, so MakeByRefType is required; plain
         /// types would not match and the lookup would return null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator EncodeUint{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_EncodeUint>(Method("EncodeUint", typeof(uint), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_EncodeUint>(Method("EncodeUint", typeof(uint), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); }
-        public static event MonoMod.Cil.ILContext.Manipulator EncodeString{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_EncodeString>(Method("EncodeString", typeof(string), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_EncodeString>(Method("EncodeString", typeof(string), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator EncodeUint{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("EncodeUint", typeof(uint), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("EncodeUint", typeof(uint), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator EncodeString{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("EncodeString", typeof(string), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("EncodeString", typeof(string), typeof(int).MakeByRefType(), typeof(byte[]).MakeByRefType()), value); }
         /// <summary>
         /// Deserialize takes the buffer and a uint, in that order; a different order or type finds
         /// no method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Deserialize{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_Deserialize>(Method("Deserialize", typeof(byte[]), typeof(uint)), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_Deserialize>(Method("Deserialize", typeof(byte[]), typeof(uint)), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator Deserialize{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("Deserialize", typeof(byte[]), typeof(uint)), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("Deserialize", typeof(byte[]), typeof(uint)), value); }
         /// <summary>
         /// DecodeUint and DecodeString share one signature and are told apart only by name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DecodeUint{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_DecodeUint>(Method("DecodeUint", typeof(int).MakeByRefType(), typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_DecodeUint>(Method("DecodeUint", typeof(int).MakeByRefType(), typeof(byte[])), value); }
-        public static event MonoMod.Cil.ILContext.Manipulator DecodeString{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_DecodeString>(Method("DecodeString", typeof(int).MakeByRefType(), typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_DecodeString>(Method("DecodeString", typeof(int).MakeByRefType(), typeof(byte[])), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator DecodeUint{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("DecodeUint", typeof(int).MakeByRefType(), typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("DecodeUint", typeof(int).MakeByRefType(), typeof(byte[])), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator DecodeString{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Method("DecodeString", typeof(int).MakeByRefType(), typeof(byte[])), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Method("DecodeString", typeof(int).MakeByRefType(), typeof(byte[])), value); }
         /// <summary>
         /// Only the parameterless constructor is targeted; overloads with parameters are never
         /// hooked.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ApplicationDataStruct.hook_ctor>(Constructor(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ApplicationDataStruct.hook_ctor>(Constructor(), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator ctor{ add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(Constructor(), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(Constructor(), value); }
     }
 }

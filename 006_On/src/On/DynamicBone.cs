@@ -80,9 +80,9 @@ namespace On
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetupParticles(global::On.DynamicBone.orig_SetupParticles orig, global::DynamicBone self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AppendParticles(global::DynamicBone self, UnityEngine.Transform b, int parentIndex, float boneLength);
+        public delegate void orig_AppendParticles(global::DynamicBone self, global::UnityEngine.Transform b, int parentIndex, float boneLength);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AppendParticles(global::On.DynamicBone.orig_AppendParticles orig, global::DynamicBone self, UnityEngine.Transform b, int parentIndex, float boneLength);
+        public delegate void hook_AppendParticles(global::On.DynamicBone.orig_AppendParticles orig, global::DynamicBone self, global::UnityEngine.Transform b, int parentIndex, float boneLength);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitTransforms(global::DynamicBone self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -108,9 +108,9 @@ namespace On
         /// return value replaces the mirrored vector that callers receive.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_MirrorVector(UnityEngine.Vector3 v, UnityEngine.Vector3 axis);
+        public delegate global::UnityEngine.Vector3 orig_MirrorVector(global::UnityEngine.Vector3 v, global::UnityEngine.Vector3 axis);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_MirrorVector(global::On.DynamicBone.orig_MirrorVector orig, UnityEngine.Vector3 v, UnityEngine.Vector3 axis);
+        public delegate global::UnityEngine.Vector3 hook_MirrorVector(global::On.DynamicBone.orig_MirrorVector orig, global::UnityEngine.Vector3 v, global::UnityEngine.Vector3 axis);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ApplyParticlesToTransforms(global::DynamicBone self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -311,11 +311,11 @@ namespace On
                 // The parameter types must stay in the target's declaration order: Transform, int,
                 // float. If the target's signature changes, this lookup stops matching, and the
                 // orig and hook delegates above must change with it.
-                HookEndpointManager.Add<global::On.DynamicBone.hook_AppendParticles>(typeof(global::DynamicBone).GetMethod("AppendParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Transform), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Add<global::On.DynamicBone.hook_AppendParticles>(typeof(global::DynamicBone).GetMethod("AppendParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Transform), typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<global::On.DynamicBone.hook_AppendParticles>(typeof(global::DynamicBone).GetMethod("AppendParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Transform), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Remove<global::On.DynamicBone.hook_AppendParticles>(typeof(global::DynamicBone).GetMethod("AppendParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Transform), typeof(int), typeof(float) }, null), value);
             }
         }
         public static event global::On.DynamicBone.hook_InitTransforms InitTransforms
@@ -390,11 +390,11 @@ namespace On
             {
                 // The type array must list both Vector3 parameters in declaration order. GetMethod
                 // matches the signature exactly and returns null when no method matches.
-                HookEndpointManager.Add<global::On.DynamicBone.hook_MirrorVector>(typeof(global::DynamicBone).GetMethod("MirrorVector", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Add<global::On.DynamicBone.hook_MirrorVector>(typeof(global::DynamicBone).GetMethod("MirrorVector", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<global::On.DynamicBone.hook_MirrorVector>(typeof(global::DynamicBone).GetMethod("MirrorVector", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Remove<global::On.DynamicBone.hook_MirrorVector>(typeof(global::DynamicBone).GetMethod("MirrorVector", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
         public static event global::On.DynamicBone.hook_ApplyParticlesToTransforms ApplyParticlesToTransforms

@@ -16,12 +16,12 @@ namespace On {
         /// Exists on detour Log_object_Object. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Log_object_Object(object message, UnityEngine.Object context);
+        public delegate void orig_Log_object_Object(object message, global::UnityEngine.Object context);
         /// <summary>
         /// Exists on detour Log_object_Object. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Log_object_Object(orig_Log_object_Object orig, object message, UnityEngine.Object context);
+        public delegate void hook_Log_object_Object(orig_Log_object_Object orig, object message, global::UnityEngine.Object context);
 
         /// <summary>
         /// Exists on detour Log_object. Call this to invoke the original method.
@@ -49,23 +49,23 @@ namespace On {
         /// Exists on detour LogFormat_Object_string_ObjectArray. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogFormat_Object_string_ObjectArray(UnityEngine.Object context, string message, object[] args);
+        public delegate void orig_LogFormat_Object_string_ObjectArray(global::UnityEngine.Object context, string message, object[] args);
         /// <summary>
         /// Exists on detour LogFormat_Object_string_ObjectArray. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogFormat_Object_string_ObjectArray(orig_LogFormat_Object_string_ObjectArray orig, UnityEngine.Object context, string message, object[] args);
+        public delegate void hook_LogFormat_Object_string_ObjectArray(orig_LogFormat_Object_string_ObjectArray orig, global::UnityEngine.Object context, string message, object[] args);
 
         /// <summary>
         /// Exists on detour LogWarning_object_Object. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogWarning_object_Object(object message, UnityEngine.Object context);
+        public delegate void orig_LogWarning_object_Object(object message, global::UnityEngine.Object context);
         /// <summary>
         /// Exists on detour LogWarning_object_Object. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogWarning_object_Object(orig_LogWarning_object_Object orig, object message, UnityEngine.Object context);
+        public delegate void hook_LogWarning_object_Object(orig_LogWarning_object_Object orig, object message, global::UnityEngine.Object context);
 
         /// <summary>
         /// Exists on detour LogWarning_object. Call this to invoke the original method.
@@ -93,23 +93,23 @@ namespace On {
         /// Exists on detour LogWarningFormat_Object_string_ObjectArray. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogWarningFormat_Object_string_ObjectArray(UnityEngine.Object context, string message, object[] args);
+        public delegate void orig_LogWarningFormat_Object_string_ObjectArray(global::UnityEngine.Object context, string message, object[] args);
         /// <summary>
         /// Exists on detour LogWarningFormat_Object_string_ObjectArray. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogWarningFormat_Object_string_ObjectArray(orig_LogWarningFormat_Object_string_ObjectArray orig, UnityEngine.Object context, string message, object[] args);
+        public delegate void hook_LogWarningFormat_Object_string_ObjectArray(orig_LogWarningFormat_Object_string_ObjectArray orig, global::UnityEngine.Object context, string message, object[] args);
 
         /// <summary>
         /// Exists on detour LogError_object_Object. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogError_object_Object(object message, UnityEngine.Object context);
+        public delegate void orig_LogError_object_Object(object message, global::UnityEngine.Object context);
         /// <summary>
         /// Exists on detour LogError_object_Object. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogError_object_Object(orig_LogError_object_Object orig, object message, UnityEngine.Object context);
+        public delegate void hook_LogError_object_Object(orig_LogError_object_Object orig, object message, global::UnityEngine.Object context);
 
         /// <summary>
         /// Exists on detour LogError_object. Call this to invoke the original method.
@@ -137,23 +137,23 @@ namespace On {
         /// Exists on detour LogErrorFormat_Object_string_ObjectArray. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogErrorFormat_Object_string_ObjectArray(UnityEngine.Object context, string message, object[] args);
+        public delegate void orig_LogErrorFormat_Object_string_ObjectArray(global::UnityEngine.Object context, string message, object[] args);
         /// <summary>
         /// Exists on detour LogErrorFormat_Object_string_ObjectArray. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogErrorFormat_Object_string_ObjectArray(orig_LogErrorFormat_Object_string_ObjectArray orig, UnityEngine.Object context, string message, object[] args);
+        public delegate void hook_LogErrorFormat_Object_string_ObjectArray(orig_LogErrorFormat_Object_string_ObjectArray orig, global::UnityEngine.Object context, string message, object[] args);
 
         /// <summary>
         /// Exists on detour LogAssertion_object_Object. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogAssertion_object_Object(object message, UnityEngine.Object context);
+        public delegate void orig_LogAssertion_object_Object(object message, global::UnityEngine.Object context);
         /// <summary>
         /// Exists on detour LogAssertion_object_Object. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogAssertion_object_Object(orig_LogAssertion_object_Object orig, object message, UnityEngine.Object context);
+        public delegate void hook_LogAssertion_object_Object(orig_LogAssertion_object_Object orig, object message, global::UnityEngine.Object context);
 
         /// <summary>
         /// Exists on detour LogAssertion_object. Call this to invoke the original method.
@@ -181,23 +181,23 @@ namespace On {
         /// Exists on detour LogAssertion_UnityEngineObject_string_ObjectArray. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogAssertion_UnityEngineObject_string_ObjectArray(UnityEngine.Object context, string message, object[] args);
+        public delegate void orig_LogAssertion_UnityEngineObject_string_ObjectArray(global::UnityEngine.Object context, string message, object[] args);
         /// <summary>
         /// Exists on detour LogAssertion_UnityEngineObject_string_ObjectArray. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogAssertion_UnityEngineObject_string_ObjectArray(orig_LogAssertion_UnityEngineObject_string_ObjectArray orig, UnityEngine.Object context, string message, object[] args);
+        public delegate void hook_LogAssertion_UnityEngineObject_string_ObjectArray(orig_LogAssertion_UnityEngineObject_string_ObjectArray orig, global::UnityEngine.Object context, string message, object[] args);
 
         /// <summary>
         /// Exists on detour LogException_Exception_Object. Call this to invoke the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LogException_Exception_Object(System.Exception e, UnityEngine.Object context);
+        public delegate void orig_LogException_Exception_Object(System.Exception e, global::UnityEngine.Object context);
         /// <summary>
         /// Exists on detour LogException_Exception_Object. Implement this as detour to intercept calls to the original method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LogException_Exception_Object(orig_LogException_Exception_Object orig, System.Exception e, UnityEngine.Object context);
+        public delegate void hook_LogException_Exception_Object(orig_LogException_Exception_Object orig, System.Exception e, global::UnityEngine.Object context);
 
         /// <summary>
         /// Exists on detour LogException_Exception. Call this to invoke the original method.
@@ -235,12 +235,12 @@ namespace On {
             // types, and that null is passed straight to Add. The flags include NonPublic, so the
             // lookup still finds the method if it is not public, and Static, so it only finds
             // static methods.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_object_Object>(typeof(global::FastDebug).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_object_Object>(typeof(global::FastDebug).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
             // Remove has to resolve the same method as Add, so this type array must stay identical
             // to the one on the add line. It also needs the very same delegate instance that was
             // added. A handler written as a new lambda at removal time is a different instance and
             // is not detached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_object_Object>(typeof(global::FastDebug).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_object_Object>(typeof(global::FastDebug).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>
@@ -277,10 +277,10 @@ namespace On {
             // In this overload the context comes first: (UnityEngine.Object, string, object[]).
             // This differs from Log, where the context comes second. The delegate parameter order
             // follows this array, so reordering either side breaks the match.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
             // This mirrors the add line's three-type array. A mismatch would leave the handler
             // attached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
         }
 
         /// <summary>
@@ -290,10 +290,10 @@ namespace On {
             // LogWarning with a context is chosen by (object, UnityEngine.Object).
             // UnityEngine.Object is the engine's base object type, not System.Object. Swapping
             // them would select nothing or a different overload.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarning_object_Object>(typeof(global::FastDebug).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarning_object_Object>(typeof(global::FastDebug).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
             // This uses the same lookup as the add line so the removal targets the identical
             // method.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarning_object_Object>(typeof(global::FastDebug).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarning_object_Object>(typeof(global::FastDebug).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>
@@ -323,9 +323,9 @@ namespace On {
         public static event hook_LogWarningFormat_Object_string_ObjectArray LogWarningFormat_Object_string_ObjectArray {
             // This is the context-first LogWarningFormat overload: (UnityEngine.Object, string,
             // object[]).
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarningFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogWarningFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarningFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogWarningFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
             // This mirrors the add line so the same overload is unhooked.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarningFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogWarningFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarningFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogWarningFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
         }
 
         /// <summary>
@@ -333,9 +333,9 @@ namespace On {
         /// </summary>
         public static event hook_LogError_object_Object LogError_object_Object {
             // LogError with a context, matched by (object, UnityEngine.Object).
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogError_object_Object>(typeof(global::FastDebug).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogError_object_Object>(typeof(global::FastDebug).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
             // This uses the same lookup as the add line.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogError_object_Object>(typeof(global::FastDebug).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogError_object_Object>(typeof(global::FastDebug).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>
@@ -364,9 +364,9 @@ namespace On {
         /// </summary>
         public static event hook_LogErrorFormat_Object_string_ObjectArray LogErrorFormat_Object_string_ObjectArray {
             // The context-first LogErrorFormat overload: (UnityEngine.Object, string, object[]).
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogErrorFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogErrorFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogErrorFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogErrorFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
             // This mirrors the add line.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogErrorFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogErrorFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogErrorFormat_Object_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogErrorFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
         }
 
         /// <summary>
@@ -376,9 +376,9 @@ namespace On {
             // LogAssertion with a context, matched by (object, UnityEngine.Object). The name
             // LogAssertion is also used by the three-argument overload hooked further down, so the
             // type array alone separates them.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAssertion_object_Object>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAssertion_object_Object>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
             // This uses the same lookup as the add line.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAssertion_object_Object>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(UnityEngine.Object) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAssertion_object_Object>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>
@@ -411,9 +411,9 @@ namespace On {
             // LogAssertionFormat, with (UnityEngine.Object, string, object[]). The name string and
             // the type array together decide the target. Editing either one independently points
             // the hook at a different method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAssertion_UnityEngineObject_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAssertion_UnityEngineObject_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
             // This must repeat both the method name and the type array from the add line.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAssertion_UnityEngineObject_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAssertion_UnityEngineObject_string_ObjectArray>(typeof(global::FastDebug).GetMethod("LogAssertion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.Object), typeof(string), typeof(object[]) }, null), value);
         }
 
         /// <summary>
@@ -423,9 +423,9 @@ namespace On {
             // LogException with a context, matched by (System.Exception, UnityEngine.Object). The
             // global:: qualifier keeps System from being resolved relative to an enclosing
             // namespace. The hook receives the exception object itself, not a message.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogException_Exception_Object>(typeof(global::FastDebug).GetMethod("LogException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(UnityEngine.Object) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogException_Exception_Object>(typeof(global::FastDebug).GetMethod("LogException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(global::UnityEngine.Object) }, null), value);
             // This uses the same lookup as the add line.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogException_Exception_Object>(typeof(global::FastDebug).GetMethod("LogException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(UnityEngine.Object) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogException_Exception_Object>(typeof(global::FastDebug).GetMethod("LogException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception), typeof(global::UnityEngine.Object) }, null), value);
         }
 
         /// <summary>

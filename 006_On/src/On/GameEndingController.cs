@@ -8,7 +8,7 @@ namespace RoR2
     /// The hook receives orig so it can run the original behaviour before, after or instead of its
     /// own code.
     /// </summary>
-    public static class GameEndingController 
+    public static partial class GameEndingController 
     {
         /// <summary>
         /// These delegates are hidden from IntelliSense but stay public, because hook signatures
@@ -124,7 +124,7 @@ namespace RoR2
         /// These nested classes mirror the state types nested in RoR2.GameEndingController. A hook
         /// on one state type does not reach the others.
         /// </summary>
-        public static class GameEndingControllerBaseState 
+        public static partial class GameEndingControllerBaseState 
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnEnter(global::RoR2.GameEndingController.GameEndingControllerBaseState self);
@@ -167,7 +167,7 @@ namespace RoR2
         /// Only the constructor can be hooked for this state. Its other members have no events
         /// here.
         /// </summary>
-        public static class EndingCutsceneState 
+        public static partial class EndingCutsceneState 
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.GameEndingController.EndingCutsceneState self);
@@ -186,7 +186,7 @@ namespace RoR2
                 }
             }
         }
-        public static class CreditsState 
+        public static partial class CreditsState 
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.GameEndingController.CreditsState self);
@@ -205,7 +205,7 @@ namespace RoR2
                 }
             }
         }
-        public static class PostGameReportState 
+        public static partial class PostGameReportState 
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.GameEndingController.PostGameReportState self);

@@ -10,40 +10,15 @@ namespace On
             /// original body only if it invokes that delegate, so a hook that never calls orig
             /// replaces the method entirely.
             /// </summary>
-            public static class NukeSojourn
+            public static partial class NukeSojourn
             {
-                /// <summary>
-                /// EditorBrowsableState.Never hides these types from IntelliSense completion, but
-                /// they stay public and usable by name. Every delegate in this file carries the
-                /// same attribute.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnBodyRequirementBroken(orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnBodyRequirementMet(orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_cctor(orig_cctor orig);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Seeker.NukeSojourn self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_cctor();
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Achievements.Seeker.NukeSojourn self);
                 /// <summary>
                 /// Inside the nested server-side classes, hook types take original_ delegates
                 /// rather than orig_ ones. A hook written for this class must accept original_X as
                 /// its first parameter, because orig_X is private and cannot be named outside the
                 /// class.
                 /// </summary>
-                public static class NukeSojournServerAchievement
+                public static partial class NukeSojournServerAchievement
                 {
                     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void hook_GlobalEventManager_onServerDamageDealt(original_GlobalEventManager_onServerDamageDealt orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self, global::RoR2.DamageReport report);
@@ -145,52 +120,17 @@ namespace On
                 }
             }
             /// <summary>
-            /// Only the body-index lookup and the constructor have delegate types in this class. It
-            /// has no cctor or requirement-met and requirement-broken types.
-            /// </summary>
-            public static class SeekerClearGameMonsoonAchievement
-            {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Seeker.SeekerClearGameMonsoonAchievement self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Seeker.SeekerClearGameMonsoonAchievement self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Seeker.SeekerClearGameMonsoonAchievement self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Achievements.Seeker.SeekerClearGameMonsoonAchievement self);
-            }
-            /// <summary>
             /// Holds delegate types for RoR2.Achievements.Seeker.SeekerPerfect20Meditation. It
             /// follows the same hook_/orig_ pairing as the other Seeker classes.
             /// </summary>
-            public static class SeekerPerfect20Meditation
+            public static partial class SeekerPerfect20Meditation
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnBodyRequirementBroken(orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnBodyRequirementMet(orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_cctor(orig_cctor orig);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_cctor();
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation self);
                 /// <summary>
                 /// As in the other nested server classes, hook_ types here take the public
                 /// original_ delegates, and the private orig_ types are not used in any hook
                 /// signature.
                 /// </summary>
-                public static class SeekerPerfect20MeditationServerAchievement
+                public static partial class SeekerPerfect20MeditationServerAchievement
                 {
                     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void hook_OnInstall(original_OnInstall orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);

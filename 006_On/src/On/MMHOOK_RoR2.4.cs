@@ -281,7 +281,7 @@ namespace On {
             /// <summary>
             /// A static class that allows managing On.RoR2.Modding.LegacyModContentPackProvider events.
             /// </summary>
-            public static class LegacyModContentPackProvider {
+            public static partial class LegacyModContentPackProvider {
                 /// <summary>
                 /// Defines a LegacyModContentPackProvider content pack provider registration hook.
                 /// </summary>
@@ -291,101 +291,12 @@ namespace On {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_AddContentPackProvider(orig_AddContentPackProvider orig, global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider);
                 /// <summary>
-                /// Defines a LegacyModContentPackProvider.FinalizeAsync hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator hook_FinalizeAsync(orig_FinalizeAsync orig, global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.FinalizeAsyncArgs args);
-                /// <summary>
-                /// Defines a LegacyModContentPackProvider.GenerateContentPackAsync hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator hook_GenerateContentPackAsync(orig_GenerateContentPackAsync orig, global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.GetContentPackAsyncArgs args);
-                /// <summary>
-                /// Defines a LegacyModContentPackProvider.LoadStaticContentAsync hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator hook_LoadStaticContentAsync(orig_LoadStaticContentAsync orig, global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.LoadStaticContentAsyncArgs args);
-                /// <summary>
-                /// Defines a LegacyModContentPackProvider static constructor hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_cctor(orig_cctor orig);
-                /// <summary>
-                /// Defines a LegacyModContentPackProvider constructor hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Modding.LegacyModContentPackProvider self);
-                /// <summary>
                 /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider content pack provider registration method.
                 /// </summary>
                 /// <param name="self">The self instance.</param>
                 /// <param name="addContentPackProvider">The addContentPackProvider parameter.</param>
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_AddContentPackProvider(global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider.FinalizeAsync method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator orig_FinalizeAsync(global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.FinalizeAsyncArgs args);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider.GenerateContentPackAsync method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator orig_GenerateContentPackAsync(global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.GetContentPackAsyncArgs args);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider.LoadStaticContentAsync method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                /// <param name="args">The args parameter.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Collections.IEnumerator orig_LoadStaticContentAsync(global::RoR2.Modding.LegacyModContentPackProvider self, global::RoR2.ContentManagement.LoadStaticContentAsyncArgs args);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider static constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_cctor();
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.LegacyModContentPackProvider constructor.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Modding.LegacyModContentPackProvider self);
-            }
-            /// <summary>
-            /// A static class that allows managing On.RoR2.Modding.RoR2Mod events.
-            /// </summary>
-            public static class RoR2Mod {
-                /// <summary>
-                /// Defines a RoR2Mod constructor hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                /// <param name="mod">The mod parameter.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Modding.RoR2Mod self, global::RoR2.Modding.Mod mod);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Modding.RoR2Mod constructor.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                /// <param name="mod">The mod parameter.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Modding.RoR2Mod self, global::RoR2.Modding.Mod mod);
             }
         }
     }
@@ -719,37 +630,6 @@ namespace On {
                 /// <param name="self">The self instance.</param>
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::RoR2.Navigation.BroadNavigationSystem self);
-            }
-            /// <summary>
-            /// A static class that allows managing On.RoR2.Navigation.DisableWithGate events.
-            /// </summary>
-            public static class DisableWithGate {
-                /// <summary>
-                /// Defines a DisableWithGate.Start hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_Start(orig_Start orig, global::RoR2.Navigation.DisableWithGate self);
-                /// <summary>
-                /// Defines a DisableWithGate constructor hook.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.Navigation.DisableWithGate self);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Navigation.DisableWithGate.Start method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_Start(global::RoR2.Navigation.DisableWithGate self);
-                /// <summary>
-                /// Defines the logic to call the original On.RoR2.Navigation.DisableWithGate constructor.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.Navigation.DisableWithGate self);
             }
             /// <summary>
             /// A static class that allows managing On.RoR2.Navigation.GateStateSetter events.

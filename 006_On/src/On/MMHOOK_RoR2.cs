@@ -83,8 +83,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Average_refVector3_refVector3
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Average_refVector3_refVector3>(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Average_refVector3_refVector3>(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
 		}
 		/// <summary>
 		/// The three-argument ref overload is resolved separately. A manipulator attached here does
@@ -92,8 +92,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Average_refVector3_refVector3_refVector3
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Average_refVector3_refVector3_refVector3>(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Average_refVector3_refVector3_refVector3>(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Average", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
 		}
 		/// <summary>
 		/// The Int32 parameter types must match exactly. GetMethod performs no widening, so an
@@ -101,8 +101,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IntDivCeil
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_IntDivCeil>(typeof(global::HGMath).GetMethod("IntDivCeil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_IntDivCeil>(typeof(global::HGMath).GetMethod("IntDivCeil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("IntDivCeil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("IntDivCeil", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); }
 		}
 		/// <summary>
 		/// The UInt32 and Byte variants below are distinct methods with their own hooks. Editing
@@ -110,23 +110,23 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator UintSafeSubtract
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_UintSafeSubtract>(typeof(global::HGMath).GetMethod("UintSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_UintSafeSubtract>(typeof(global::HGMath).GetMethod("UintSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("UintSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("UintSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
 		}
 		public static event ILContext.Manipulator UintSafeAdd
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_UintSafeAdd>(typeof(global::HGMath).GetMethod("UintSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_UintSafeAdd>(typeof(global::HGMath).GetMethod("UintSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("UintSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("UintSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
 		}
 		public static event ILContext.Manipulator ByteSafeSubtract
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_ByteSafeSubtract>(typeof(global::HGMath).GetMethod("ByteSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_ByteSafeSubtract>(typeof(global::HGMath).GetMethod("ByteSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("ByteSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("ByteSafeSubtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
 		}
 		public static event ILContext.Manipulator ByteSafeAdd
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_ByteSafeAdd>(typeof(global::HGMath).GetMethod("ByteSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_ByteSafeAdd>(typeof(global::HGMath).GetMethod("ByteSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("ByteSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("ByteSafeAdd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Byte), typeof(System.Byte) }, null), value); }
 		}
 		/// <summary>
 		/// The Remap overloads differ only in parameter types: five Vector3 values here, one
@@ -135,13 +135,13 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Remap_Vector3_Vector3_Vector3_Vector3_Vector3
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Remap_Vector3_Vector3_Vector3_Vector3_Vector3>(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Remap_Vector3_Vector3_Vector3_Vector3_Vector3>(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
 		}
 		public static event ILContext.Manipulator Remap_Vector3_float_float_float_float
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Remap_Vector3_float_float_float_float>(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Remap_Vector3_float_float_float_float>(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
 		}
 		/// <summary>
 		/// There are four Clamp overloads (float, int, uint, Vector3) plus a mixed Vector3/float
@@ -149,28 +149,28 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Clamp_float_float_float
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Clamp_float_float_float>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Clamp_float_float_float>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Single) }, null), value); }
 		}
 		public static event ILContext.Manipulator Clamp_int_int_int
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Clamp_int_int_int>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Clamp_int_int_int>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); }
 		}
 		public static event ILContext.Manipulator Clamp_uint_uint_uint
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Clamp_uint_uint_uint>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Clamp_uint_uint_uint>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.UInt32), typeof(System.UInt32), typeof(System.UInt32) }, null), value); }
 		}
 		public static event ILContext.Manipulator Clamp_Vector3_Vector3_Vector3
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Clamp_Vector3_Vector3_Vector3>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Clamp_Vector3_Vector3_Vector3>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
 		}
 		public static event ILContext.Manipulator Clamp_Vector3_float_float
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Clamp_Vector3_float_float>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Clamp_Vector3_float_float>(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Clamp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(System.Single), typeof(System.Single) }, null), value); }
 		}
 		/// <summary>
 		/// IsVectorNaN takes its Vector3 by value, while IsVectorValid below takes it by ref. Each
@@ -178,18 +178,18 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IsVectorNaN
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_IsVectorNaN>(typeof(global::HGMath).GetMethod("IsVectorNaN", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_IsVectorNaN>(typeof(global::HGMath).GetMethod("IsVectorNaN", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("IsVectorNaN", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("IsVectorNaN", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3) }, null), value); }
 		}
 		public static event ILContext.Manipulator IsVectorValid
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_IsVectorValid>(typeof(global::HGMath).GetMethod("IsVectorValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType() }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_IsVectorValid>(typeof(global::HGMath).GetMethod("IsVectorValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType() }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("IsVectorValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType() }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("IsVectorValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType() }, null), value); }
 		}
 		public static event ILContext.Manipulator Overshoots
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_Overshoots>(typeof(global::HGMath).GetMethod("Overshoots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_Overshoots>(typeof(global::HGMath).GetMethod("Overshoots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("Overshoots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("Overshoots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }, null), value); }
 		}
 		/// <summary>
 		/// All three TriangleArea parameters are by ref. Dropping MakeByRefType on any one of them
@@ -197,8 +197,8 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator TriangleArea
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_TriangleArea>(typeof(global::HGMath).GetMethod("TriangleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_TriangleArea>(typeof(global::HGMath).GetMethod("TriangleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("TriangleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("TriangleArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType() }, null), value); }
 		}
 		/// <summary>
 		/// The radius and area conversions each take a single Single. Their hooks are independent,
@@ -206,13 +206,13 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator CircleRadiusToArea
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_CircleRadiusToArea>(typeof(global::HGMath).GetMethod("CircleRadiusToArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_CircleRadiusToArea>(typeof(global::HGMath).GetMethod("CircleRadiusToArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("CircleRadiusToArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("CircleRadiusToArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
 		}
 		public static event ILContext.Manipulator CircleAreaToRadius
 		{
-			add { HookEndpointManager.Modify<On.HGMath.hook_CircleAreaToRadius>(typeof(global::HGMath).GetMethod("CircleAreaToRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
-			remove { HookEndpointManager.Unmodify<On.HGMath.hook_CircleAreaToRadius>(typeof(global::HGMath).GetMethod("CircleAreaToRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
+			add { HookEndpointManager.Modify(typeof(global::HGMath).GetMethod("CircleAreaToRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
+			remove { HookEndpointManager.Unmodify(typeof(global::HGMath).GetMethod("CircleAreaToRadius", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Single) }, null), value); }
 		}
 	}
 }

@@ -17,8 +17,8 @@ namespace IL.EntityStates
 	{
 		/// <summary>
 		/// Each IL event here rewrites the body of the matching EntityStates.ShockState method
-		/// through MonoMod. The On hook delegate type is passed only as the generic argument, so
-		/// that IL edits and On hooks target the same method.
+		/// through MonoMod. There is no On hook delegate type for it, so the
+		/// non-generic Modify and Unmodify are used.
 		/// </summary>
 		public static event ILContext.Manipulator OnEnter
 		{
@@ -27,13 +27,13 @@ namespace IL.EntityStates
 				// The empty Type array selects the parameterless OnEnter overload only. Public,
 				// NonPublic and Instance together let a private override be found while static
 				// methods are excluded.
-				HookEndpointManager.Modify<On.EntityStates.ShockState.hook_OnEnter>(typeof(global::EntityStates.ShockState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ShockState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 			remove
 			{
 				// Unmodify must receive the same manipulator delegate that was added, or the edit
 				// stays in place.
-				HookEndpointManager.Unmodify<On.EntityStates.ShockState.hook_OnEnter>(typeof(global::EntityStates.ShockState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ShockState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
 
@@ -44,11 +44,11 @@ namespace IL.EntityStates
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.ShockState.hook_FixedUpdate>(typeof(global::EntityStates.ShockState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ShockState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.ShockState.hook_FixedUpdate>(typeof(global::EntityStates.ShockState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ShockState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
 
@@ -56,11 +56,11 @@ namespace IL.EntityStates
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.ShockState.hook_OnExit>(typeof(global::EntityStates.ShockState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ShockState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.ShockState.hook_OnExit>(typeof(global::EntityStates.ShockState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ShockState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace IL.EntityStates
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.ShockState.hook_PlayShockAnimation>(typeof(global::EntityStates.ShockState).GetMethod("PlayShockAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ShockState).GetMethod("PlayShockAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.ShockState.hook_PlayShockAnimation>(typeof(global::EntityStates.ShockState).GetMethod("PlayShockAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ShockState).GetMethod("PlayShockAnimation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
 
@@ -88,11 +88,11 @@ namespace IL.EntityStates
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.ShockState.hook_ctor>(typeof(global::EntityStates.ShockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ShockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.ShockState.hook_ctor>(typeof(global::EntityStates.ShockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ShockState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
 	}

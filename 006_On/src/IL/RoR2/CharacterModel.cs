@@ -603,13 +603,13 @@ namespace IL.RoR2
                 // Manipulators on the UpdateOverlayStates event edit only that method's own body
                 // and never reach this one. The string must match character for character, numeric
                 // suffix included, or GetMethod returns null.
-                HookEndpointManager.Modify<On.RoR2.CharacterModel.hook_SetOverlayFlag>(typeof(global::RoR2.CharacterModel).GetMethod("<UpdateOverlayStates>g__SetOverlayFlag|157_0", InstanceFlags, null, new Type[] { typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoR2.CharacterModel).GetMethod("<UpdateOverlayStates>g__SetOverlayFlag|157_0", InstanceFlags, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
                 // Unmodify repeats the exact literal name, flags and parameter list used on add,
                 // so it resolves to the same method the manipulator was registered on.
-                HookEndpointManager.Unmodify<On.RoR2.CharacterModel.hook_SetOverlayFlag>(typeof(global::RoR2.CharacterModel).GetMethod("<UpdateOverlayStates>g__SetOverlayFlag|157_0", InstanceFlags, null, new Type[] { typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoR2.CharacterModel).GetMethod("<UpdateOverlayStates>g__SetOverlayFlag|157_0", InstanceFlags, null, new Type[] { typeof(int), typeof(bool) }, null), value);
             }
         }
 

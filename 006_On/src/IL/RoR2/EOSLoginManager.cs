@@ -293,12 +293,12 @@ namespace IL.RoR2
                 // The string must match the member name exactly as it exists in the game type. If
                 // that name changes, this lookup fails even though AttemptConnectLogin itself is
                 // unchanged.
-                HookEndpointManager.Modify<On.RoR2.EOSLoginManager.bft>((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_0", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_0", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
                             typeof(Epic.OnlineServices.Connect.LoginCallbackInfo).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.EOSLoginManager.bft>((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_0", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_0", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
                             typeof(Epic.OnlineServices.Connect.LoginCallbackInfo).MakeByRefType()}, null), value);
             }
         }
@@ -314,14 +314,14 @@ namespace IL.RoR2
             {
                 // The parameter type is what separates this target from b__34_0. If the two
                 // literal names were swapped, neither lookup would match its parameter list.
-                HookEndpointManager.Modify<On.RoR2.EOSLoginManager.bfv>((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_1", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_1", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
                             typeof(Epic.OnlineServices.Connect.CreateUserCallbackInfo).MakeByRefType()}, null), value);
             }
             remove
             {
                 // The remove accessor repeats the same literal and parameter type. Editing only
                 // one side leaves the add and remove accessors pointing at different targets.
-                HookEndpointManager.Unmodify<On.RoR2.EOSLoginManager.bfv>((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_1", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::RoR2.EOSLoginManager).GetMethod("<AttemptConnectLogin>b__34_1", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), null, new System.Type[] {
                             typeof(Epic.OnlineServices.Connect.CreateUserCallbackInfo).MakeByRefType()}, null), value);
             }
         }

@@ -4,7 +4,7 @@ namespace IL.RoR2 {
     using System;
     using System.Reflection;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Each event here rewrites the instructions of one RoR2.EclipseRun member. Adding a handler
@@ -87,8 +87,8 @@ namespace IL.RoR2 {
             // this exact metadata name, and the part after the bar belongs to that name. If the
             // string differs by a single character, the lookup finds nothing. The string must stay
             // identical in both accessors.
-            add => HookEndpointManager.Modify<global::On.RoR2.EclipseRun.hook_OverrideRuleChoices_FindRuleForArtifact>((MethodBase)typeof(global::RoR2.EclipseRun).GetMethod("<OverrideRuleChoices>g__FindRuleForArtifact|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.ArtifactIndex) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<global::On.RoR2.EclipseRun.hook_OverrideRuleChoices_FindRuleForArtifact>((MethodBase)typeof(global::RoR2.EclipseRun).GetMethod("<OverrideRuleChoices>g__FindRuleForArtifact|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.ArtifactIndex) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.EclipseRun).GetMethod("<OverrideRuleChoices>g__FindRuleForArtifact|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.ArtifactIndex) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.EclipseRun).GetMethod("<OverrideRuleChoices>g__FindRuleForArtifact|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.ArtifactIndex) }, null), (Delegate)value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator UNetVersion { 

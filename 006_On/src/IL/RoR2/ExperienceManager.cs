@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
+using HookGen = MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.RoR2
 {
@@ -151,8 +152,8 @@ namespace IL.RoR2
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookGen.HookEndpointManager.Modify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageCtor>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-                remove => HookGen.HookEndpointManager.Unmodify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageCtor>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                add => HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Serialize
@@ -160,11 +161,11 @@ namespace IL.RoR2
                 // Serialize and Deserialize are matched by their NetworkWriter and NetworkReader
                 // parameter. A change on one side of the wire format usually needs a matching
                 // change on the other.
-                add => HookGen.HookEndpointManager.Modify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageSerialize>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Serialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                add => HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Serialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::UnityEngine.Networking.NetworkWriter)
                 }, null), value);
-                remove => HookGen.HookEndpointManager.Unmodify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageSerialize>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Serialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                remove => HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Serialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::UnityEngine.Networking.NetworkWriter)
                 }, null), value);
@@ -172,11 +173,11 @@ namespace IL.RoR2
 
             public static event MonoMod.Cil.ILContext.Manipulator Deserialize
             {
-                add => HookGen.HookEndpointManager.Modify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageDeserialize>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                add => HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::UnityEngine.Networking.NetworkReader)
                 }, null), value);
-                remove => HookGen.HookEndpointManager.Unmodify<On.RoR2.ExperienceManager.CreateExpEffectMessage.hook_MessageDeserialize>((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                remove => HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.ExperienceManager.CreateExpEffectMessage).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::UnityEngine.Networking.NetworkReader)
                 }, null), value);

@@ -10,8 +10,8 @@ namespace IL.RoR2
 
     /// <summary>
     /// Each event here attaches an ILContext.Manipulator to one static method of
-    /// RoR2.GoldTitanManager, found by name and exact parameter types. The generic argument to
-    /// Modify is the matching hook delegate type from the On namespace.
+    /// RoR2.GoldTitanManager, found by name and exact parameter types. Where the On namespace has a
+    /// matching hook delegate type, it is the generic argument to Modify.
     /// </summary>
     public static class GoldTitanManager
     {
@@ -201,10 +201,10 @@ namespace IL.RoR2
                     // GetConstructor with BindingFlags.Instance and an empty type array selects
                     // only the parameterless instance constructor. Static binding flags would not
                     // find it.
-                    HookEndpointManager.Modify<global::On.RoR2.GoldTitanManager.RemoveItemStealOnDeath.hook_ctor>(typeof(global::RoR2.GoldTitanManager.RemoveItemStealOnDeath).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.GoldTitanManager.RemoveItemStealOnDeath).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify<global::On.RoR2.GoldTitanManager.RemoveItemStealOnDeath.hook_ctor>(typeof(global::RoR2.GoldTitanManager.RemoveItemStealOnDeath).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.GoldTitanManager.RemoveItemStealOnDeath).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
         }

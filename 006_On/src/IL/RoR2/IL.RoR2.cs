@@ -98,13 +98,13 @@ namespace IL.RoR2
             {
                 // Unlike the outer class's methods, Install is looked up with
                 // BindingFlags.Instance. Passing Static here would match nothing.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Install>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Install", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CameraRigController) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Install>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Install", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CameraRigController) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Install", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CameraRigController) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Install", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CameraRigController) }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator Uninstall
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Uninstall>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Uninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Uninstall>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Uninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Uninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Uninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator OnLoad
             {
@@ -115,42 +115,42 @@ namespace IL.RoR2
             }
             public static event MonoMod.Cil.ILContext.Manipulator UpdateIndicators
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_UpdateIndicators>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("UpdateIndicators", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_UpdateIndicators>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("UpdateIndicators", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("UpdateIndicators", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("UpdateIndicators", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator AddIndicator
             {
                 // AddIndicator and RemoveIndicator are instance methods that each take one
                 // CharacterBody. Their lookups differ only in the name.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_AddIndicator>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("AddIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_AddIndicator>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("AddIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("AddIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("AddIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator RemoveIndicator
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_RemoveIndicator>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("RemoveIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_RemoveIndicator>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("RemoveIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("RemoveIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("RemoveIndicator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.CharacterBody) }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator OnPreCull
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_OnPreCull>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPreCull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_OnPreCull>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPreCull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPreCull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPreCull", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator OnPostRender
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_OnPostRender>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPostRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_OnPostRender>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPostRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPostRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("OnPostRender", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Update>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_Update>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Constructors have no name to pass, so GetConstructor is used here. The empty
                 // Type array selects only the parameterless constructor.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.hook_ctor>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.hook_ctor>(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             public static class IndicatorInfo
             {
@@ -158,8 +158,8 @@ namespace IL.RoR2
                 {
                     // This works like the visualizer's ctor event, one level deeper, targeting
                     // IndicatorInfo's parameterless constructor.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo.hook_ctor>(typeof(global::RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo.hook_ctor>(typeof(global::RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.BackstabManager.BackstabVisualizer.IndicatorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }

@@ -144,11 +144,11 @@ namespace IL.RoR2
                 // The target is found by its interface-qualified name, which is how an explicit
                 // interface implementation is named. Such a method is not public, so NonPublic is
                 // required, and the string must match that name exactly.
-                HookEndpointManager.Modify<On.RoR2.ItemMask.azh>(typeof(global::RoR2.ItemMask).GetMethod("System.Collections.Generic.IEnumerable<RoR2.ItemIndex>.GetEnumerator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Modify(typeof(global::RoR2.ItemMask).GetMethod("System.Collections.Generic.IEnumerable<RoR2.ItemIndex>.GetEnumerator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.ItemMask.azh>(typeof(global::RoR2.ItemMask).GetMethod("System.Collections.Generic.IEnumerable<RoR2.ItemIndex>.GetEnumerator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoR2.ItemMask).GetMethod("System.Collections.Generic.IEnumerable<RoR2.ItemIndex>.GetEnumerator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 

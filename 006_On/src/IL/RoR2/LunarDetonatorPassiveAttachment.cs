@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.Networking;
+using global::UnityEngine.Networking;
 
 /// <summary>
 /// There is one event per target method, and each event is named after its method. Public and
@@ -150,15 +150,15 @@ public static class LunarDetonatorPassiveAttachment
             // The type argument here is DamageDealtHook, not a hook_ name as in the outer class.
             // The add and the remove must name the same type so that Unmodify matches what Modify
             // registered.
-            add { HookEndpointManager.Modify<On.RoR2.LunarDetonatorPassiveAttachment.DamageListener.DamageDealtHook>(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetMethod("OnDamageDealtServer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoR2.DamageReport)], null), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.LunarDetonatorPassiveAttachment.DamageListener.DamageDealtHook>(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetMethod("OnDamageDealtServer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoR2.DamageReport)], null), value); }
+            add { HookEndpointManager.Modify(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetMethod("OnDamageDealtServer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoR2.DamageReport)], null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetMethod("OnDamageDealtServer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoR2.DamageReport)], null), value); }
         }
 
         public static event ILContext.Manipulator? ctor
         {
             // The type argument is ConstructorHook, and it must be the same in add and remove.
-            add { HookEndpointManager.Modify<On.RoR2.LunarDetonatorPassiveAttachment.DamageListener.ConstructorHook>(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.LunarDetonatorPassiveAttachment.DamageListener.ConstructorHook>(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value); }
         }
     }
 }

@@ -3,11 +3,11 @@ namespace IL.RoR2
     using MonoMod.Cil;
     using System;
     using System.Runtime.CompilerServices;
-    using RoR2;
+    using global::RoR2;
     using MonoMod.RuntimeDetour.HookGen;
     using System.Reflection;
-    using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Patch class for <see cref="RoR2.CharacterBody"/>.

@@ -156,7 +156,7 @@ namespace IL.RoR2
 				// The target is found only by this exact name string plus the (Type, MethodInfo)
 				// signature, so if the game renames or reshapes that method, GetMethod returns
 				// null. The type argument here is bmx, not a hook_ name.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.ProjectIssueChecker.bmx>(typeof(global::RoR2.ProjectIssueChecker).GetMethod("<.ctor>g__AddMethodForType|6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.ProjectIssueChecker).GetMethod("<.ctor>g__AddMethodForType|6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::System.Type),
 					typeof(global::System.Reflection.MethodInfo)
@@ -164,7 +164,7 @@ namespace IL.RoR2
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.ProjectIssueChecker.bmx>(typeof(global::RoR2.ProjectIssueChecker).GetMethod("<.ctor>g__AddMethodForType|6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.ProjectIssueChecker).GetMethod("<.ctor>g__AddMethodForType|6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::System.Type),
 					typeof(global::System.Reflection.MethodInfo)

@@ -227,7 +227,7 @@ namespace On.RoR2
     /// On-style hooks on RoR2Content. Each event installs a delegate that wraps the original method
     /// and receives it as orig.
     /// </summary>
-    public static class RoR2Content
+    public static partial class RoR2Content
     {
         /// <summary>
         /// A hook's first parameter is always the orig delegate. The original method runs only if

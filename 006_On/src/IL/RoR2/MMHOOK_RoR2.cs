@@ -56,13 +56,13 @@ namespace IL.RoR2
         }
 
         /// <summary>
-        /// Public entry point for editing DoMeteorEffect(Meteor). The key type is
-        /// hook_DoMeteorEffectPublic.
+        /// Public entry point for editing DoMeteorEffect(Meteor). There is no On key type
+        /// for it.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DoMeteorEffect
         {
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.FissureSlamCracksController.hook_DoMeteorEffectPublic>(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DoMeteorEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.FissureSlamCracksController.hook_DoMeteorEffectPublic>(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DoMeteorEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DoMeteorEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DoMeteorEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
         }
 
         /// <summary>
@@ -76,13 +76,13 @@ namespace IL.RoR2
         }
 
         /// <summary>
-        /// Public entry point for editing DetonateMeteor(Meteor). The key type is
-        /// hook_DetonateMeteorPublic.
+        /// Public entry point for editing DetonateMeteor(Meteor). There is no On key type
+        /// for it.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DetonateMeteor
         {
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.FissureSlamCracksController.hook_DetonateMeteorPublic>(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DetonateMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.FissureSlamCracksController.hook_DetonateMeteorPublic>(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DetonateMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DetonateMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.FissureSlamCracksController).GetMethod("DetonateMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.FissureSlamCracksController.Meteor) }, null), value); }
         }
 
         /// <summary>
@@ -114,13 +114,13 @@ namespace IL.RoR2
             }
 
             /// <summary>
-            /// Public entry point for editing the Meteor constructor. The key type is
-            /// hook_ctorPublic.
+            /// Public entry point for editing the Meteor constructor. There is no On key type
+            /// for it.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.FissureSlamCracksController.Meteor.hook_ctorPublic>(typeof(global::RoR2.FissureSlamCracksController.Meteor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.FissureSlamCracksController.Meteor.hook_ctorPublic>(typeof(global::RoR2.FissureSlamCracksController.Meteor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.FissureSlamCracksController.Meteor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.FissureSlamCracksController.Meteor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
             }
         }
 
@@ -143,8 +143,8 @@ namespace IL.RoR2
             {
                 // Same constructor and same parameter list as the private event above. Only the
                 // key type, hook_ctorPublic, differs.
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.FissureSlamCracksController.MeteorWave.hook_ctorPublic>(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterBody[]), typeof(global::UnityEngine.Vector3) }, null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.FissureSlamCracksController.MeteorWave.hook_ctorPublic>(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterBody[]), typeof(global::UnityEngine.Vector3) }, null), value); }
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterBody[]), typeof(global::UnityEngine.Vector3) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterBody[]), typeof(global::UnityEngine.Vector3) }, null), value); }
             }
 
             /// <summary>
@@ -157,13 +157,13 @@ namespace IL.RoR2
             }
 
             /// <summary>
-            /// Public entry point for editing GetNextMeteor. The key type is
-            /// hook_GetNextMeteorPublic.
+            /// Public entry point for editing GetNextMeteor. There is no On key type
+            /// for it.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator GetNextMeteor
             {
-                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.FissureSlamCracksController.MeteorWave.hook_GetNextMeteorPublic>(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetMethod("GetNextMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.FissureSlamCracksController.MeteorWave.hook_GetNextMeteorPublic>(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetMethod("GetNextMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetMethod("GetNextMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.FissureSlamCracksController.MeteorWave).GetMethod("GetNextMeteor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
             }
         }
     }

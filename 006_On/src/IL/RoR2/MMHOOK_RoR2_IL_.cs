@@ -41,11 +41,11 @@ namespace IL.RoR2
             {
                 // In IL, argument 0 of an instance method is this. That makes statueGO argument 1
                 // and value argument 2.
-                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -79,22 +79,22 @@ namespace IL.RoR2
             {
                 // Static target, so in its IL there is no this. Argument 0 is obj and argument 1
                 // is reader.
-                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
         }
         public static event ILContext.Manipulator CallRpcSetPingable
         {
             add
             {
-                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
         }
         public static event ILContext.Manipulator OnSerialize
@@ -103,11 +103,11 @@ namespace IL.RoR2
             {
                 // A rewritten body must still leave a bool on the stack at every return, because
                 // the method's signature requires it.
-                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
         }
         public static event ILContext.Manipulator OnDeserialize
@@ -116,11 +116,11 @@ namespace IL.RoR2
             {
                 // Argument 1 is reader and argument 2 is initialState. Rewritten reads must stay
                 // in step with whatever OnSerialize writes.
-                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.PortalStatueBehavior.hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.PortalStatueBehavior.hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
         }
         public static event ILContext.Manipulator PreStartClient

@@ -160,13 +160,13 @@ namespace On.RoR2
 		/// and can still be named in code.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnityEngine.GameObject orig_GetPlatformVoiceManagerObject();
+		public delegate global::UnityEngine.GameObject orig_GetPlatformVoiceManagerObject();
 		/// <summary>
 		/// Whatever the hook returns is what callers of GetPlatformVoiceManagerObject receive. To
 		/// keep the game's object, call orig and return its result.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnityEngine.GameObject hook_GetPlatformVoiceManagerObject(orig_GetPlatformVoiceManagerObject orig);
+		public delegate global::UnityEngine.GameObject hook_GetPlatformVoiceManagerObject(orig_GetPlatformVoiceManagerObject orig);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Init();
 		/// <summary>
@@ -180,33 +180,33 @@ namespace On.RoR2
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_InitDataAfterAssembliesLoaded(orig_InitDataAfterAssembliesLoaded orig);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_InitNetworkManagerSystem(UnityEngine.GameObject networkManagerPrefabObject);
+		public delegate void orig_InitNetworkManagerSystem(global::UnityEngine.GameObject networkManagerPrefabObject);
 		/// <summary>
 		/// The parameters after orig must mirror the target method's parameters in order and type.
 		/// The hook receives the caller's GameObject and may pass a different one on to orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_InitNetworkManagerSystem(orig_InitNetworkManagerSystem orig, UnityEngine.GameObject networkManagerPrefabObject);
+		public delegate void hook_InitNetworkManagerSystem(orig_InitNetworkManagerSystem orig, global::UnityEngine.GameObject networkManagerPrefabObject);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_InitPlatformManagerObject(UnityEngine.GameObject platformManagerPrefabObject);
+		public delegate void orig_InitPlatformManagerObject(global::UnityEngine.GameObject platformManagerPrefabObject);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_InitPlatformManagerObject(orig_InitPlatformManagerObject orig, UnityEngine.GameObject platformManagerPrefabObject);
+		public delegate void hook_InitPlatformManagerObject(orig_InitPlatformManagerObject orig, global::UnityEngine.GameObject platformManagerPrefabObject);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetLoadingPriority(UnityEngine.ThreadPriority newPriority);
+		public delegate void orig_SetLoadingPriority(global::UnityEngine.ThreadPriority newPriority);
 		/// <summary>
 		/// A hook can replace newPriority before calling orig. If it skips orig, the original body
 		/// never sees the requested priority.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetLoadingPriority(orig_SetLoadingPriority orig, UnityEngine.ThreadPriority newPriority);
+		public delegate void hook_SetLoadingPriority(orig_SetLoadingPriority orig, global::UnityEngine.ThreadPriority newPriority);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_setupRewired(UnityEngine.GameObject rewiredObj);
+		public delegate void orig_setupRewired(global::UnityEngine.GameObject rewiredObj);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_setupRewired(orig_setupRewired orig, UnityEngine.GameObject rewiredObj);
+		public delegate void hook_setupRewired(orig_setupRewired orig, global::UnityEngine.GameObject rewiredObj);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Shutdown();
 		[EditorBrowsable(EditorBrowsableState.Never)]

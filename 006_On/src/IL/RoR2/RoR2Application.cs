@@ -673,14 +673,14 @@ namespace IL.RoR2
                 // return null. The string is used exactly as it stands and must be kept identical
                 // in the remove accessor. Static with an empty type array means only a
                 // parameterless static method with that name can match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.RoR2Application.asf>(typeof(global::RoR2.RoR2Application).GetMethod("<InitializeGameRoutine>g__OpenVCR2015DownloadPage|111_6", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new System.Type[] {}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.RoR2Application).GetMethod("<InitializeGameRoutine>g__OpenVCR2015DownloadPage|111_6", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new System.Type[] {}, null), value);
             }
             remove
             {
                 // The name string, flags, type array and the asf type argument must match the add
                 // accessor character for character. Otherwise removal looks up something other
                 // than what was modified.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.RoR2Application.asf>(typeof(global::RoR2.RoR2Application).GetMethod("<InitializeGameRoutine>g__OpenVCR2015DownloadPage|111_6", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new System.Type[] {}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.RoR2Application).GetMethod("<InitializeGameRoutine>g__OpenVCR2015DownloadPage|111_6", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new System.Type[] {}, null), value);
             }
         }
     }

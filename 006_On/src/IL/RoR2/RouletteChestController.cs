@@ -305,18 +305,18 @@ namespace IL.RoR2
 			}
 
 			/// <summary>
-			/// The OnEnterHook type argument is passed to the hook manager along with the method
-			/// found by name. The target is the parameterless OnEnter on the base state.
+			/// The manipulator is passed to the hook manager with the method found by name; there
+			/// is no OnEnterHook type argument. The target is the parameterless OnEnter on the base state.
 			/// </summary>
 			public static event ILContext.Manipulator OnEnter
 			{
 				add
 				{
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.OnEnterHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.OnEnterHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -339,11 +339,11 @@ namespace IL.RoR2
 					// Found on the base state by name and the Interactor parameter. The
 					// controller's and the other states' HandleInteractionServer methods are
 					// separate targets.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 			}
 
@@ -365,11 +365,11 @@ namespace IL.RoR2
 				{
 					// This is the parameterless instance constructor of the base state. Each
 					// derived state's constructor is a separate target and has its own ctor event.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.CtorHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.RouletteChestControllerBaseState.CtorHook>(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.RouletteChestControllerBaseState).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}
@@ -400,11 +400,11 @@ namespace IL.RoR2
 				{
 					// Rewrites Idle's own OnEnter, as long as Idle declares one. A change here
 					// does not affect the base state's OnEnter or any other state's OnEnter.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Idle.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Idle.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -426,11 +426,11 @@ namespace IL.RoR2
 				{
 					// Rewrites Idle's HandleInteractionServer. It is independent of the
 					// controller-level event with the same name and the same Interactor parameter.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Idle.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Idle.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Idle).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 			}
 
@@ -453,11 +453,11 @@ namespace IL.RoR2
 					// This is Idle's parameterless instance constructor. Removal must go through
 					// this same event so that the lookup matches the one used when the manipulator
 					// was added.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Idle.CtorHook>(typeof(global::RoR2.RouletteChestController.Idle).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Idle).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Idle.CtorHook>(typeof(global::RoR2.RouletteChestController.Idle).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Idle).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}
@@ -487,11 +487,11 @@ namespace IL.RoR2
 				{
 					// Rewrites Startup's parameterless OnEnter. The lookup starts at Startup, so
 					// it binds to Startup's own declaration whenever one exists.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Startup.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Startup.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -514,11 +514,11 @@ namespace IL.RoR2
 					// This is Startup's FixedUpdate, which is distinct from the controller's
 					// FixedUpdate and Opening's. Subscribing to one never changes the bodies of
 					// the others.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Startup.FixedUpdateHook>(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Startup.FixedUpdateHook>(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Startup).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -540,11 +540,11 @@ namespace IL.RoR2
 				{
 					// This is Startup's parameterless instance constructor, and it follows the
 					// same add and remove pairing as every other event here.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Startup.CtorHook>(typeof(global::RoR2.RouletteChestController.Startup).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Startup).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Startup.CtorHook>(typeof(global::RoR2.RouletteChestController.Startup).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Startup).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}
@@ -575,11 +575,11 @@ namespace IL.RoR2
 					// Rewrites Cycling's parameterless OnEnter. It is separate from the base
 					// state's OnEnter event, and which body actually runs depends on Cycling's
 					// override.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -601,11 +601,11 @@ namespace IL.RoR2
 				{
 					// OnCycleCompleted is matched with an empty signature. If the game method ever
 					// gains a parameter, this lookup returns null.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.OnCycleCompletedHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnCycleCompleted", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnCycleCompleted", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.OnCycleCompletedHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnCycleCompleted", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnCycleCompleted", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -628,11 +628,11 @@ namespace IL.RoR2
 					// Rewrites Cycling's parameterless OnExit. No other class here exposes an
 					// OnExit event, so this is the only exit body that can be rewritten through
 					// these events.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.OnExitHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnExit", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnExit", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.OnExitHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnExit", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnExit", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -654,11 +654,11 @@ namespace IL.RoR2
 				{
 					// Matched by name with no parameters, just like OnCycleCompleted, and subject
 					// to the same null result on a signature change.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.OnChangedEntryClientHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnChangedEntryClient", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnChangedEntryClient", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.OnChangedEntryClientHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnChangedEntryClient", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("OnChangedEntryClient", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -680,11 +680,11 @@ namespace IL.RoR2
 				{
 					// This is Cycling's HandleInteractionServer with an Interactor parameter. It
 					// is separate from the Idle, base-state and controller versions.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.HandleInteractionServerHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetMethod("HandleInteractionServer", AllInstance, null, new Type[] { typeof(global::RoR2.Interactor) }, null), value);
 				}
 			}
 
@@ -706,11 +706,11 @@ namespace IL.RoR2
 				{
 					// This is Cycling's parameterless instance constructor. Changes made here
 					// apply only when a Cycling state object is constructed.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Cycling.CtorHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Cycling).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Cycling.CtorHook>(typeof(global::RoR2.RouletteChestController.Cycling).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Cycling).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}
@@ -739,11 +739,11 @@ namespace IL.RoR2
 				{
 					// Rewrites Opening's own parameterless OnEnter, as long as Opening declares
 					// one.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Opening.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Opening.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -766,11 +766,11 @@ namespace IL.RoR2
 					// This is Opening's FixedUpdate, independent of Startup's and the
 					// controller's. A manipulator written for one of them should not be assumed to
 					// fit the instructions of another.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Opening.FixedUpdateHook>(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Opening.FixedUpdateHook>(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Opening).GetMethod("FixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -791,11 +791,11 @@ namespace IL.RoR2
 				add
 				{
 					// This is Opening's parameterless instance constructor.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Opening.CtorHook>(typeof(global::RoR2.RouletteChestController.Opening).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Opening).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Opening.CtorHook>(typeof(global::RoR2.RouletteChestController.Opening).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Opening).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}
@@ -825,11 +825,11 @@ namespace IL.RoR2
 					// Rewrites Opened's parameterless OnEnter. Under the inheritance rule noted on
 					// Idle, if Opened did not declare OnEnter, this lookup would bind to an
 					// inherited non-private one.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Opened.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Opened).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Opened).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Opened.OnEnterHook>(typeof(global::RoR2.RouletteChestController.Opened).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Opened).GetMethod("OnEnter", AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 
@@ -851,11 +851,11 @@ namespace IL.RoR2
 				{
 					// This is Opened's parameterless instance constructor, and it follows the same
 					// add and remove pairing as every other event here.
-					HookEndpointManager.Modify<global::On.RoR2.RouletteChestController.Opened.CtorHook>(typeof(global::RoR2.RouletteChestController.Opened).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::RoR2.RouletteChestController.Opened).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<global::On.RoR2.RouletteChestController.Opened.CtorHook>(typeof(global::RoR2.RouletteChestController.Opened).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::RoR2.RouletteChestController.Opened).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}

@@ -69,7 +69,7 @@ namespace IL.RoR2
 				// must name the same type as the On hook's parameter, or the lookup misses.
 				HookEndpointManager.Modify<On.RoR2.RuleChoiceDef.hook_SpritePathLoaded>(typeof(global::RoR2.RuleChoiceDef).GetMethod("<set_spritePath>b__3_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<UnityEngine.Sprite>)
+					typeof(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.Sprite>)
 				}, null), value);
 			}
 			// Unmodify needs the same manipulator instance that was passed to add; a different
@@ -78,7 +78,7 @@ namespace IL.RoR2
 			{
 				HookEndpointManager.Unmodify<On.RoR2.RuleChoiceDef.hook_SpritePathLoaded>(typeof(global::RoR2.RuleChoiceDef).GetMethod("<set_spritePath>b__3_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
-					typeof(UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<UnityEngine.Sprite>)
+					typeof(global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.Sprite>)
 				}, null), value);
 			}
 		}

@@ -119,11 +119,11 @@ namespace IL.RoR2
                 // returns null if the target's name or signature differs, so the string must match
                 // the member name in the target type character for character, with the static flag
                 // kept.
-                HookEndpointManager.Modify<global::On.RoR2.SceneCamera.atx>(typeof(global::RoR2.SceneCamera).GetMethod("<ConfigureGraphicsSettings>g__ApplyConvarSettings|21_0", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoR2.SceneCamera).GetMethod("<ConfigureGraphicsSettings>g__ApplyConvarSettings|21_0", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.RoR2.SceneCamera.atx>(typeof(global::RoR2.SceneCamera).GetMethod("<ConfigureGraphicsSettings>g__ApplyConvarSettings|21_0", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoR2.SceneCamera).GetMethod("<ConfigureGraphicsSettings>g__ApplyConvarSettings|21_0", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), value);
             }
         }
         /// <summary>

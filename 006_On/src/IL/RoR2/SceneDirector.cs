@@ -193,11 +193,11 @@ namespace IL.RoR2
                 // the pipe and the numeric suffix. A rename of that member in the game leaves
                 // GetMethod returning null, so check this string before anything else when the
                 // game updates.
-                HookEndpointManager.Modify<global::On.RoR2.SceneDirector.atz>((global::System.Reflection.MethodBase)typeof(global::RoR2.SceneDirector).GetMethod("<PopulateScene>g__OnMonsterSpawnedServer|29_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::RoR2.SceneDirector).GetMethod("<PopulateScene>g__OnMonsterSpawnedServer|29_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.RoR2.SceneDirector.atz>((global::System.Reflection.MethodBase)typeof(global::RoR2.SceneDirector).GetMethod("<PopulateScene>g__OnMonsterSpawnedServer|29_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::RoR2.SceneDirector).GetMethod("<PopulateScene>g__OnMonsterSpawnedServer|29_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
         /// <summary>

@@ -162,10 +162,10 @@ namespace IL.RoR2 {
         add {
           // The name and the by-reference tuple parameter must match exactly. A plain tuple type
           // would not match a by-ref parameter, and GetMethod then returns null.
-          HookEndpointManager.Modify<On.RoR2.SceneInfo.NodeGraphOverlay.aub>(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("<SetGraphDrawEnabled>g__GetNodeGraphMesh|2_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.ValueTuple<global::RoR2.DebugOverlay.MeshDrawer, global::RoR2.SceneInfo, global::RoR2.Navigation.MapNodeGroup.GraphType, global::RoR2.HullMask>).MakeByRefType()}, null), value);
+          HookEndpointManager.Modify(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("<SetGraphDrawEnabled>g__GetNodeGraphMesh|2_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.ValueTuple<global::RoR2.DebugOverlay.MeshDrawer, global::RoR2.SceneInfo, global::RoR2.Navigation.MapNodeGroup.GraphType, global::RoR2.HullMask>).MakeByRefType()}, null), value);
         }
         remove {
-          HookEndpointManager.Unmodify<On.RoR2.SceneInfo.NodeGraphOverlay.aub>(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("<SetGraphDrawEnabled>g__GetNodeGraphMesh|2_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.ValueTuple<global::RoR2.DebugOverlay.MeshDrawer, global::RoR2.SceneInfo, global::RoR2.Navigation.MapNodeGroup.GraphType, global::RoR2.HullMask>).MakeByRefType()}, null), value);
+          HookEndpointManager.Unmodify(typeof(global::RoR2.SceneInfo.NodeGraphOverlay).GetMethod("<SetGraphDrawEnabled>g__GetNodeGraphMesh|2_0", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.ValueTuple<global::RoR2.DebugOverlay.MeshDrawer, global::RoR2.SceneInfo, global::RoR2.Navigation.MapNodeGroup.GraphType, global::RoR2.HullMask>).MakeByRefType()}, null), value);
         }
       }
     }

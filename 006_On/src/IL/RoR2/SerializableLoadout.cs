@@ -110,14 +110,14 @@ namespace IL.RoR2
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.SerializableLoadout.LoadoutBuilder.bob>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoR2.SerializableLoadout)
                     }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.SerializableLoadout.LoadoutBuilder.bob>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoR2.SerializableLoadout)
                     }, null), value);
@@ -153,14 +153,14 @@ namespace IL.RoR2
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.SerializableLoadout.LoadoutBuilder.bod>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoR2.Loadout)
                     }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.SerializableLoadout.LoadoutBuilder.bod>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::RoR2.Loadout)
                     }, null), value);
@@ -256,7 +256,7 @@ namespace IL.RoR2
                 {
                     add
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter.bof>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                             typeof(global::RoR2.BodyIndex),
                             typeof(int),
@@ -265,7 +265,7 @@ namespace IL.RoR2
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter.bof>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                             typeof(global::RoR2.BodyIndex),
                             typeof(int),
@@ -312,7 +312,7 @@ namespace IL.RoR2
                 {
                     add
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter.boh>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                             typeof(global::RoR2.BodyIndex),
                             typeof(uint)
@@ -320,7 +320,7 @@ namespace IL.RoR2
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter.boh>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                         {
                             typeof(global::RoR2.BodyIndex),
                             typeof(uint)

@@ -6,7 +6,7 @@ namespace IL.RoR2 {
     using System.Reflection;
     using MonoMod.Cil;
     using Mono.Cecil.Cil;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>Contains IL manipulators for methods of <see cref="global::RoR2.ShrineRestackBehavior"/>.</summary>
     public static class ShrineRestackBehavior {

@@ -7,7 +7,7 @@ namespace IL.RoR2
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Each event below targets one method of the game's SojournVehicleBase. Adding a manipulator
@@ -126,11 +126,11 @@ namespace IL.RoR2
             // depends on that single parameter type.
             add => HookEndpointManager.Modify<global::On.RoR2.SojournVehicleBase.hook_OnPassengerEnter>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnPassengerEnter", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.GameObject)
+                typeof (global::UnityEngine.GameObject)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify<global::On.RoR2.SojournVehicleBase.hook_OnPassengerEnter>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnPassengerEnter", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.GameObject)
+                typeof (global::UnityEngine.GameObject)
             }, null), (Delegate) value);
         }
         
@@ -140,11 +140,11 @@ namespace IL.RoR2
             // unchanged.
             add => HookEndpointManager.Modify<global::On.RoR2.SojournVehicleBase.hook_OnPassengerExit>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnPassengerExit", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.GameObject)
+                typeof (global::UnityEngine.GameObject)
             }, null), (Delegate) value);
             remove => HookEndpointManager.Unmodify<global::On.RoR2.SojournVehicleBase.hook_OnPassengerExit>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnPassengerExit", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.GameObject)
+                typeof (global::UnityEngine.GameObject)
             }, null), (Delegate) value);
         }
         
@@ -234,12 +234,12 @@ namespace IL.RoR2
             // that exact parameter type, or it finds no method.
             add => HookEndpointManager.Modify<global::On.RoR2.SojournVehicleBase.hook_OnCollisionEnter>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnCollisionEnter", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.Collision)
+                typeof (global::UnityEngine.Collision)
             }, null), (Delegate) value);
             // This must use the same Collision parameter list as the add accessor.
             remove => HookEndpointManager.Unmodify<global::On.RoR2.SojournVehicleBase.hook_OnCollisionEnter>(typeof(global::RoR2.SojournVehicleBase).GetMethod("OnCollisionEnter", (System.Reflection.BindingFlags) ((int) System.Reflection.BindingFlags.Instance | (int) System.Reflection.BindingFlags.Public | (int) System.Reflection.BindingFlags.NonPublic), null, new Type[1]
             {
-                typeof (UnityEngine.Collision)
+                typeof (global::UnityEngine.Collision)
             }, null), (Delegate) value);
         }
         

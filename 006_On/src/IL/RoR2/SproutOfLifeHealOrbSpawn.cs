@@ -66,10 +66,10 @@ namespace IL.RoR2 {
             add {
                 // The parameter types must list NetworkWriter then bool exactly as the target
                 // declares them, or the lookup finds no method.
-                HookEndpointManager.Modify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnSerialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnSerialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnSerialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnSerialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
         }
 
@@ -77,10 +77,10 @@ namespace IL.RoR2 {
             add {
                 // Likewise, NetworkReader then bool must match the target's declared parameter
                 // order.
-                HookEndpointManager.Modify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnDeserialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnDeserialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnDeserialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.SproutOfLifeHealOrbSpawn.hook_OnDeserialize>(typeof(global::RoR2.SproutOfLifeHealOrbSpawn).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
         }
 

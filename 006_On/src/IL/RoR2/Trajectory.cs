@@ -4,7 +4,7 @@ namespace IL.RoR2
     using MonoMod.RuntimeDetour.HookGen;
     using System;
     using System.Reflection;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Each event attaches or detaches an IL manipulator on one overload of the game's Trajectory

@@ -148,14 +148,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("SetPassengerInternal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("SetPassengerInternal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -165,14 +165,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("SetPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("SetPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -235,14 +235,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("AssignPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("AssignPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -258,14 +258,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("EjectPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("EjectPassenger", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -315,14 +315,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("OnPassengerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("OnPassengerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -332,14 +332,14 @@ namespace IL.RoR2
             {
                 HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat).GetMethod("OnPassengerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat).GetMethod("OnPassengerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
         }
@@ -469,14 +469,14 @@ namespace IL.RoR2
                     // Binds to the PassengerInfo constructor that takes a GameObject.
                     HookEndpointManager.Modify(typeof(global::RoR2.VehicleSeat.PassengerInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Unmodify(typeof(global::RoR2.VehicleSeat.PassengerInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(UnityEngine.GameObject)
+                    typeof(global::UnityEngine.GameObject)
                 }, null), value);
                 }
             }

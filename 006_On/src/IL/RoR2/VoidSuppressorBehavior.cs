@@ -142,11 +142,11 @@ namespace IL.RoR2
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.RoR2.VoidSuppressorBehavior.hook_OnItemsUpdatedPublic>(typeof(global::RoR2.VoidSuppressorBehavior).GetMethod("OnItemsUpdated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SyncList<global::RoR2.PickupIndex>.Operation), typeof(int) }, null), value);
+				HookEndpointManager.Modify(typeof(global::RoR2.VoidSuppressorBehavior).GetMethod("OnItemsUpdated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SyncList<global::RoR2.PickupIndex>.Operation), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.RoR2.VoidSuppressorBehavior.hook_OnItemsUpdatedPublic>(typeof(global::RoR2.VoidSuppressorBehavior).GetMethod("OnItemsUpdated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SyncList<global::RoR2.PickupIndex>.Operation), typeof(int) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::RoR2.VoidSuppressorBehavior).GetMethod("OnItemsUpdated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SyncList<global::RoR2.PickupIndex>.Operation), typeof(int) }, null), value);
 			}
 		}
 

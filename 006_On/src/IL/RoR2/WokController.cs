@@ -452,10 +452,10 @@ namespace IL.RoR2 {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator gnd {
             add {
-                HookEndpointManager.Modify<On.RoR2.WokController.axh>(FindMethod(ControllerType, StaticFlags, "<UpdateIngredientVisibility>g__UpdateIngredientAppearance|54_0", typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject), typeof(bool)), value);
+                HookEndpointManager.Modify(FindMethod(ControllerType, StaticFlags, "<UpdateIngredientVisibility>g__UpdateIngredientAppearance|54_0", typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject), typeof(bool)), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.WokController.axh>(FindMethod(ControllerType, StaticFlags, "<UpdateIngredientVisibility>g__UpdateIngredientAppearance|54_0", typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject), typeof(bool)), value);
+                HookEndpointManager.Unmodify(FindMethod(ControllerType, StaticFlags, "<UpdateIngredientVisibility>g__UpdateIngredientAppearance|54_0", typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject), typeof(bool)), value);
             }
         }
         

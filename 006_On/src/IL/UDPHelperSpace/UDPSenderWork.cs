@@ -12,7 +12,7 @@ namespace IL.UDPHelperSpace {
 				// The target is found by name plus exact parameter types, so AddDataSend(byte[],
 				// int) must keep that signature or GetMethod yields null and the hook cannot
 				// attach.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddDataSend>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddDataSend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddDataSend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
@@ -20,7 +20,7 @@ namespace IL.UDPHelperSpace {
 			// Removal resolves the same method again and must pass the same manipulator delegate
 			// instance that was added, or nothing is detached.
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddDataSend>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddDataSend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddDataSend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
@@ -32,13 +32,13 @@ namespace IL.UDPHelperSpace {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator AddByteToArray_ByteArray_int {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddByteToArray_ByteArray_int>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddByteToArray_ByteArray_int>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(int)
 				}, null), value);
@@ -50,13 +50,13 @@ namespace IL.UDPHelperSpace {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator AddByteToArray_ByteArray_byte {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddByteToArray_ByteArray_byte>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(byte)
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UDPHelperSpace.UDPSenderWork.hook_AddByteToArray_ByteArray_byte>(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::UDPHelperSpace.UDPSenderWork).GetMethod("AddByteToArray", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					typeof(byte[]),
 					typeof(byte)
 				}, null), value);
@@ -67,12 +67,12 @@ namespace IL.UDPHelperSpace {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UDPHelperSpace.UDPSenderWork.hook_ctor>(typeof(global::UDPHelperSpace.UDPSenderWork).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::UDPHelperSpace.UDPSenderWork).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					
 				}, null), value);
 			}
 			remove {
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UDPHelperSpace.UDPSenderWork.hook_ctor>(typeof(global::UDPHelperSpace.UDPSenderWork).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::UDPHelperSpace.UDPSenderWork).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
 					
 				}, null), value);
 			}

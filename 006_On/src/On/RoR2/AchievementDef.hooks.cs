@@ -5,7 +5,7 @@ namespace On.RoR2 {
     /// instance. Calling orig wraps the original behaviour, and skipping it replaces that
     /// behaviour.
     /// </summary>
-    public static class AchievementDef {
+    public static partial class AchievementDef {
         public static event AchievementDef.hook_SetAchievedIcon SetAchievedIcon {
             add {
                 // This matches only an instance method named SetAchievedIcon that takes exactly

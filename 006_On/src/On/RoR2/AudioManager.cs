@@ -11,30 +11,6 @@ namespace On.RoR2
 {
 	public static partial class AudioManager
 	{
-		/// <summary>
-		/// Awake takes only self. A handler that skips orig prevents the original Awake body from
-		/// running on that instance.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_Awake(orig_Awake orig, global::RoR2.AudioManager self);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_Awake(global::RoR2.AudioManager self);
-
-		/// <summary>
-		/// Type initializer shape: no self and no arguments.
-		/// </summary>
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.AudioManager self);
-
-		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.AudioManager self);
 
 		public static event hook_Awake Awake
 		{

@@ -16,9 +16,9 @@ namespace On.RoR2
         /// listener's OnApplicationFocus and the outer class's OnApplicationFocus are separate
         /// methods with separate hooks, so wrapping one does not intercept the other.
         /// </summary>
-        public static class AudioFocusedOnlyConVar
+        public static partial class AudioFocusedOnlyConVar
         {
-            public static class ApplicationFocusListener
+            public static partial class ApplicationFocusListener
             {
                 /// <summary>
                 /// The flags include both Public and NonPublic, so the method is found whatever
@@ -93,24 +93,6 @@ namespace On.RoR2
                     );
                     }
                 }
-
-                /// <summary>
-                /// Each hook_ delegate receives the matching orig_ as its first argument. The
-                /// remaining parameters follow the target's order, with self first for instance
-                /// members. EditorBrowsable Never only hides these types from completion lists;
-                /// handlers still bind to them.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_OnApplicationFocus(global::RoR2.AudioManager.AudioFocusedOnlyConVar.ApplicationFocusListener self, bool focus);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_OnApplicationFocus(orig_OnApplicationFocus orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar.ApplicationFocusListener self, bool focus);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::RoR2.AudioManager.AudioFocusedOnlyConVar.ApplicationFocusListener self);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar.ApplicationFocusListener self);
             }
 
             /// <summary>

@@ -18,7 +18,7 @@ namespace On.RoR2
         /// On.RoR2, a bare RoR2 prefix resolves to this namespace and would name these hook classes
         /// instead of the game types.
         /// </summary>
-        public static class VolumeConVar
+        public static partial class VolumeConVar
         {
             public static event hook_ctor ctor
             {
@@ -141,28 +141,6 @@ namespace On.RoR2
                     );
                 }
             }
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.AudioManager.VolumeConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText, string rtpcName);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.AudioManager.VolumeConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText, string rtpcName);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.AudioManager.VolumeConVar self, string newValue);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_SetString(orig_SetString orig, global::RoR2.AudioManager.VolumeConVar self, string newValue);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.AudioManager.VolumeConVar self);
-
-            /// <summary>
-            /// The handler's return value is what callers of GetString receive, so it may pass
-            /// through orig(self) or substitute its own string.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate string hook_GetString(orig_GetString orig, global::RoR2.AudioManager.VolumeConVar self);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace On.RoR2
         /// Hook points for the audio engine logging console variable. It has the same shape as the
         /// focus-only variable: a four-parameter constructor plus SetString and GetString.
         /// </summary>
-        public static class WwiseLogEnabledConVar
+        public static partial class WwiseLogEnabledConVar
         {
             public static event hook_ctor ctor
             {
@@ -75,36 +75,6 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_GetString>(typeof(global::RoR2.AudioManager.WwiseLogEnabledConVar).GetMethod("GetString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-
-            /// <summary>
-            /// Type initializer shape: no self and no arguments.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.AudioManager.WwiseLogEnabledConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.AudioManager.WwiseLogEnabledConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.AudioManager.WwiseLogEnabledConVar self, string newValue);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_SetString(orig_SetString orig, global::RoR2.AudioManager.WwiseLogEnabledConVar self, string newValue);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.AudioManager.WwiseLogEnabledConVar self);
-
-            /// <summary>
-            /// Whatever the handler returns is what GetString callers receive.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate string hook_GetString(orig_GetString orig, global::RoR2.AudioManager.WwiseLogEnabledConVar self);
         }
     }
 }

@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 #pragma warning disable 1591
 
 namespace On.RoR2 {
-    public static class BadClientEntityStateMachineFix
+    public static partial class BadClientEntityStateMachineFix
     {
         public static event global::On.RoR2.BadClientEntityStateMachineFix.hook_Init Init
         {
@@ -43,7 +43,7 @@ namespace On.RoR2 {
             }
         }
 
-        public static class Watcher
+        public static partial class Watcher
         {
             public static event global::On.RoR2.BadClientEntityStateMachineFix.Watcher.hook_OnInstall OnInstall
             {

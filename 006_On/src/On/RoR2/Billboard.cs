@@ -98,5 +98,31 @@ namespace On.RoR2 {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnSceneCameraPreCull(Billboard.orig_OnSceneCameraPreCull orig, global::RoR2.SceneCamera sceneCamera);
+        /// <summary>
+        /// The events above forward here. Each one passes the handler to HookEndpointManager for the
+        /// game method it names.
+        /// </summary>
+        public static class Manager {
+            public static event hook_cctor cctor {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_cctor>(typeof(global::RoR2.Billboard).TypeInitializer, value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_cctor>(typeof(global::RoR2.Billboard).TypeInitializer, value); }
+            }
+            public static event hook_ctor ctor {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Billboard).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Billboard).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_OnDisable OnDisable {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::RoR2.Billboard).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::RoR2.Billboard).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_OnEnable OnEnable {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::RoR2.Billboard).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::RoR2.Billboard).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_OnSceneCameraPreCull OnSceneCameraPreCull {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSceneCameraPreCull>(typeof(global::RoR2.Billboard).GetMethod("OnSceneCameraPreCull", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.SceneCamera) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSceneCameraPreCull>(typeof(global::RoR2.Billboard).GetMethod("OnSceneCameraPreCull", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.SceneCamera) }, null), value); }
+            }
+        }
     }
 }

@@ -28,6 +28,16 @@ namespace On.RoR2 {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate UnlockableDef hook_GetResolvedUnlockableDef(BlueprintTerminal.UnlockableOption.orig_GetResolvedUnlockableDef orig, ref global::RoR2.BlueprintTerminal.UnlockableOption self);
+            /// <summary>
+            /// The events above forward here. Each one passes the handler to HookEndpointManager for the
+            /// game method it names.
+            /// </summary>
+            public static class Manager {
+                public static event hook_GetResolvedUnlockableDef GetResolvedUnlockableDef {
+                    add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetResolvedUnlockableDef>(typeof(global::RoR2.BlueprintTerminal.UnlockableOption).GetMethod("GetResolvedUnlockableDef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                    remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetResolvedUnlockableDef>(typeof(global::RoR2.BlueprintTerminal.UnlockableOption).GetMethod("GetResolvedUnlockableDef", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                }
+            }
         }
 
         public static event BlueprintTerminal.hook_GrantUnlock GrantUnlock {
@@ -186,5 +196,47 @@ namespace On.RoR2 {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UNetVersion(BlueprintTerminal.orig_UNetVersion orig, global::RoR2.BlueprintTerminal self);
+        /// <summary>
+        /// The events above forward here. Each one passes the handler to HookEndpointManager for the
+        /// game method it names.
+        /// </summary>
+        public static class Manager {
+            public static event hook_GrantUnlock GrantUnlock {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GrantUnlock>(typeof(global::RoR2.BlueprintTerminal).GetMethod("GrantUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.Interactor) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GrantUnlock>(typeof(global::RoR2.BlueprintTerminal).GetMethod("GrantUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.Interactor) }, null), value); }
+            }
+            public static event hook_OnDeserialize OnDeserialize {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDeserialize>(typeof(global::RoR2.BlueprintTerminal).GetMethod("OnDeserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.BlueprintTerminal).GetMethod("OnDeserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value); }
+            }
+            public static event hook_OnSerialize OnSerialize {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSerialize>(typeof(global::RoR2.BlueprintTerminal).GetMethod("OnSerialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::RoR2.BlueprintTerminal).GetMethod("OnSerialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value); }
+            }
+            public static event hook_PreStartClient PreStartClient {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PreStartClient>(typeof(global::RoR2.BlueprintTerminal).GetMethod("PreStartClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PreStartClient>(typeof(global::RoR2.BlueprintTerminal).GetMethod("PreStartClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_Rebuild Rebuild {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Rebuild>(typeof(global::RoR2.BlueprintTerminal).GetMethod("Rebuild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Rebuild>(typeof(global::RoR2.BlueprintTerminal).GetMethod("Rebuild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_RollChoice RollChoice {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RollChoice>(typeof(global::RoR2.BlueprintTerminal).GetMethod("RollChoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RollChoice>(typeof(global::RoR2.BlueprintTerminal).GetMethod("RollChoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_SetHasBeenPurchased SetHasBeenPurchased {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHasBeenPurchased>(typeof(global::RoR2.BlueprintTerminal).GetMethod("SetHasBeenPurchased", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHasBeenPurchased>(typeof(global::RoR2.BlueprintTerminal).GetMethod("SetHasBeenPurchased", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value); }
+            }
+            public static event hook_Start Start {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::RoR2.BlueprintTerminal).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::RoR2.BlueprintTerminal).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+            public static event hook_UNetVersion UNetVersion {
+                add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UNetVersion>(typeof(global::RoR2.BlueprintTerminal).GetMethod("UNetVersion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+                remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UNetVersion>(typeof(global::RoR2.BlueprintTerminal).GetMethod("UNetVersion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
+            }
+        }
     }
 }

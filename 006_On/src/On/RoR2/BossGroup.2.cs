@@ -12,7 +12,7 @@ namespace On.RoR2 {
 	/// BossGroup means this class, so every reference to the game's type is written
 	/// global::RoR2.BossGroup.
 	/// </summary>
-	public static class BossGroup {
+	public static partial class BossGroup {
 		/// <summary>
 		/// EditorBrowsable(Never) hides the orig and hook delegates from completion lists. They
 		/// stay public and usable as parameter types; only the events are meant to be typed
@@ -375,7 +375,7 @@ namespace On.RoR2 {
 		/// Mirrors the nested type RoR2.BossGroup.DefeatBossObjectiveTracker. Its event hooks that
 		/// type's constructor, not BossGroup's.
 		/// </summary>
-		public static class DefeatBossObjectiveTracker {
+		public static partial class DefeatBossObjectiveTracker {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::RoR2.BossGroup.DefeatBossObjectiveTracker self);
 

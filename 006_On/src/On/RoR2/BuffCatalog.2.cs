@@ -87,11 +87,11 @@ namespace On.RoR2
 			{
 				// The parameter type must be the array type BuffDef[]. Plain BuffDef would not
 				// resolve.
-				HookEndpointManager.Add<hook_SetBuffDefs>(FindMethod("SetBuffDefs", typeof(BuffDef[])), (Delegate)value);
+				HookEndpointManager.Add<hook_SetBuffDefs>(FindMethod("SetBuffDefs", typeof(global::RoR2.BuffDef[])), (Delegate)value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_SetBuffDefs>(FindMethod("SetBuffDefs", typeof(BuffDef[])), (Delegate)value);
+				HookEndpointManager.Remove<hook_SetBuffDefs>(FindMethod("SetBuffDefs", typeof(global::RoR2.BuffDef[])), (Delegate)value);
 			}
 		}
 
@@ -110,10 +110,10 @@ namespace On.RoR2
 		public delegate void hook_Init(orig_Init orig);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RegisterBuff(orig_RegisterBuff orig, BuffIndex buffIndex, BuffDef buffDef);
+		public delegate void hook_RegisterBuff(orig_RegisterBuff orig, BuffIndex buffIndex, global::RoR2.BuffDef buffDef);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetBuffDefs(orig_SetBuffDefs orig, BuffDef[] newBuffDefs);
+		public delegate void hook_SetBuffDefs(orig_SetBuffDefs orig, global::RoR2.BuffDef[] newBuffDefs);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
@@ -132,10 +132,10 @@ namespace On.RoR2
 		public delegate void orig_Init();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RegisterBuff(BuffIndex buffIndex, BuffDef buffDef);
+		public delegate void orig_RegisterBuff(BuffIndex buffIndex, global::RoR2.BuffDef buffDef);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetBuffDefs(BuffDef[] newBuffDefs);
+		public delegate void orig_SetBuffDefs(global::RoR2.BuffDef[] newBuffDefs);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();

@@ -248,13 +248,13 @@ namespace On.RoR2 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Reset(orig_Reset orig, global::RoR2.BulletAttack self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitBulletHitFromOriginHit(global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, UnityEngine.Vector3 direction, UnityEngine.Collider hitCollider);
+        public delegate void orig_InitBulletHitFromOriginHit(global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, global::UnityEngine.Vector3 direction, global::UnityEngine.Collider hitCollider);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitBulletHitFromOriginHit(orig_InitBulletHitFromOriginHit orig, global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, UnityEngine.Vector3 direction, UnityEngine.Collider hitCollider);
+        public delegate void hook_InitBulletHitFromOriginHit(orig_InitBulletHitFromOriginHit orig, global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, global::UnityEngine.Vector3 direction, global::UnityEngine.Collider hitCollider);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitBulletHitFromRaycastHit(global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, UnityEngine.Vector3 origin, UnityEngine.Vector3 direction, ref UnityEngine.RaycastHit raycastHit);
+        public delegate void orig_InitBulletHitFromRaycastHit(global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 direction, ref global::UnityEngine.RaycastHit raycastHit);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitBulletHitFromRaycastHit(orig_InitBulletHitFromRaycastHit orig, global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, UnityEngine.Vector3 origin, UnityEngine.Vector3 direction, ref UnityEngine.RaycastHit raycastHit);
+        public delegate void hook_InitBulletHitFromRaycastHit(orig_InitBulletHitFromRaycastHit orig, global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit bulletHit, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 direction, ref global::UnityEngine.RaycastHit raycastHit);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ProcessHit(global::RoR2.BulletAttack self, ref global::RoR2.BulletAttack.BulletHit hitInfo);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -264,25 +264,25 @@ namespace On.RoR2 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsSniperTargetHit(orig_IsSniperTargetHit orig, [System.Runtime.InteropServices.In] ref global::RoR2.BulletAttack.BulletHit hitInfo);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_ProcessHitList(global::RoR2.BulletAttack self, System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit> hits, ref UnityEngine.Vector3 endPosition, System.Collections.Generic.List<UnityEngine.GameObject> ignoreList);
+        public delegate global::UnityEngine.GameObject orig_ProcessHitList(global::RoR2.BulletAttack self, System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit> hits, ref global::UnityEngine.Vector3 endPosition, System.Collections.Generic.List<global::UnityEngine.GameObject> ignoreList);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_ProcessHitList(orig_ProcessHitList orig, global::RoR2.BulletAttack self, System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit> hits, ref UnityEngine.Vector3 endPosition, System.Collections.Generic.List<UnityEngine.GameObject> ignoreList);
+        public delegate global::UnityEngine.GameObject hook_ProcessHitList(orig_ProcessHitList orig, global::RoR2.BulletAttack self, System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit> hits, ref global::UnityEngine.Vector3 endPosition, System.Collections.Generic.List<global::UnityEngine.GameObject> ignoreList);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_LookUpColliderEntityObject(UnityEngine.Collider collider);
+        public delegate global::UnityEngine.GameObject orig_LookUpColliderEntityObject(global::UnityEngine.Collider collider);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_LookUpColliderEntityObject(orig_LookUpColliderEntityObject orig, UnityEngine.Collider collider);
+        public delegate global::UnityEngine.GameObject hook_LookUpColliderEntityObject(orig_LookUpColliderEntityObject orig, global::UnityEngine.Collider collider);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Collider[] orig_PhysicsOverlapPoint(UnityEngine.Vector3 point, int layerMask, UnityEngine.QueryTriggerInteraction queryTriggerInteraction);
+        public delegate global::UnityEngine.Collider[] orig_PhysicsOverlapPoint(global::UnityEngine.Vector3 point, int layerMask, global::UnityEngine.QueryTriggerInteraction queryTriggerInteraction);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Collider[] hook_PhysicsOverlapPoint(orig_PhysicsOverlapPoint orig, UnityEngine.Vector3 point, int layerMask, UnityEngine.QueryTriggerInteraction queryTriggerInteraction);
+        public delegate global::UnityEngine.Collider[] hook_PhysicsOverlapPoint(orig_PhysicsOverlapPoint orig, global::UnityEngine.Vector3 point, int layerMask, global::UnityEngine.QueryTriggerInteraction queryTriggerInteraction);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Fire(global::RoR2.BulletAttack self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Fire(orig_Fire orig, global::RoR2.BulletAttack self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_Fire_ReturnHit(global::RoR2.BulletAttack self);
+        public delegate global::UnityEngine.Vector3 orig_Fire_ReturnHit(global::RoR2.BulletAttack self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_Fire_ReturnHit(orig_Fire_ReturnHit orig, global::RoR2.BulletAttack self);
+        public delegate global::UnityEngine.Vector3 hook_Fire_ReturnHit(orig_Fire_ReturnHit orig, global::RoR2.BulletAttack self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_TogglePooling();
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -296,21 +296,21 @@ namespace On.RoR2 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::RoR2.BulletAttack.BulletHit hook_GetBulletHit(orig_GetBulletHit orig);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireSingle(global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate void orig_FireSingle(global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireSingle(orig_FireSingle orig, global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate void hook_FireSingle(orig_FireSingle orig, global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireMulti(global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate void orig_FireMulti(global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireMulti(orig_FireMulti orig, global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate void hook_FireMulti(orig_FireMulti orig, global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_FireSingle_ReturnHit(global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate global::UnityEngine.Vector3 orig_FireSingle_ReturnHit(global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_FireSingle_ReturnHit(orig_FireSingle_ReturnHit orig, global::RoR2.BulletAttack self, UnityEngine.Vector3 normal, int muzzleIndex);
+        public delegate global::UnityEngine.Vector3 hook_FireSingle_ReturnHit(orig_FireSingle_ReturnHit orig, global::RoR2.BulletAttack self, global::UnityEngine.Vector3 normal, int muzzleIndex);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleBulletDamage(UnityEngine.Networking.NetworkMessage netMsg);
+        public delegate void orig_HandleBulletDamage(global::UnityEngine.Networking.NetworkMessage netMsg);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleBulletDamage(orig_HandleBulletDamage orig, UnityEngine.Networking.NetworkMessage netMsg);
+        public delegate void hook_HandleBulletDamage(orig_HandleBulletDamage orig, global::UnityEngine.Networking.NetworkMessage netMsg);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_DefaultHitCallbackImplementation(global::RoR2.BulletAttack bulletAttack, ref global::RoR2.BulletAttack.BulletHit hitInfo);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -320,9 +320,9 @@ namespace On.RoR2 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PlayHitEffect(orig_PlayHitEffect orig, global::RoR2.BulletAttack bulletAttack, ref global::RoR2.BulletAttack.BulletHit hitInfo);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_GetNetworkedGameObject(UnityEngine.GameObject gameObject);
+        public delegate global::UnityEngine.GameObject orig_GetNetworkedGameObject(global::UnityEngine.GameObject gameObject);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_GetNetworkedGameObject(orig_GetNetworkedGameObject orig, UnityEngine.GameObject gameObject);
+        public delegate global::UnityEngine.GameObject hook_GetNetworkedGameObject(orig_GetNetworkedGameObject orig, global::UnityEngine.GameObject gameObject);
 
         public static event hook_ctor ctor {
             // The empty Type[] with Instance flags matches only the parameterless BulletAttack
@@ -356,15 +356,15 @@ namespace On.RoR2 {
         }
 
         public static event hook_InitBulletHitFromOriginHit InitBulletHitFromOriginHit {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitBulletHitFromOriginHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromOriginHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(UnityEngine.Vector3), typeof(UnityEngine.Collider)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitBulletHitFromOriginHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromOriginHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(UnityEngine.Vector3), typeof(UnityEngine.Collider)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitBulletHitFromOriginHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromOriginHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Collider)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitBulletHitFromOriginHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromOriginHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Collider)}, null), value);
         }
 
         public static event hook_InitBulletHitFromRaycastHit InitBulletHitFromRaycastHit {
             // The type order must stay by-ref BulletHit, Vector3, Vector3, by-ref RaycastHit. The
             // two Vector3s are origin and direction, and they are distinguished only by position.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitBulletHitFromRaycastHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromRaycastHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.RaycastHit).MakeByRefType()}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitBulletHitFromRaycastHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromRaycastHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.RaycastHit).MakeByRefType()}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitBulletHitFromRaycastHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromRaycastHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.RaycastHit).MakeByRefType()}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitBulletHitFromRaycastHit>(typeof(global::RoR2.BulletAttack).GetMethod("InitBulletHitFromRaycastHit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.BulletAttack.BulletHit).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.RaycastHit).MakeByRefType()}, null), value);
         }
 
         public static event hook_ProcessHit ProcessHit {
@@ -383,20 +383,20 @@ namespace On.RoR2 {
         public static event hook_ProcessHitList ProcessHitList {
             // Only the Vector3 is made by-ref. The two List types are matched as the exact closed
             // generic types the game method declares.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessHitList>(typeof(global::RoR2.BulletAttack).GetMethod("ProcessHitList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit>), typeof(UnityEngine.Vector3).MakeByRefType(), typeof(System.Collections.Generic.List<UnityEngine.GameObject>)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessHitList>(typeof(global::RoR2.BulletAttack).GetMethod("ProcessHitList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit>), typeof(UnityEngine.Vector3).MakeByRefType(), typeof(System.Collections.Generic.List<UnityEngine.GameObject>)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessHitList>(typeof(global::RoR2.BulletAttack).GetMethod("ProcessHitList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(System.Collections.Generic.List<global::UnityEngine.GameObject>)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessHitList>(typeof(global::RoR2.BulletAttack).GetMethod("ProcessHitList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Collections.Generic.List<global::RoR2.BulletAttack.BulletHit>), typeof(global::UnityEngine.Vector3).MakeByRefType(), typeof(System.Collections.Generic.List<global::UnityEngine.GameObject>)}, null), value);
         }
 
         public static event hook_LookUpColliderEntityObject LookUpColliderEntityObject {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LookUpColliderEntityObject>(typeof(global::RoR2.BulletAttack).GetMethod("LookUpColliderEntityObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Collider)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LookUpColliderEntityObject>(typeof(global::RoR2.BulletAttack).GetMethod("LookUpColliderEntityObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Collider)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LookUpColliderEntityObject>(typeof(global::RoR2.BulletAttack).GetMethod("LookUpColliderEntityObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Collider)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LookUpColliderEntityObject>(typeof(global::RoR2.BulletAttack).GetMethod("LookUpColliderEntityObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Collider)}, null), value);
         }
 
         public static event hook_PhysicsOverlapPoint PhysicsOverlapPoint {
             // The parameter types must be Vector3, int, QueryTriggerInteraction in that order. An
             // overload that differs only in the mask type would not match.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PhysicsOverlapPoint>(typeof(global::RoR2.BulletAttack).GetMethod("PhysicsOverlapPoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Vector3), typeof(int), typeof(UnityEngine.QueryTriggerInteraction)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PhysicsOverlapPoint>(typeof(global::RoR2.BulletAttack).GetMethod("PhysicsOverlapPoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Vector3), typeof(int), typeof(UnityEngine.QueryTriggerInteraction)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PhysicsOverlapPoint>(typeof(global::RoR2.BulletAttack).GetMethod("PhysicsOverlapPoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Vector3), typeof(int), typeof(global::UnityEngine.QueryTriggerInteraction)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PhysicsOverlapPoint>(typeof(global::RoR2.BulletAttack).GetMethod("PhysicsOverlapPoint", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Vector3), typeof(int), typeof(global::UnityEngine.QueryTriggerInteraction)}, null), value);
         }
 
         public static event hook_Fire Fire {
@@ -448,8 +448,8 @@ namespace On.RoR2 {
         public static event hook_HandleBulletDamage HandleBulletDamage {
             // This lookup uses the Static flag and the single NetworkMessage parameter. A handler
             // registered here receives no BulletAttack.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleBulletDamage>(typeof(global::RoR2.BulletAttack).GetMethod("HandleBulletDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Networking.NetworkMessage)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleBulletDamage>(typeof(global::RoR2.BulletAttack).GetMethod("HandleBulletDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Networking.NetworkMessage)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleBulletDamage>(typeof(global::RoR2.BulletAttack).GetMethod("HandleBulletDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Networking.NetworkMessage)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleBulletDamage>(typeof(global::RoR2.BulletAttack).GetMethod("HandleBulletDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Networking.NetworkMessage)}, null), value);
         }
 
         public static event hook_DefaultHitCallbackImplementation DefaultHitCallbackImplementation {
@@ -463,8 +463,8 @@ namespace On.RoR2 {
         }
 
         public static event hook_GetNetworkedGameObject GetNetworkedGameObject {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNetworkedGameObject>(typeof(global::RoR2.BulletAttack).GetMethod("GetNetworkedGameObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.GameObject)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNetworkedGameObject>(typeof(global::RoR2.BulletAttack).GetMethod("GetNetworkedGameObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.GameObject)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNetworkedGameObject>(typeof(global::RoR2.BulletAttack).GetMethod("GetNetworkedGameObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.GameObject)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNetworkedGameObject>(typeof(global::RoR2.BulletAttack).GetMethod("GetNetworkedGameObject", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.GameObject)}, null), value);
         }
     }
 }

@@ -15,7 +15,7 @@ using UnityEngine;
 
 namespace On.RoR2 {
     /// <summary>Class containing custom event delegates for On.RoR2.BullseyeSearch.</summary>
-    public static class BullseyeSearch {
+    public static partial class BullseyeSearch {
         /// <summary>
         /// Each event's add registers the handler with HookEndpointManager against the member found
         /// by reflection, and remove unregisters it. Lookups use Public | NonPublic | Instance, so

@@ -6,7 +6,7 @@ namespace On.RoR2 {
     /// Adding a handler installs a detour through HookEndpointManager, and removing it takes that
     /// detour out. Removal looks the handler up, so pass the same delegate instance that was added.
     /// </summary>
-    public static class CU8Content {
+    public static partial class CU8Content {
         /// <summary>
         /// This event targets the parameterless instance method named exactly
         /// "&lt;LoadStaticContentAsync&gt;b__4_0". The name is matched as a literal string, so the

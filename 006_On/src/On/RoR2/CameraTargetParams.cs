@@ -30,7 +30,7 @@ namespace On.RoR2
     /// hookable method. The game type is always named with global:: because inside On.RoR2 a bare
     /// RoR2 would resolve to this namespace and its look-alike classes.
     /// </summary>
-    public static class CameraTargetParams
+    public static partial class CameraTargetParams
 	{
         /// <summary>
         /// Subscribing detours the game method. Every handler added gets its own hook layer, so two
@@ -78,11 +78,11 @@ namespace On.RoR2
         {
             add
             {
-                HookEndpointManager.Add<hook_RequestAimWithData>(typeof(global::RoR2.CameraTargetParams).GetMethod("RequestAimWithData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Add<hook_RequestAimWithData>(typeof(global::RoR2.CameraTargetParams).GetMethod("RequestAimWithData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3), typeof(System.Single), typeof(System.Single)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RequestAimWithData>(typeof(global::RoR2.CameraTargetParams).GetMethod("RequestAimWithData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single)}, null), value);
+                HookEndpointManager.Remove<hook_RequestAimWithData>(typeof(global::RoR2.CameraTargetParams).GetMethod("RequestAimWithData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3), typeof(System.Single), typeof(System.Single)}, null), value);
             }
         }
         /// <summary>
@@ -215,9 +215,9 @@ namespace On.RoR2
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::RoR2.CameraTargetParams.AimRequest hook_RequestAimType(orig_RequestAimType orig, global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.AimType aimType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest orig_RequestAimWithData(global::RoR2.CameraTargetParams self, UnityEngine.Vector3 offset, System.Single inDuration, System.Single outDuration);
+        public delegate global::RoR2.CameraTargetParams.AimRequest orig_RequestAimWithData(global::RoR2.CameraTargetParams self, global::UnityEngine.Vector3 offset, System.Single inDuration, System.Single outDuration);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest hook_RequestAimWithData(orig_RequestAimWithData orig, global::RoR2.CameraTargetParams self, UnityEngine.Vector3 offset, System.Single inDuration, System.Single outDuration);
+        public delegate global::RoR2.CameraTargetParams.AimRequest hook_RequestAimWithData(orig_RequestAimWithData orig, global::RoR2.CameraTargetParams self, global::UnityEngine.Vector3 offset, System.Single inDuration, System.Single outDuration);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::RoR2.CameraTargetParams self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -294,7 +294,7 @@ namespace On.RoR2
         /// Hooks for the nested CameraParamsOverride type, covering its alpha calculation and
         /// parameterless constructor.
         /// </summary>
-        public static class CameraParamsOverride
+        public static partial class CameraParamsOverride
         {
             public static event hook_CalculateAlpha CalculateAlpha
             {
@@ -320,20 +320,12 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.CameraTargetParams.CameraParamsOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Single orig_CalculateAlpha(global::RoR2.CameraTargetParams.CameraParamsOverride self, System.Single t);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Single hook_CalculateAlpha(orig_CalculateAlpha orig, global::RoR2.CameraTargetParams.CameraParamsOverride self, System.Single t);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.CameraTargetParams.CameraParamsOverride self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.CameraTargetParams.CameraParamsOverride self);
         }
         /// <summary>
         /// Hooks for the nested CameraParamsOverrideHandle type, which is built from a
         /// CameraParamsOverride.
         /// </summary>
-        public static class CameraParamsOverrideHandle
+        public static partial class CameraParamsOverrideHandle
         {
             public static event hook_ctor ctor
             {
@@ -346,15 +338,6 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.CameraTargetParams.CameraParamsOverrideHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.CameraTargetParams.CameraParamsOverride)}, null), value);
                 }
             }
-            /// <summary>
-            /// self is passed by ref, as for a value-type constructor. A hook changes the handle
-            /// being built only by writing through self, and orig must receive that same ref to
-            /// initialise it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::RoR2.CameraTargetParams.CameraParamsOverrideHandle self, global::RoR2.CameraTargetParams.CameraParamsOverride target);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.CameraTargetParams.CameraParamsOverrideHandle self, global::RoR2.CameraTargetParams.CameraParamsOverride target);
         }
 
     }

@@ -12,7 +12,7 @@ namespace On.RoR2
         /// game's code, so statements placed before or after that call run before or after it, and
         /// never calling orig replaces the original.
         /// </summary>
-        public static class ConstructTurretMessage
+        public static partial class ConstructTurretMessage
         {
             /// <summary>
             /// Add custom behavior before the constructor of RoR2.CharacterBody.ConstructTurretMessage runs.
@@ -121,7 +121,7 @@ namespace On.RoR2
         /// Only the parameterless constructor of DelayedDamageInfo is hookable here, so a handler
         /// sees each instance as it is created and nothing later.
         /// </summary>
-        public static class DelayedDamageInfo
+        public static partial class DelayedDamageInfo
         {
             /// <summary>
             /// Add custom behavior before the constructor of RoR2.CharacterBody.DelayedDamageInfo runs.
@@ -408,106 +408,5 @@ namespace On.RoR2
         public delegate void vf(ve orig, global::RoR2.CharacterBody self, bool _disable);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void vi(vg orig, global::RoR2.CharacterBody self);
-        
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddBuff(RoR2.BuffDef buffDef) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddBuff_BuffDef(orig_AddBuff_BuffDef orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddBuff(RoR2.BuffIndex buffType) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddBuff_BuffIndex(orig_AddBuff_BuffIndex orig, global::RoR2.CharacterBody self, global::RoR2.BuffIndex buffType);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddFreeChestBuff() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddFreeChestBuff(orig_AddFreeChestBuff orig, global::RoR2.CharacterBody self);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddHelfireDuration(System.Single duration) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddHelfireDuration(orig_AddHelfireDuration orig, global::RoR2.CharacterBody self, float duration);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.CallCmdAddTimedBuff(RoR2.BuffIndex buffType, System.Single duration) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallCmdAddTimedBuff(orig_CallCmdAddTimedBuff orig, global::RoR2.CharacterBody self, global::RoR2.BuffIndex buffType, float duration);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.CallCmdOnSkillActivated(System.SByte skillIndex) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallCmdOnSkillActivated(orig_CallCmdOnSkillActivated orig, global::RoR2.CharacterBody self, sbyte skillIndex);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.CallCmdRequestVehicleEjection() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallCmdRequestVehicleEjection(orig_CallCmdRequestVehicleEjection orig, global::RoR2.CharacterBody self);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.CallCmdSetInLava(System.Boolean b) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallCmdSetInLava(orig_CallCmdSetInLava orig, global::RoR2.CharacterBody self, bool b);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.CallCmdSpawnDelayedDamageEffect() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallCmdSpawnDelayedDamageEffect(orig_CallCmdSpawnDelayedDamageEffect orig, global::RoR2.CharacterBody self);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddIncreasePrimaryDamageStack() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddIncreasePrimaryDamageStack(orig_AddIncreasePrimaryDamageStack orig, global::RoR2.CharacterBody self);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddIncreasedDamageMultiKillTime() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddIncreasedDamageMultiKillTime(orig_AddIncreasedDamageMultiKillTime orig, global::RoR2.CharacterBody self);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddMultiKill(System.Int32 kills) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddMultiKill(orig_AddMultiKill orig, global::RoR2.CharacterBody self, int kills);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddOrRemoveEliteItemBehavior(RoR2.BuffDef buffDef, System.Boolean add) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddOrRemoveEliteItemBehavior(orig_AddOrRemoveEliteItemBehavior orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef, bool add);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddSpreadBloom(System.Single value) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddSpreadBloom(orig_AddSpreadBloom orig, global::RoR2.CharacterBody self, float value);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddTimedBuffAuthority(RoR2.BuffIndex buffType, System.Single duration) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTimedBuffAuthority(orig_AddTimedBuffAuthority orig, global::RoR2.CharacterBody self, global::RoR2.BuffIndex buffType, float duration);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddTimedBuffDontRefreshDuration(RoR2.BuffDef buffDef, System.Single duration, System.Int32 maxStacks) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTimedBuffDontRefreshDuration(orig_AddTimedBuffDontRefreshDuration orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef, float duration, int maxStacks);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddTimedBuff(RoR2.BuffDef buffDef, System.Single duration) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTimedBuff_BuffDef_float(orig_AddTimedBuff_BuffDef_float orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef, float duration);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddTimedBuff(RoR2.BuffDef buffDef, System.Single duration, System.Int32 maxStacks) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTimedBuff_BuffDef_float_int(orig_AddTimedBuff_BuffDef_float_int orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef, float duration, int maxStacks);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.AddTimedBuff(RoR2.BuffIndex buffIndex, System.Single duration) runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTimedBuff_BuffIndex_float(orig_AddTimedBuff_BuffIndex_float orig, global::RoR2.CharacterBody self, global::RoR2.BuffIndex buffIndex, float duration);
-        /// <summary>
-        /// Add custom behavior before the instance method void RoR2.CharacterBody.Awake() runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.CharacterBody self);
     }
 }

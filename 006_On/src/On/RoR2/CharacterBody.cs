@@ -10,7 +10,7 @@ namespace On.RoR2 {
   /// EditorBrowsable(Never), which hides it from IntelliSense listings. The delegates can still be
   /// named and used from code.
   /// </summary>
-  public static class CharacterBody {
+  public static partial class CharacterBody {
     public static class AffixEchoBehavior {
       /// <summary>
       /// Awake is a Unity message that the engine calls once when the component is created. A hook
@@ -59,10 +59,6 @@ namespace On.RoR2 {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Resolve();
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Resolve(orig_Resolve orig);
     }
-    public static class CharacterBodyUnityEvent {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.CharacterBody.CharacterBodyUnityEvent self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.CharacterBody.CharacterBodyUnityEvent self);
-    }
     public static class CommonAssets {
       /// <summary>
       /// This method is static as well. The hook is therefore global and not tied to a single body.
@@ -70,55 +66,13 @@ namespace On.RoR2 {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Load();
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Load(orig_Load orig);
     }
-    public static class ConstructTurretMessage {
-      /// <summary>
-      /// The private orig_ delegate matches the method itself, but it cannot be named outside this
-      /// class. For that reason, hook_Deserialize takes the public _Public twin, which has an
-      /// identical signature. Handlers should use orig_Deserialize_Public.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] private delegate void orig_Deserialize(global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkReader reader);
+    public static partial class ConstructTurretMessage {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Deserialize_Public(global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkReader reader);
-      /// <summary>
-      /// The reader is positioned at this message's data. If a handler skips orig, it must still
-      /// consume the same bytes in the same order. Otherwise later reads of the message go out of
-      /// step.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Deserialize(orig_Deserialize_Public orig, global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkReader reader);
-      /// <summary>
-      /// This follows the same private/public split as Deserialize. Whatever Serialize writes must
-      /// match what Deserialize reads, field for field and in the same order.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] private delegate void orig_Serialize(global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkWriter writer);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Serialize_Public(global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-      /// <summary>
-      /// If a handler writes extra data here, it needs a matching read in the Deserialize hook on
-      /// the receiving side.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Serialize(orig_Serialize_Public orig, global::RoR2.CharacterBody.ConstructTurretMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-      /// <summary>
-      /// The constructor also has a private orig_ plus a public _Public twin. hook_ctor uses the
-      /// public one.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] private delegate void orig_ctor(global::RoR2.CharacterBody.ConstructTurretMessage self);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_Public(global::RoR2.CharacterBody.ConstructTurretMessage self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor_Public orig, global::RoR2.CharacterBody.ConstructTurretMessage self);
     }
-    public static class DelayedDamageBehavior {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_OnDisable(global::RoR2.CharacterBody.DelayedDamageBehavior self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.CharacterBody.DelayedDamageBehavior self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Start(global::RoR2.CharacterBody.DelayedDamageBehavior self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Start(orig_Start orig, global::RoR2.CharacterBody.DelayedDamageBehavior self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.CharacterBody.DelayedDamageBehavior self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.CharacterBody.DelayedDamageBehavior self);
-    }
-    public static class DelayedDamageInfo {
-      /// <summary>
-      /// This uses the same private/public split as the other constructors above. Subscribers use
-      /// orig_ctor_Public.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] private delegate void orig_ctor(global::RoR2.CharacterBody.DelayedDamageInfo self);
+    public static partial class DelayedDamageInfo {
       [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_Public(global::RoR2.CharacterBody.DelayedDamageInfo self);
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor_Public orig, global::RoR2.CharacterBody.DelayedDamageInfo self);
     }
     public static class ElementalRingsBehavior {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_FixedUpdate(global::RoR2.CharacterBody.ElementalRingsBehavior self);
@@ -178,23 +132,6 @@ namespace On.RoR2 {
       /// </summary>
       [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_int_float(ref global::RoR2.CharacterBody.NetworkItemBehaviorData self, int _index, float _floatVal);
       [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_int_float(orig_ctor_int_float orig, ref global::RoR2.CharacterBody.NetworkItemBehaviorData self, int _index, float _floatVal);
-    }
-    public static class OnShardSpawned {
-      /// <summary>
-      /// OnShardSpawned is a delegate type. Its members are hooked the same way as JumpDelegate's.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::RoR2.CharacterBody.OnShardSpawned self, global::System.AsyncCallback callback, object @object);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::RoR2.CharacterBody.OnShardSpawned self, global::System.AsyncCallback callback, object @object);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::RoR2.CharacterBody.OnShardSpawned self, global::System.IAsyncResult result);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::RoR2.CharacterBody.OnShardSpawned self, global::System.IAsyncResult result);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::RoR2.CharacterBody.OnShardSpawned self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::RoR2.CharacterBody.OnShardSpawned self);
-      /// <summary>
-      /// As with JumpDelegate, the object is the target instance (or null) and the nint is the
-      /// method pointer.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.CharacterBody.OnShardSpawned self, object @object, nint method);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.CharacterBody.OnShardSpawned self, object @object, nint method);
     }
     public static class QuestVolatileBatteryBehaviorServer {
       /// <summary>
@@ -632,6 +569,18 @@ namespace On.RoR2 {
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RecalculateStats(global::RoR2.CharacterBody self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RecalculateStats(orig_RecalculateStats orig, global::RoR2.CharacterBody self);
+
+    public static event hook_RecalculateStats RecalculateStats
+    {
+        add
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecalculateStats>(typeof(global::RoR2.CharacterBody).GetMethod("RecalculateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
+        remove
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecalculateStats>(typeof(global::RoR2.CharacterBody).GetMethod("RecalculateStats", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
+    }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RemoveBuff_BuffDef(global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RemoveBuff_BuffDef(orig_RemoveBuff_BuffDef orig, global::RoR2.CharacterBody self, global::RoR2.BuffDef buffDef);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RemoveBuff_BuffIndex(global::RoR2.CharacterBody self, global::RoR2.BuffIndex buffType);

@@ -8,8 +8,8 @@ namespace On.RoR2
     using System.Collections.Generic;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityEngine.Networking;
-    using UnityEngine.ResourceManagement.AsyncOperations;
+    using global::UnityEngine.Networking;
+    using global::UnityEngine.ResourceManagement.AsyncOperations;
 
     /// <summary>
     /// Each hookable member of RoR2.CharacterMaster has three things here. A hook_ delegate
@@ -321,7 +321,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.RandomPointOnUnitSphere"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_RandomPointOnUnitSphere(orig_RandomPointOnUnitSphere orig);
+        public delegate global::UnityEngine.Vector3 hook_RandomPointOnUnitSphere(orig_RandomPointOnUnitSphere orig);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.RandomPointOnUnitSphere"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -492,7 +492,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.SpawnBody(UnityEngine.Vector3,UnityEngine.Quaternion)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CharacterBody hook_SpawnBody(orig_SpawnBody orig, global::RoR2.CharacterMaster self, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        public delegate global::RoR2.CharacterBody hook_SpawnBody(orig_SpawnBody orig, global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.SpawnBody(UnityEngine.Vector3,UnityEngine.Quaternion)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -505,11 +505,11 @@ namespace On.RoR2
             add
             {
                 // The array Vector3 then Quaternion must follow the target's parameter order.
-                HookEndpointManager.Add<hook_SpawnBody>(typeof(global::RoR2.CharacterMaster).GetMethod("SpawnBody", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
+                HookEndpointManager.Add<hook_SpawnBody>(typeof(global::RoR2.CharacterMaster).GetMethod("SpawnBody", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SpawnBody>(typeof(global::RoR2.CharacterMaster).GetMethod("SpawnBody", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
+                HookEndpointManager.Remove<hook_SpawnBody>(typeof(global::RoR2.CharacterMaster).GetMethod("SpawnBody", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion) }, null), value);
             }
         }
 
@@ -533,7 +533,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.GetBodyObject"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_GetBodyObject(orig_GetBodyObject orig, global::RoR2.CharacterMaster self);
+        public delegate global::UnityEngine.GameObject hook_GetBodyObject(orig_GetBodyObject orig, global::RoR2.CharacterMaster self);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.GetBodyObject"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1387,7 +1387,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.PickRandomSurvivorBodyPrefab"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_PickRandomSurvivorBodyPrefab(orig_PickRandomSurvivorBodyPrefab orig, Xoroshiro128Plus rng, global::RoR2.NetworkUser networkUser, bool allowHidden);
+        public delegate global::UnityEngine.GameObject hook_PickRandomSurvivorBodyPrefab(orig_PickRandomSurvivorBodyPrefab orig, Xoroshiro128Plus rng, global::RoR2.NetworkUser networkUser, bool allowHidden);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.PickRandomSurvivorBodyPrefab"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1411,7 +1411,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.Respawn(UnityEngine.Vector3,UnityEngine.Quaternion,System.Boolean)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CharacterBody hook_Respawn(orig_Respawn orig, global::RoR2.CharacterMaster self, UnityEngine.Vector3 footPosition, UnityEngine.Quaternion rotation, bool wasRevivedMidStage);
+        public delegate global::RoR2.CharacterBody hook_Respawn(orig_Respawn orig, global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 footPosition, global::UnityEngine.Quaternion rotation, bool wasRevivedMidStage);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.Respawn(UnityEngine.Vector3,UnityEngine.Quaternion,System.Boolean)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1423,17 +1423,17 @@ namespace On.RoR2
             {
                 // The three types, Vector3, Quaternion and bool, in order, are what select this
                 // overload; the position is named footPosition here rather than position.
-                HookEndpointManager.Add<hook_Respawn>(typeof(global::RoR2.CharacterMaster).GetMethod("Respawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[3] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_Respawn>(typeof(global::RoR2.CharacterMaster).GetMethod("Respawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[3] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Respawn>(typeof(global::RoR2.CharacterMaster).GetMethod("Respawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[3] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_Respawn>(typeof(global::RoR2.CharacterMaster).GetMethod("Respawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[3] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion), typeof(bool) }, null), value);
             }
         }
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.CalculateSafeGroundPosition(UnityEngine.Vector3,RoR2.CharacterBody)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_CalculateSafeGroundPosition(orig_CalculateSafeGroundPosition orig, global::RoR2.CharacterMaster self, UnityEngine.Vector3 desiredFootPos, global::RoR2.CharacterBody body);
+        public delegate global::UnityEngine.Vector3 hook_CalculateSafeGroundPosition(orig_CalculateSafeGroundPosition orig, global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 desiredFootPos, global::RoR2.CharacterBody body);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.CalculateSafeGroundPosition(UnityEngine.Vector3,RoR2.CharacterBody)"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1444,11 +1444,11 @@ namespace On.RoR2
             add
             {
                 // The array lists Vector3 before CharacterBody, matching desiredFootPos then body.
-                HookEndpointManager.Add<hook_CalculateSafeGroundPosition>(typeof(global::RoR2.CharacterMaster).GetMethod("CalculateSafeGroundPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3), typeof(global::RoR2.CharacterBody) }, null), value);
+                HookEndpointManager.Add<hook_CalculateSafeGroundPosition>(typeof(global::RoR2.CharacterMaster).GetMethod("CalculateSafeGroundPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::RoR2.CharacterBody) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CalculateSafeGroundPosition>(typeof(global::RoR2.CharacterMaster).GetMethod("CalculateSafeGroundPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(UnityEngine.Vector3), typeof(global::RoR2.CharacterBody) }, null), value);
+                HookEndpointManager.Remove<hook_CalculateSafeGroundPosition>(typeof(global::RoR2.CharacterMaster).GetMethod("CalculateSafeGroundPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(global::UnityEngine.Vector3), typeof(global::RoR2.CharacterBody) }, null), value);
             }
         }
 
@@ -1530,7 +1530,7 @@ namespace On.RoR2
 
         /// <summary>HookGen hook signature for <see cref="RoR2.CharacterMaster.PreloadAssets"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> hook_PreloadAssets(orig_PreloadAssets orig, global::RoR2.CharacterMaster self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> hook_PreloadAssets(orig_PreloadAssets orig, global::RoR2.CharacterMaster self);
 
         /// <summary>HookGen hook interface for <see cref="RoR2.CharacterMaster.PreloadAssets"/></summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -1809,7 +1809,7 @@ namespace On.RoR2
         /// hook receives them in.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_CalculateSafeGroundPosition(global::RoR2.CharacterMaster self, UnityEngine.Vector3 desiredFootPos, global::RoR2.CharacterBody body);
+        public delegate global::UnityEngine.Vector3 orig_CalculateSafeGroundPosition(global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 desiredFootPos, global::RoR2.CharacterBody body);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_CallCmdRespawn(global::RoR2.CharacterMaster self, string bodyName);
@@ -1831,7 +1831,7 @@ namespace On.RoR2
         public delegate global::RoR2.CharacterBody orig_GetBody(global::RoR2.CharacterMaster self);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_GetBodyObject(global::RoR2.CharacterMaster self);
+        public delegate global::UnityEngine.GameObject orig_GetBodyObject(global::RoR2.CharacterMaster self);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int orig_GetDeployableCount(global::RoR2.CharacterMaster self, global::RoR2.DeployableSlot slot);
@@ -1972,7 +1972,7 @@ namespace On.RoR2
         /// itself.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject orig_PickRandomSurvivorBodyPrefab(Xoroshiro128Plus rng, global::RoR2.NetworkUser networkUser, bool allowHidden);
+        public delegate global::UnityEngine.GameObject orig_PickRandomSurvivorBodyPrefab(Xoroshiro128Plus rng, global::RoR2.NetworkUser networkUser, bool allowHidden);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_PlayExtraLifeSFX(global::RoR2.CharacterMaster self);
@@ -1988,14 +1988,14 @@ namespace On.RoR2
         /// not necessarily this one.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> orig_PreloadAssets(global::RoR2.CharacterMaster self);
+        public delegate System.Collections.Generic.List<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> orig_PreloadAssets(global::RoR2.CharacterMaster self);
 
         /// <summary>
         /// orig_RandomPointOnUnitSphere takes no arguments at all, because the target has neither
         /// self nor parameters. A hook can only replace or post-process the returned Vector3.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_RandomPointOnUnitSphere();
+        public delegate global::UnityEngine.Vector3 orig_RandomPointOnUnitSphere();
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_RemoveDeployable(global::RoR2.CharacterMaster self, global::RoR2.Deployable deployable);
@@ -2008,7 +2008,7 @@ namespace On.RoR2
         /// respawn without replacing the method.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CharacterBody orig_Respawn(global::RoR2.CharacterMaster self, UnityEngine.Vector3 footPosition, UnityEngine.Quaternion rotation, bool wasRevivedMidStage);
+        public delegate global::RoR2.CharacterBody orig_Respawn(global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 footPosition, global::UnityEngine.Quaternion rotation, bool wasRevivedMidStage);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_RespawnExtraLife(global::RoR2.CharacterMaster self);
@@ -2045,7 +2045,7 @@ namespace On.RoR2
         /// return that reference.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate global::RoR2.CharacterBody orig_SpawnBody(global::RoR2.CharacterMaster self, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        public delegate global::RoR2.CharacterBody orig_SpawnBody(global::RoR2.CharacterMaster self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation);
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_SpawnBodyHere(global::RoR2.CharacterMaster self);

@@ -10,11 +10,11 @@ namespace On.RoR2 {
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using UnityEngine;
-    using UnityEngine.Experimental.Rendering;
-    using UnityEngine.Networking;
-    using UnityEngine.Networking.Match;
-    using UnityEngine.Networking.NetworkSystem;
-    using UnityEngine.Networking.Types;
+    using global::UnityEngine.Experimental.Rendering;
+    using global::UnityEngine.Networking;
+    using global::UnityEngine.Networking.Match;
+    using global::UnityEngine.Networking.NetworkSystem;
+    using global::UnityEngine.Networking.Types;
     
     
     /// <summary>

@@ -40,7 +40,7 @@ namespace On.RoR2 {
 		/// SpawnResult type would match no method, and the lookup would return null.
 		/// </summary>
 		internal static MethodBase SpawnMethod() {
-			return FindMethod("Spawn", InstanceFlags, typeof(Vector3), typeof(Quaternion), typeof(DirectorSpawnRequest), typeof(SpawnCard.SpawnResult).MakeByRefType());
+			return FindMethod("Spawn", InstanceFlags, typeof(Vector3), typeof(Quaternion), typeof(DirectorSpawnRequest), typeof(global::RoR2.SpawnCard.SpawnResult).MakeByRefType());
 		}
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace On.RoR2 {
 		public delegate void hook_Awake(orig_Awake orig, global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Action<CharacterMaster> hook_GetPreSpawnSetupCallback(orig_GetPreSpawnSetupCallback orig, global::RoR2.CharacterSpawnCard self);
+		public delegate Action<global::RoR2.CharacterMaster> hook_GetPreSpawnSetupCallback(orig_GetPreSpawnSetupCallback orig, global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Loadout hook_GetRuntimeLoadout(orig_GetRuntimeLoadout orig, global::RoR2.CharacterSpawnCard self);
@@ -189,23 +189,23 @@ namespace On.RoR2 {
 		public delegate void hook_OnValidate(orig_OnValidate orig, global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory(orig_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory orig, global::RoR2.CharacterSpawnCard self, MasterSummon masterSummon, Inventory summonedInventory);
+		public delegate void hook_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory(orig_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory orig, global::RoR2.CharacterSpawnCard self, global::RoR2.MasterSummon masterSummon, global::RoR2.Inventory summonedInventory);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetLoadout(orig_SetLoadout orig, global::RoR2.CharacterSpawnCard self, SerializableLoadout serializableLoadout);
+		public delegate void hook_SetLoadout(orig_SetLoadout orig, global::RoR2.CharacterSpawnCard self, global::RoR2.SerializableLoadout serializableLoadout);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_SetLoadoutFromSerializedLoadout(orig_SetLoadoutFromSerializedLoadout orig, global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetupSummonedInventory(orig_SetupSummonedInventory orig, global::RoR2.CharacterSpawnCard self, MasterSummon masterSummon, Inventory summonedInventory);
+		public delegate void hook_SetupSummonedInventory(orig_SetupSummonedInventory orig, global::RoR2.CharacterSpawnCard self, global::RoR2.MasterSummon masterSummon, global::RoR2.Inventory summonedInventory);
 
 		/// <summary>
 		/// The result stays by ref in both hook and orig, so any value a hook writes reaches the
 		/// caller of Spawn.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Spawn(orig_Spawn orig, global::RoR2.CharacterSpawnCard self, Vector3 position, Quaternion rotation, DirectorSpawnRequest directorSpawnRequest, ref SpawnCard.SpawnResult result);
+		public delegate void hook_Spawn(orig_Spawn orig, global::RoR2.CharacterSpawnCard self, Vector3 position, Quaternion rotation, global::RoR2.DirectorSpawnRequest directorSpawnRequest, ref global::RoR2.SpawnCard.SpawnResult result);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::RoR2.CharacterSpawnCard self);
@@ -218,7 +218,7 @@ namespace On.RoR2 {
 		public delegate void orig_Awake(global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Action<CharacterMaster> orig_GetPreSpawnSetupCallback(global::RoR2.CharacterSpawnCard self);
+		public delegate Action<global::RoR2.CharacterMaster> orig_GetPreSpawnSetupCallback(global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate Loadout orig_GetRuntimeLoadout(global::RoR2.CharacterSpawnCard self);
@@ -230,19 +230,19 @@ namespace On.RoR2 {
 		public delegate void orig_OnValidate(global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory(global::RoR2.CharacterSpawnCard self, MasterSummon masterSummon, Inventory summonedInventory);
+		public delegate void orig_RoR2_MasterSummon_IInventorySetupCallback_SetupSummonedInventory(global::RoR2.CharacterSpawnCard self, global::RoR2.MasterSummon masterSummon, global::RoR2.Inventory summonedInventory);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetLoadout(global::RoR2.CharacterSpawnCard self, SerializableLoadout serializableLoadout);
+		public delegate void orig_SetLoadout(global::RoR2.CharacterSpawnCard self, global::RoR2.SerializableLoadout serializableLoadout);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SetLoadoutFromSerializedLoadout(global::RoR2.CharacterSpawnCard self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetupSummonedInventory(global::RoR2.CharacterSpawnCard self, MasterSummon masterSummon, Inventory summonedInventory);
+		public delegate void orig_SetupSummonedInventory(global::RoR2.CharacterSpawnCard self, global::RoR2.MasterSummon masterSummon, global::RoR2.Inventory summonedInventory);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Spawn(global::RoR2.CharacterSpawnCard self, Vector3 position, Quaternion rotation, DirectorSpawnRequest directorSpawnRequest, ref SpawnCard.SpawnResult result);
+		public delegate void orig_Spawn(global::RoR2.CharacterSpawnCard self, Vector3 position, Quaternion rotation, global::RoR2.DirectorSpawnRequest directorSpawnRequest, ref global::RoR2.SpawnCard.SpawnResult result);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::RoR2.CharacterSpawnCard self);

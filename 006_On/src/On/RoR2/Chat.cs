@@ -353,17 +353,17 @@ namespace On.RoR2
         /// pickupQuantity is unsigned, so a hook cannot pass a negative count.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddPickupMessage(CharacterBody body, string pickupToken, Color32 pickupColor, uint pickupQuantity);
+        public delegate void orig_AddPickupMessage(global::RoR2.CharacterBody body, string pickupToken, Color32 pickupColor, uint pickupQuantity);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddPickupMessage(orig_AddPickupMessage orig, CharacterBody body, string pickupToken, Color32 pickupColor, uint pickupQuantity);
+        public delegate void hook_AddPickupMessage(orig_AddPickupMessage orig, global::RoR2.CharacterBody body, string pickupToken, Color32 pickupColor, uint pickupQuantity);
 
         /// <summary>
         /// Hook for the console command handler; args holds the raw command arguments.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CCSay(ConCommandArgs args);
+        public delegate void orig_CCSay(global::RoR2.ConCommandArgs args);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCSay(orig_CCSay orig, ConCommandArgs args);
+        public delegate void hook_CCSay(orig_CCSay orig, global::RoR2.ConCommandArgs args);
 
         /// <summary>
         /// Hook for clearing the chat.
@@ -404,14 +404,14 @@ namespace On.RoR2
         /// resume hooks below take only a name string.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendPlayerConnectedMessage(NetworkUser user);
+        public delegate void orig_SendPlayerConnectedMessage(global::RoR2.NetworkUser user);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendPlayerConnectedMessage(orig_SendPlayerConnectedMessage orig, NetworkUser user);
+        public delegate void hook_SendPlayerConnectedMessage(orig_SendPlayerConnectedMessage orig, global::RoR2.NetworkUser user);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendPlayerDisconnectedMessage(NetworkUser user);
+        public delegate void orig_SendPlayerDisconnectedMessage(global::RoR2.NetworkUser user);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendPlayerDisconnectedMessage(orig_SendPlayerDisconnectedMessage orig, NetworkUser user);
+        public delegate void hook_SendPlayerDisconnectedMessage(orig_SendPlayerDisconnectedMessage orig, global::RoR2.NetworkUser user);
 
         /// <summary>
         /// playerName arrives as plain text, so a hook can change the name that gets shown.

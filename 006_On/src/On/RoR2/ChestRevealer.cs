@@ -151,6 +151,18 @@ public static class ChestRevealer
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_Pulse(orig_Pulse orig, global::RoR2.ChestRevealer self);
 
+	public static event hook_Pulse Pulse
+	{
+		add
+		{
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Pulse>(typeof(global::RoR2.ChestRevealer).GetMethod("Pulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+		}
+		remove
+		{
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Pulse>(typeof(global::RoR2.ChestRevealer).GetMethod("Pulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+		}
+	}
+
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_StaticFixedUpdate();
 

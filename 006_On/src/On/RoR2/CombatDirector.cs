@@ -14,7 +14,7 @@ namespace On.RoR2{
 	/// type is written with global::. Subscribing to an event here attaches a hook to the matching
 	/// game method, and unsubscribing detaches it.
 	/// </summary>
-	public static class CombatDirector{
+	public static partial class CombatDirector{
 		/// <summary>
 		/// Add and remove each look the target up again by name, binding flags and parameter types,
 		/// so the two lookups must stay identical for remove to reach the hook that add attached.
@@ -236,7 +236,7 @@ namespace On.RoR2{
 		/// for these events must use those names rather than the hook_ and orig_ pattern of the
 		/// sibling classes.
 		/// </summary>
-		public static class DirectorMoneyWave{
+		public static partial class DirectorMoneyWave{
 			/// <summary>
 			/// Update takes two floats, deltaTime then difficultyCoefficient, and returns a float
 			/// to its caller. Both Type[] entries are Single, so swapping the two parameters in a

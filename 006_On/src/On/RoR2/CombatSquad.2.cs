@@ -6,7 +6,7 @@ namespace On.RoR2
     using System.Reflection;
     using MonoMod.RuntimeDetour.HookGen;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
 
     /// <summary>

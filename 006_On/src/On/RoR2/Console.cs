@@ -511,6 +511,18 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RunCmd(orig_RunCmd orig, global::RoR2.Console self, global::RoR2.Console.CmdSender sender, string concommandName, System.Collections.Generic.List<string> userArgs);
 
+        public static event hook_RunCmd RunCmd
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RunCmd>(typeof(global::RoR2.Console).GetMethod("RunCmd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.Console.CmdSender), typeof(string), typeof(global::System.Collections.Generic.List<string>) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RunCmd>(typeof(global::RoR2.Console).GetMethod("RunCmd", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.Console.CmdSender), typeof(string), typeof(global::System.Collections.Generic.List<string>) }, null), value);
+            }
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RunConfigsAfterLoad(global::RoR2.Console self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace On.RoR2
     /// method by reflection on every add and remove. A handler wraps the game method and gets the
     /// original as its first argument, so the game logic runs only if the handler calls orig.
     /// </summary>
-    public static class CostTypeCatalog
+    public static partial class CostTypeCatalog
     {
         /// <summary>
         /// A handler here can change the index or definition before registration or skip
@@ -179,108 +179,6 @@ namespace On.RoR2
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_PayEquipment(CostTypeCatalog.orig_PayEquipment orig, global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.PayCostContext context);
-
-        /// <summary>
-        /// Hooks for the game's nested helper of the same name. Its lookups use typeof of the
-        /// nested game type, not the outer catalog.
-        /// </summary>
-        public static class LunarItemOrEquipmentCostTypeHelper
-        {
-            public static event CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_IsAffordable IsAffordable
-            {
-                add
-                {
-                    // Matches a static IsAffordable(CostTypeDef, IsAffordableContext) on the
-                    // nested type only.
-                    HookEndpointManager.Add<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_IsAffordable>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("IsAffordable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.CostTypeDef), typeof(global::RoR2.CostTypeDef.IsAffordableContext) }, null), value);
-                }
-                remove
-                {
-                    HookEndpointManager.Remove<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_IsAffordable>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("IsAffordable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.CostTypeDef), typeof(global::RoR2.CostTypeDef.IsAffordableContext) }, null), value);
-                }
-            }
-
-            public static event CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayCost PayCost
-            {
-                add
-                {
-                    // Same rule as IsAffordable, but with PayCostContext as the second parameter.
-                    HookEndpointManager.Add<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayCost>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("PayCost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.CostTypeDef), typeof(global::RoR2.CostTypeDef.PayCostContext) }, null), value);
-                }
-                remove
-                {
-                    HookEndpointManager.Remove<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayCost>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("PayCost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.CostTypeDef), typeof(global::RoR2.CostTypeDef.PayCostContext) }, null), value);
-                }
-            }
-
-            /// <summary>
-            /// PayOne takes only an Inventory, so its lookup lists that single type.
-            /// </summary>
-            public static event CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayOne PayOne
-            {
-                add
-                {
-                    HookEndpointManager.Add<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayOne>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("PayOne", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.Inventory) }, null), value);
-                }
-                remove
-                {
-                    HookEndpointManager.Remove<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_PayOne>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("PayOne", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.Inventory) }, null), value);
-                }
-            }
-
-            /// <summary>
-            /// This Init belongs to the nested helper and is separate from the outer catalog's Init
-            /// event. Hooking one does not hook the other.
-            /// </summary>
-            public static event CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_Init Init
-            {
-                add
-                {
-                    HookEndpointManager.Add<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_Init>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
-                }
-                remove
-                {
-                    HookEndpointManager.Remove<CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.hook_Init>(typeof(global::RoR2.CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
-                }
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.orig_cctor orig);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Init();
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Init(CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.orig_Init orig);
-
-            /// <summary>
-            /// Same shape as the outer orig_IsAffordableItem, but it targets the nested helper's
-            /// method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_IsAffordable(global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.IsAffordableContext context);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_IsAffordable(CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.orig_IsAffordable orig, global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.IsAffordableContext context);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_PayCost(global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.PayCostContext context);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_PayCost(CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.orig_PayCost orig, global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.PayCostContext context);
-
-            /// <summary>
-            /// The signature of the original PayOne, called with only the inventory being charged.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_PayOne(global::RoR2.Inventory inventory);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_PayOne(CostTypeCatalog.LunarItemOrEquipmentCostTypeHelper.orig_PayOne orig, global::RoR2.Inventory inventory);
-        }
     }
 }
 namespace IL.RoR2

@@ -7,7 +7,7 @@ namespace On.RoR2
     /// Hook points for RoR2.CostTypeCatalog and its nested LunarItemOrEquipmentCostTypeHelper. All
     /// method targets are static, so no handler receives self.
     /// </summary>
-    public static class CostTypeCatalog
+    public static partial class CostTypeCatalog
     {
         public static class LunarItemOrEquipmentCostTypeHelper
         {
@@ -80,28 +80,6 @@ namespace On.RoR2
             public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static event hook_GetCostTypeDef GetCostTypeDef
-        {
-            // Each lookup by index passes through the handler, and the CostTypeDef it returns is
-            // what callers get.
-            add => HookEndpointManager.Add<hook_GetCostTypeDef>(typeof(global::RoR2.CostTypeCatalog).GetMethod("GetCostTypeDef", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-            remove => HookEndpointManager.Remove<hook_GetCostTypeDef>(typeof(global::RoR2.CostTypeCatalog).GetMethod("GetCostTypeDef", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-        }
-
-        public static event hook_Init Init
-        {
-            add => HookEndpointManager.Add<hook_Init>(typeof(global::RoR2.CostTypeCatalog).GetMethod("Init", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-            remove => HookEndpointManager.Remove<hook_Init>(typeof(global::RoR2.CostTypeCatalog).GetMethod("Init", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-        }
-
-        public static event hook_Register Register
-        {
-            // Register receives the index and its definition. A handler can change either before
-            // passing them on to orig.
-            add => HookEndpointManager.Add<hook_Register>(typeof(global::RoR2.CostTypeCatalog).GetMethod("Register", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-            remove => HookEndpointManager.Remove<hook_Register>(typeof(global::RoR2.CostTypeCatalog).GetMethod("Register", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly), value);
-        }
-
         public static event hook_cctor cctor
         {
             add => HookEndpointManager.Add<hook_cctor>(typeof(global::RoR2.CostTypeCatalog).TypeInitializer, value);
@@ -125,18 +103,6 @@ namespace On.RoR2
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void mz(global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.PayCostContext context);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.CostTypeDef orig_GetCostTypeDef(global::RoR2.CostTypeIndex costTypeIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Register(global::RoR2.CostTypeIndex costType, global::RoR2.CostTypeDef costTypeDef);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
 
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -147,17 +113,5 @@ namespace On.RoR2
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void na(mz orig, global::RoR2.CostTypeDef costTypeDef, global::RoR2.CostTypeDef.PayCostContext context);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.CostTypeDef hook_GetCostTypeDef(orig_GetCostTypeDef orig, global::RoR2.CostTypeIndex costTypeIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Register(orig_Register orig, global::RoR2.CostTypeIndex costType, global::RoR2.CostTypeDef costTypeDef);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
     }
 }

@@ -9,7 +9,7 @@ namespace On.RoR2
     /// Replace-or-wrap events for RoR2.DamageReport: its four-argument constructor, the multiline
     /// text builder, ToString, and the helper that formats single values for that text.
     /// </summary>
-    public static class DamageReport
+    public static partial class DamageReport
     {
         /// <summary>
         /// A constructor hook sees the raw inputs before orig stores anything. It can substitute

@@ -6,7 +6,7 @@ namespace On.RoR2
     using System.ComponentModel;
     using System.Reflection;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Each event detours one method of the game's DevotionInventoryController. Its hook_ delegate
@@ -233,19 +233,19 @@ namespace On.RoR2
         public delegate void hook_Init(orig_Init orig);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDevotionArtifactEnabled(RunArtifactManager runArtifactManager, ArtifactDef artifactDef);
+        public delegate void orig_OnDevotionArtifactEnabled(global::RoR2.RunArtifactManager runArtifactManager, global::RoR2.ArtifactDef artifactDef);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDevotionArtifactEnabled(orig_OnDevotionArtifactEnabled orig, RunArtifactManager runArtifactManager, ArtifactDef artifactDef);
+        public delegate void hook_OnDevotionArtifactEnabled(orig_OnDevotionArtifactEnabled orig, global::RoR2.RunArtifactManager runArtifactManager, global::RoR2.ArtifactDef artifactDef);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDevotionArtifactDisabled(RunArtifactManager runArtifactManager, ArtifactDef artifactDef);
+        public delegate void orig_OnDevotionArtifactDisabled(global::RoR2.RunArtifactManager runArtifactManager, global::RoR2.ArtifactDef artifactDef);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDevotionArtifactDisabled(orig_OnDevotionArtifactDisabled orig, RunArtifactManager runArtifactManager, ArtifactDef artifactDef);
+        public delegate void hook_OnDevotionArtifactDisabled(orig_OnDevotionArtifactDisabled orig, global::RoR2.RunArtifactManager runArtifactManager, global::RoR2.ArtifactDef artifactDef);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnRunDestroy(Run run);
+        public delegate void orig_OnRunDestroy(global::RoR2.Run run);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnRunDestroy(orig_OnRunDestroy orig, Run run);
+        public delegate void hook_OnRunDestroy(orig_OnRunDestroy orig, global::RoR2.Run run);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_StartRespawnAllLemurians();
@@ -257,9 +257,9 @@ namespace On.RoR2
         /// supply the controller itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.DevotionInventoryController orig_GetOrCreateDevotionInventoryController(Interactor summoner);
+        public delegate global::RoR2.DevotionInventoryController orig_GetOrCreateDevotionInventoryController(global::RoR2.Interactor summoner);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.DevotionInventoryController hook_GetOrCreateDevotionInventoryController(orig_GetOrCreateDevotionInventoryController orig, Interactor summoner);
+        public delegate global::RoR2.DevotionInventoryController hook_GetOrCreateDevotionInventoryController(orig_GetOrCreateDevotionInventoryController orig, global::RoR2.Interactor summoner);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ActivateAllDevotedEvolution();
@@ -299,18 +299,18 @@ namespace On.RoR2
         public delegate void hook_RemoveItem(orig_RemoveItem orig, global::RoR2.DevotionInventoryController self, ItemIndex itedmIndex, int count);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Boolean orig_HasItem(global::RoR2.DevotionInventoryController self, ItemDef item);
+        public delegate Boolean orig_HasItem(global::RoR2.DevotionInventoryController self, global::RoR2.ItemDef item);
         /// <summary>
         /// The hook's Boolean becomes HasItem's answer, so a replacement that skips orig decides on
         /// its own whether the item counts as present.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Boolean hook_HasItem(orig_HasItem orig, global::RoR2.DevotionInventoryController self, ItemDef item);
+        public delegate Boolean hook_HasItem(orig_HasItem orig, global::RoR2.DevotionInventoryController self, global::RoR2.ItemDef item);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DropScrapOnDeath(global::RoR2.DevotionInventoryController self, ItemIndex devotionItem, CharacterBody minionBody);
+        public delegate void orig_DropScrapOnDeath(global::RoR2.DevotionInventoryController self, ItemIndex devotionItem, global::RoR2.CharacterBody minionBody);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DropScrapOnDeath(orig_DropScrapOnDeath orig, global::RoR2.DevotionInventoryController self, ItemIndex devotionItem, CharacterBody minionBody);
+        public delegate void hook_DropScrapOnDeath(orig_DropScrapOnDeath orig, global::RoR2.DevotionInventoryController self, ItemIndex devotionItem, global::RoR2.CharacterBody minionBody);
 
         /// <summary>
         /// The type here is the same root-namespace class the lookup names with global::. It is
@@ -327,9 +327,9 @@ namespace On.RoR2
         public delegate void hook_EvolveDevotedLumerian(orig_EvolveDevotedLumerian orig, global::RoR2.DevotionInventoryController self, DevotedLemurianController devotedLemurianController);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GenerateEliteBuff(global::RoR2.DevotionInventoryController self, CharacterBody body, DevotedLemurianController devotedCntroller, Boolean isLowLevel);
+        public delegate void orig_GenerateEliteBuff(global::RoR2.DevotionInventoryController self, global::RoR2.CharacterBody body, DevotedLemurianController devotedCntroller, Boolean isLowLevel);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GenerateEliteBuff(orig_GenerateEliteBuff orig, global::RoR2.DevotionInventoryController self, CharacterBody body, DevotedLemurianController devotedCntroller, Boolean isLowLevel);
+        public delegate void hook_GenerateEliteBuff(orig_GenerateEliteBuff orig, global::RoR2.DevotionInventoryController self, global::RoR2.CharacterBody body, DevotedLemurianController devotedCntroller, Boolean isLowLevel);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::RoR2.DevotionInventoryController self);
@@ -337,9 +337,9 @@ namespace On.RoR2
         public delegate void hook_Awake(orig_Awake orig, global::RoR2.DevotionInventoryController self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnBossGroupDefeatedServer(BossGroup group);
+        public delegate void orig_OnBossGroupDefeatedServer(global::RoR2.BossGroup group);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnBossGroupDefeatedServer(orig_OnBossGroupDefeatedServer orig, BossGroup group);
+        public delegate void hook_OnBossGroupDefeatedServer(orig_OnBossGroupDefeatedServer orig, global::RoR2.BossGroup group);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnable(global::RoR2.DevotionInventoryController self);

@@ -17,8 +17,8 @@ namespace On.RoR2
         {
             // This matches only the seven-parameter constructor in exactly this order. The
             // hook_ctor parameter list below must keep the same order after orig and self.
-            add => HookEndpointManager.Add(typeof(global::RoR2.DifficultyDef).GetConstructor(BindingFlags.Default | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.String), typeof(System.String), typeof(System.String), typeof(UnityEngine.Color), typeof(System.String), typeof(System.Boolean) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::RoR2.DifficultyDef).GetConstructor(BindingFlags.Default | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.String), typeof(System.String), typeof(System.String), typeof(UnityEngine.Color), typeof(System.String), typeof(System.Boolean) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::RoR2.DifficultyDef).GetConstructor(BindingFlags.Default | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.String), typeof(System.String), typeof(System.String), typeof(global::UnityEngine.Color), typeof(System.String), typeof(System.Boolean) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RoR2.DifficultyDef).GetConstructor(BindingFlags.Default | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.String), typeof(System.String), typeof(System.String), typeof(global::UnityEngine.Color), typeof(System.String), typeof(System.Boolean) }, null), value);
         }
         public static event hook_GetIconSprite GetIconSprite
         {
@@ -28,20 +28,20 @@ namespace On.RoR2
 
         // Delegates
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Sprite orig_GetIconSprite(global::RoR2.DifficultyDef self);
+        public delegate global::UnityEngine.Sprite orig_GetIconSprite(global::RoR2.DifficultyDef self);
         /// <summary>
         /// The Sprite a hook returns replaces the original result; calling orig(self) yields the
         /// original sprite.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Sprite hook_GetIconSprite(orig_GetIconSprite orig, global::RoR2.DifficultyDef self);
+        public delegate global::UnityEngine.Sprite hook_GetIconSprite(orig_GetIconSprite orig, global::RoR2.DifficultyDef self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.DifficultyDef self, System.Single scalingValue, System.String nameToken, System.String iconPath, System.String descriptionToken, UnityEngine.Color color, System.String serverTag, System.Boolean countsAsHardMode);
+        public delegate void orig_ctor(global::RoR2.DifficultyDef self, System.Single scalingValue, System.String nameToken, System.String iconPath, System.String descriptionToken, global::UnityEngine.Color color, System.String serverTag, System.Boolean countsAsHardMode);
         /// <summary>
         /// If a hook_ctor never calls orig, the original constructor body does not run, and the
         /// object keeps only what the hook itself sets.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.DifficultyDef self, System.Single scalingValue, System.String nameToken, System.String iconPath, System.String descriptionToken, UnityEngine.Color color, System.String serverTag, System.Boolean countsAsHardMode);
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.DifficultyDef self, System.Single scalingValue, System.String nameToken, System.String iconPath, System.String descriptionToken, global::UnityEngine.Color color, System.String serverTag, System.Boolean countsAsHardMode);
     }
 }

@@ -310,6 +310,18 @@ namespace On.RoR2
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_InflictDot_refInflictDotInfo(orig_InflictDot_refInflictDotInfo orig, ref global::RoR2.InflictDotInfo inflictDotInfo);
+
+        public static event hook_InflictDot_refInflictDotInfo InflictDot_refInflictDotInfo
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InflictDot_refInflictDotInfo>(typeof(global::RoR2.DotController).GetMethod("InflictDot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.InflictDotInfo).MakeByRefType() }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InflictDot_refInflictDotInfo>(typeof(global::RoR2.DotController).GetMethod("InflictDot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.InflictDotInfo).MakeByRefType() }, null), value);
+            }
+        }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_InitDotCatalog(orig_InitDotCatalog orig);
         [EditorBrowsable(EditorBrowsableState.Never)]

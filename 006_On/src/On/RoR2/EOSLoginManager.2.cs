@@ -4,7 +4,7 @@ namespace On.RoR2 { // RoR2.EOSLoginManager
 	/// receives orig: calling it runs the next handler or the original method, and not calling it
 	/// replaces that step of the login flow.
 	/// </summary>
-	public static class EOSLoginManager {
+	public static partial class EOSLoginManager {
 		/// <summary>
 		/// EditorBrowsable(Never) only hides these delegate types from editor completion. They stay
 		/// public and usable at runtime.

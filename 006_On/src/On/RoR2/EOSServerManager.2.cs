@@ -7,7 +7,7 @@ using MonoMod.RuntimeDetour.HookGen;
 /// Each event hooks the member of the game's RoR2.EOSServerManager that has the same name. Handlers
 /// must call orig for the game's own code to run.
 /// </summary>
-public static class EOSServerManager
+public static partial class EOSServerManager
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::RoR2.EOSServerManager self);

@@ -9,7 +9,7 @@ namespace On.RoR2
     /// <summary>
     /// Only the members that have a public orig/hook pair can be wrapped through this class.
     /// </summary>
-    public static class EOSServerManager
+    public static partial class EOSServerManager
     {
         /// <summary>
         /// Key and Value are forwarded as given. A hook may rewrite either one before calling orig.
@@ -18,10 +18,6 @@ namespace On.RoR2
         public delegate void orig_SetAttribute(global::RoR2.EOSServerManager self, string Key, string Value);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetAttribute(orig_SetAttribute orig, global::RoR2.EOSServerManager self, string Key, string Value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        private delegate void orig_SetKey(global::RoR2.EOSServerManager self, string Key, string Value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        private delegate void orig_ctor(global::RoR2.EOSServerManager self);
 
         /// <summary>
         /// The hook receives the original call first and decides whether and when to invoke it.

@@ -1,7 +1,7 @@
 namespace On.RoR2
 {
     // EclipseRun
-    public static class EclipseRun
+    public static partial class EclipseRun
     {
         /// <summary>
         /// Every hook_ delegate takes orig first, then the target's own parameters. A hook that

@@ -6,7 +6,7 @@ namespace On.RoR2 {
 	/// Each nested class mirrors one console variable type in RoR2.EngineConVars. It exposes that
 	/// type's constructor, SetString and GetString as events.
 	/// </summary>
-	public static class EngineConVars {
+	public static partial class EngineConVars {
 		/// <summary>
 		/// Handlers attached here affect every instance of this console variable type, not a single
 		/// object; tell instances apart by self.

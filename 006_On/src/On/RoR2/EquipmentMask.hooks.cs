@@ -11,7 +11,7 @@ namespace On.RoR2
     /// reference to the game's own types goes through global::. Written as RoR2.EquipmentMask, the
     /// name would resolve to this class instead.
     /// </summary>
-    public static class EquipmentMask
+    public static partial class EquipmentMask
     {
         public static class Enumerator
         {

@@ -17,7 +17,7 @@ namespace On.RoR2
 	/// EquipmentSlot and the qualified RoR2.EquipmentSlot resolve to this static class. That is why
 	/// every reference to the game type is written with global:: and must stay that way.
 	/// </summary>
-	public static class EquipmentSlot
+	public static partial class EquipmentSlot
 	{
 		/// <summary>
 		/// Each add resolves the target method through reflection and registers value with
@@ -1079,7 +1079,7 @@ namespace On.RoR2
 		/// Hooks for the two constructors of the nested UserTargetInfo. Both are constructors, so
 		/// the event names carry the parameter type to tell them apart.
 		/// </summary>
-		public static class UserTargetInfo
+		public static partial class UserTargetInfo
 		{
 			public static event EquipmentSlot.UserTargetInfo.hook_ctor_HurtBox ctor_HurtBox
 			{

@@ -5,7 +5,7 @@ namespace On.RoR2 {
     using System.Reflection;
     using System.ComponentModel;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     using Mono.Cecil.Cil;
     /// <summary>
     /// Each event names one member of RoR2.EquipmentState and finds it by reflection with both

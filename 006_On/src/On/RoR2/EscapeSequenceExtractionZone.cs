@@ -10,7 +10,7 @@ namespace On.RoR2 {
     /// reflected name, binding flags and parameter types must match the target exactly, or the
     /// lookup finds a different overload or none at all.
     /// </summary>
-    public static class EscapeSequenceExtractionZone {
+    public static partial class EscapeSequenceExtractionZone {
 
         /// <summary>
         /// The orig delegate calls the next hook in the chain, or the original method if there is
@@ -210,10 +210,7 @@ namespace On.RoR2 {
         /// This nested class mirrors the nested tracker type, and its lookups reflect on
         /// EscapeSequenceExtractionZoneObjectiveTracker rather than on the zone.
         /// </summary>
-        public static class EscapeSequenceExtractionZoneObjectiveTracker {
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_IsDirty(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
+        public static partial class EscapeSequenceExtractionZoneObjectiveTracker {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_IsDirty(orig_IsDirty orig, global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
 
@@ -224,9 +221,6 @@ namespace On.RoR2 {
                 add => HookEndpointManager.Add<hook_IsDirty>(typeof(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker).GetMethod("IsDirty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove => HookEndpointManager.Remove<hook_IsDirty>(typeof(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker).GetMethod("IsDirty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_ToString(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_ToString(orig_ToString orig, global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
 
@@ -238,9 +232,6 @@ namespace On.RoR2 {
                 add => HookEndpointManager.Add<hook_ToString>(typeof(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::RoR2.EscapeSequenceExtractionZone.EscapeSequenceExtractionZoneObjectiveTracker self);
 

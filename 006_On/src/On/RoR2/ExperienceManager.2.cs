@@ -5,7 +5,7 @@ namespace On.RoR2 {
     /// would resolve to this namespace, and ExperienceManager to this class, instead of the game's
     /// types.
     /// </summary>
-    public static class ExperienceManager {
+    public static partial class ExperienceManager {
         /// <summary>
         /// orig_ types mirror the target's signature with the instance as first parameter; hook_
         /// types put the orig delegate in front of that. EditorBrowsable Never keeps these out of
@@ -75,7 +75,7 @@ namespace On.RoR2 {
         /// Mirrors the nested message type; its hooks target CreateExpEffectMessage rather than the
         /// manager, so self here is the message.
         /// </summary>
-        public static class CreateExpEffectMessage {
+        public static partial class CreateExpEffectMessage {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Deserialize(global::RoR2.ExperienceManager.CreateExpEffectMessage self, global::UnityEngine.Networking.NetworkReader reader);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Deserialize(orig_Deserialize orig, global::RoR2.ExperienceManager.CreateExpEffectMessage self, global::UnityEngine.Networking.NetworkReader reader);
             /// <summary>

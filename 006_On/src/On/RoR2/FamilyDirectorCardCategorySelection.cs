@@ -23,10 +23,10 @@ namespace On.RoR2
 		/// original selection logic.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnSelected(global::RoR2.FamilyDirectorCardCategorySelection self, ClassicStageInfo stageInfo);
+		public delegate void orig_OnSelected(global::RoR2.FamilyDirectorCardCategorySelection self, global::RoR2.ClassicStageInfo stageInfo);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnSelected(FamilyDirectorCardCategorySelection.orig_OnSelected orig, global::RoR2.FamilyDirectorCardCategorySelection self, ClassicStageInfo stageInfo);
+		public delegate void hook_OnSelected(FamilyDirectorCardCategorySelection.orig_OnSelected orig, global::RoR2.FamilyDirectorCardCategorySelection self, global::RoR2.ClassicStageInfo stageInfo);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::RoR2.FamilyDirectorCardCategorySelection self);

@@ -10,7 +10,7 @@ namespace On.RoR2
     /// <summary>
     /// Static class for creating new on-hooks to be applied every time that the game runs
     /// </summary>
-    public static class GameCompletionStatsHelper
+    public static partial class GameCompletionStatsHelper
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace On.RoR2
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>

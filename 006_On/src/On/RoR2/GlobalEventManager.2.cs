@@ -1,33 +1,6 @@
 namespace On.RoR2 {
-    public static partial class GlobalEventManager {
-        /// <summary>
-        /// Shaped for a static constructor, which takes no parameters and has no instance, so
-        /// orig_cctor is empty.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        /// <summary>
-        /// hook_cctor receives only orig, since a static constructor has nothing else to pass.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-    }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// EditorBrowsable Never keeps the orig_ delegates out of IntelliSense listings. They stay
-        /// public because each hook receives one as its first argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FrozenExplosion(global::RoR2.GlobalEventManager self, float explosionRadius, global::RoR2.CharacterBody victimBody);
-        /// <summary>
-        /// A hook receives orig first, then the same arguments orig takes. Calling orig(self,
-        /// explosionRadius, victimBody) goes on to the next hook in the chain, or to the game's own
-        /// method for the last one. Not calling it skips that body, and arguments may be changed
-        /// before they are passed on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FrozenExplosion(orig_FrozenExplosion orig, global::RoR2.GlobalEventManager self, float explosionRadius, global::RoR2.CharacterBody victimBody);
         /// <summary>
         /// += puts a hook on FrozenExplosion and -= takes it off. This class keeps no list of its
         /// own, so the caller has to hold on to the delegate in order to unsubscribe later.
@@ -57,13 +30,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// HandleDamageWithNoAttacker is an instance method, so the orig delegate leads with self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleDamageWithNoAttacker(global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleDamageWithNoAttacker(orig_HandleDamageWithNoAttacker orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
         public static event hook_HandleDamageWithNoAttacker HandleDamageWithNoAttacker {
             add {
                 // OnHitAll, OnHitAllProcess, OnHitEnemy and ProcessHitEnemy take this same
@@ -84,13 +50,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// Init takes no arguments and has no instance, so orig_Init is empty.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
         public static event hook_Init Init {
             add {
                 // Init is static, so the lookup uses BindingFlags.Static and neither delegate has
@@ -108,10 +67,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsImmuneToFallDamage(global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody body);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsImmuneToFallDamage(orig_IsImmuneToFallDamage orig, global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody body);
         /// <summary>
         /// The bool the hook returns is what the caller of IsImmuneToFallDamage gets. Returning
         /// without calling orig replaces the game's answer entirely, and returning orig's result
@@ -134,10 +89,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterDeath(global::RoR2.GlobalEventManager self, global::RoR2.DamageReport damageReport);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterDeath(orig_OnCharacterDeath orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageReport damageReport);
         /// <summary>
         /// OnCharacterDeath takes one DamageReport on an instance. Hooks get self plus the report.
         /// </summary>
@@ -157,10 +108,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterHitGround(global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::UnityEngine.Vector3 impactVelocity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterHitGround(orig_OnCharacterHitGround orig, global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::UnityEngine.Vector3 impactVelocity);
         public static event hook_OnCharacterHitGround OnCharacterHitGround {
             add {
                 // Vector3 is a struct and is copied into the hook. A changed impactVelocity
@@ -178,14 +125,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// tookFallDamage comes last. A hook can pass a different bool to orig to change what the
-        /// rest of the chain sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterHitGroundSFX(global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::RoR2.CharacterMotor.HitGroundInfo hitGroundInfo, bool tookFallDamage);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterHitGroundSFX(orig_OnCharacterHitGroundSFX orig, global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::RoR2.CharacterMotor.HitGroundInfo hitGroundInfo, bool tookFallDamage);
         public static event hook_OnCharacterHitGroundSFX OnCharacterHitGroundSFX {
             add {
                 // Three parameters in this order: CharacterBody, the nested type
@@ -204,14 +143,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// HitGroundInfo is the nested type CharacterMotor.HitGroundInfo. The array names it by
-        /// that full path.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterHitGroundServer(global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::RoR2.CharacterMotor.HitGroundInfo hitGroundInfo);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterHitGroundServer(orig_OnCharacterHitGroundServer orig, global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody characterBody, global::RoR2.CharacterMotor.HitGroundInfo hitGroundInfo);
         public static event hook_OnCharacterHitGroundServer OnCharacterHitGroundServer {
             add {
                 // This is the same list as OnCharacterHitGroundSFX without the trailing bool. The
@@ -229,13 +160,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// There is no self here because OnCharacterLevelUp is static.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterLevelUp(global::RoR2.CharacterBody characterBody);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterLevelUp(orig_OnCharacterLevelUp orig, global::RoR2.CharacterBody characterBody);
         /// <summary>
         /// OnCharacterLevelUp is static, so the hook gets only the CharacterBody and no
         /// GlobalEventManager instance.
@@ -256,14 +180,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnCrit(global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody body, global::RoR2.DamageInfo damageInfo, global::RoR2.CharacterMaster master, float procCoefficient, global::RoR2.ProcChainMask procChainMask);
-        /// <summary>
-        /// procCoefficient and procChainMask go to orig only as passed. A hook can alter them for
-        /// the rest of the chain by handing different values to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnCrit(orig_OnCrit orig, global::RoR2.GlobalEventManager self, global::RoR2.CharacterBody body, global::RoR2.DamageInfo damageInfo, global::RoR2.CharacterMaster master, float procCoefficient, global::RoR2.ProcChainMask procChainMask);
         public static event hook_OnCrit OnCrit {
             add {
                 // This is the longest signature here. It has five parameters in fixed order:
@@ -282,10 +198,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::RoR2.GlobalEventManager self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.GlobalEventManager self);
         public static event hook_OnDisable OnDisable {
             add {
                 // The empty Type array matches only a parameterless OnDisable.
@@ -302,10 +214,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::RoR2.GlobalEventManager self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.GlobalEventManager self);
         public static event hook_OnEnable OnEnable {
             add {
                 // The empty Type array matches only a parameterless OnEnable.
@@ -322,10 +230,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnHitAll(global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject hitObject);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnHitAll(orig_OnHitAll orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject hitObject);
         public static event hook_OnHitAll OnHitAll {
             add {
                 // OnHitAll is an instance method with (DamageInfo, GameObject) and no other
@@ -343,10 +247,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnHitAllProcess(global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject hitObject);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnHitAllProcess(orig_OnHitAllProcess orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject hitObject);
         public static event hook_OnHitAllProcess OnHitAllProcess {
             add {
                 // OnHitAllProcess has the same parameters as OnHitAll, and the name string alone
@@ -364,10 +264,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnHitEnemy(global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnHitEnemy(orig_OnHitEnemy orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
         public static event hook_OnHitEnemy OnHitEnemy {
             add {
                 // OnHitEnemy shares its parameter list with ProcessHitEnemy, so only the name
@@ -385,14 +281,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// interactableObject is a GameObject listed after the interactable. All three types must
-        /// keep this order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInteractionBegin(global::RoR2.GlobalEventManager self, global::RoR2.Interactor interactor, global::RoR2.IInteractable interactable, global::UnityEngine.GameObject interactableObject);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInteractionBegin(orig_OnInteractionBegin orig, global::RoR2.GlobalEventManager self, global::RoR2.Interactor interactor, global::RoR2.IInteractable interactable, global::UnityEngine.GameObject interactableObject);
         public static event hook_OnInteractionBegin OnInteractionBegin {
             add {
                 // The array has to name the interface type IInteractable exactly as the game's
@@ -411,13 +299,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// victimNetworkUser follows damageReport, and the order must match the game's declaration.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPlayerCharacterDeath(global::RoR2.GlobalEventManager self, global::RoR2.DamageReport damageReport, global::RoR2.NetworkUser victimNetworkUser);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPlayerCharacterDeath(orig_OnPlayerCharacterDeath orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageReport damageReport, global::RoR2.NetworkUser victimNetworkUser);
         public static event hook_OnPlayerCharacterDeath OnPlayerCharacterDeath {
             add {
                 // OnPlayerCharacterDeath takes (DamageReport, NetworkUser) in that order on an
@@ -435,13 +316,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// There is no self here because OnTeamLevelUp is static.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnTeamLevelUp(global::RoR2.TeamIndex teamIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnTeamLevelUp(orig_OnTeamLevelUp orig, global::RoR2.TeamIndex teamIndex);
         public static event hook_OnTeamLevelUp OnTeamLevelUp {
             add {
                 // This one is also static, with a single TeamIndex parameter. There is no self to
@@ -489,14 +363,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// The message is the only argument. Hooks that skip orig stop the game's handling of that
-        /// message.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClientDamageNotified(global::RoR2.DamageDealtMessage damageDealtMessage);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientDamageNotified(orig_ClientDamageNotified orig, global::RoR2.DamageDealtMessage damageDealtMessage);
         public static event hook_ClientDamageNotified ClientDamageNotified {
             add {
                 // ClientDamageNotified is static and takes only a DamageDealtMessage. A hook for
@@ -514,13 +380,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// Static in shape, so orig takes the three arguments with no instance before them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcDeathMark(global::UnityEngine.GameObject victim, global::RoR2.CharacterBody victimBody, global::RoR2.CharacterMaster attackerMaster);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcDeathMark(orig_ProcDeathMark orig, global::UnityEngine.GameObject victim, global::RoR2.CharacterBody victimBody, global::RoR2.CharacterMaster attackerMaster);
         public static event hook_ProcDeathMark ProcDeathMark {
             add {
                 // ProcDeathMark is static. Its order is GameObject victim, CharacterBody
@@ -538,18 +397,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// The orig delegate is static in shape: there is no self, just the four arguments in
-        /// order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcIgniteOnKill(global::RoR2.DamageReport damageReport, int igniteOnKillCount, global::RoR2.CharacterBody victimBody, global::RoR2.TeamIndex attackerTeamIndex);
-        /// <summary>
-        /// igniteOnKillCount is a plain int passed by value. A hook changes what orig sees only by
-        /// passing a different number.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcIgniteOnKill(orig_ProcIgniteOnKill orig, global::RoR2.DamageReport damageReport, int igniteOnKillCount, global::RoR2.CharacterBody victimBody, global::RoR2.TeamIndex attackerTeamIndex);
         public static event hook_ProcIgniteOnKill ProcIgniteOnKill {
             add {
                 // ProcIgniteOnKill is static. Its int parameter sits second, between DamageReport
@@ -567,10 +414,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessHitEnemy(global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessHitEnemy(orig_ProcessHitEnemy orig, global::RoR2.GlobalEventManager self, global::RoR2.DamageInfo damageInfo, global::UnityEngine.GameObject victim);
         public static event hook_ProcessHitEnemy ProcessHitEnemy {
             add {
                 // ProcessHitEnemy is an instance method with (DamageInfo, GameObject). Here the
@@ -588,13 +431,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// executionHealthLost follows damageReport. A hook may pass a different float on to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ServerCharacterExecuted(global::RoR2.DamageReport damageReport, float executionHealthLost);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ServerCharacterExecuted(orig_ServerCharacterExecuted orig, global::RoR2.DamageReport damageReport, float executionHealthLost);
         public static event hook_ServerCharacterExecuted ServerCharacterExecuted {
             add {
                 // ServerCharacterExecuted is static and takes (DamageReport, float). The float
@@ -612,14 +448,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// A hook that does not call orig keeps ServerDamageDealt's own body from running for that
-        /// report.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ServerDamageDealt(global::RoR2.DamageReport damageReport);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ServerDamageDealt(orig_ServerDamageDealt orig, global::RoR2.DamageReport damageReport);
         public static event hook_ServerDamageDealt ServerDamageDealt {
             add {
                 // ServerDamageDealt is static with one DamageReport parameter, so hooks get no
@@ -637,14 +465,6 @@ namespace On.RoR2 {
     }
 
     public static partial class GlobalEventManager {
-        /// <summary>
-        /// orig_ctor takes self, the object being constructed. Calling orig runs the constructor on
-        /// that object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.GlobalEventManager self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.GlobalEventManager self);
         public static event hook_ctor ctor {
             add {
                 // GetConstructor with an empty Type array matches only the parameterless instance

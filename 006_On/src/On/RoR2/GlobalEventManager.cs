@@ -6,28 +6,8 @@ namespace On.RoR2
     /// orig_ delegate first, followed by those same parameters. If either signature drifts from the
     /// target method, binding a detour to it fails.
     /// </summary>
-    public static class GlobalEventManager
+    public static partial class GlobalEventManager
     {
-        /// <summary>
-        /// Nested class that mirrors the nested type RoR2.GlobalEventManager.CommonAssets, so its
-        /// delegates sit under the matching path.
-        /// </summary>
-        public static class CommonAssets
-        {
-            /// <summary>
-            /// Load takes no self parameter, so it is treated as static. It has neither arguments
-            /// nor a return value to forward.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Load();
-
-            /// <summary>
-            /// A handler that never invokes orig replaces the whole Load body, so whatever it would
-            /// have set up is skipped.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Load(global::On.RoR2.GlobalEventManager.CommonAssets.orig_Load orig);
-        }
 
         /// <summary>
         /// This method is static, so there is no self. The handler receives only the message and

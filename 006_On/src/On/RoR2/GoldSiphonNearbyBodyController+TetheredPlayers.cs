@@ -10,7 +10,7 @@ namespace On.RoR2
         /// <summary>
         /// Patch class for <see cref="global::RoR2.GoldSiphonNearbyBodyController.TetheredPlayers"/>.
         /// </summary>
-        public static class TetheredPlayers
+        public static partial class TetheredPlayers
         {
             /// <summary>
             /// Inside this nested class, hook_ctor and orig_ctor name the TetheredPlayers delegates
@@ -36,13 +36,7 @@ namespace On.RoR2
             /// </summary>
             /// <param name="self">The instance invoked on.</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.GoldSiphonNearbyBodyController.TetheredPlayers self);
-            /// <summary>
-            /// self is the TetheredPlayers instance being constructed. A hook that never calls orig
-            /// leaves that constructor body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.GoldSiphonNearbyBodyController.TetheredPlayers self);
+            public delegate void hook_ctor(orig_Constructor orig, global::RoR2.GoldSiphonNearbyBodyController.TetheredPlayers self);
         }
     }
 }

@@ -1,9 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.HalcyoniteShrineInteractable self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.HalcyoniteShrineInteractable self);
         /// <summary>
         /// The hook wraps the parameterless instance constructor. Field initializers run inside
         /// orig, so fields still hold their zero or null defaults until orig is called.

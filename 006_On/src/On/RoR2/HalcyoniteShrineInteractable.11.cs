@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UNetVersion(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// The hook stands in for UNetVersion. The original body runs only when the hook invokes
-        /// orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.HalcyoniteShrineInteractable self);
         public static event hook_UNetVersion UNetVersion {
             // Only a parameterless instance method named UNetVersion, public or not, is matched.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UNetVersion>(typeof(global::RoR2.HalcyoniteShrineInteractable).GetMethod("UNetVersion", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);

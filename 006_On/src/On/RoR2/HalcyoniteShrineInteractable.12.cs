@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.HalcyoniteShrineInteractable self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        /// <summary>
-        /// The hook must return a bool. Returning orig's result keeps the original's report of
-        /// whether anything was written.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.HalcyoniteShrineInteractable self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
         /// <summary>
         /// Any extra data a hook writes must be read back in the same order by an OnDeserialize
         /// hook, or the reader falls out of step. forceAll is set when the full state is sent.

@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PreStartClient(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// The hook takes the place of PreStartClient. The original body runs only if orig is
-        /// invoked.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.HalcyoniteShrineInteractable self);
         public static event hook_PreStartClient PreStartClient {
             // The empty type array restricts the match to the parameterless instance overload,
             // public or not.

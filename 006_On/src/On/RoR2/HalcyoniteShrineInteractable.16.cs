@@ -1,9 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.HalcyoniteShrineInteractable self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.HalcyoniteShrineInteractable self);
         /// <summary>
         /// Each subscriber runs in place of Awake. A hook that never invokes orig stops the
         /// shrine's own Awake body from running. Unity calls Awake before Start.

@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CalculateCredits(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// The hook receives orig and the same instance. self stays an explicit first argument
-        /// because the target is an instance method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateCredits(orig_CalculateCredits orig, global::RoR2.HalcyoniteShrineInteractable self);
         /// <summary>
         /// If a hook skips orig, the original CalculateCredits body does not run for that call.
         /// </summary>

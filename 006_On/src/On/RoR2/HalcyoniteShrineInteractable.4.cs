@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_IsDraining(global::RoR2.HalcyoniteShrineInteractable self, bool drainingActive);
-        /// <summary>
-        /// drainingActive reaches the hook first. Passing a different bool to orig changes what the
-        /// original method sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_IsDraining(orig_IsDraining orig, global::RoR2.HalcyoniteShrineInteractable self, bool drainingActive);
         public static event hook_IsDraining IsDraining {
             // The type array holds a single bool, so only the IsDraining(bool) overload matches. A
             // parameterless IsDraining would not.

@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrainConditionMet(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// Whatever the hook does before or after invoking orig surrounds the original
-        /// DrainConditionMet. Omitting the call suppresses the original body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrainConditionMet(orig_DrainConditionMet orig, global::RoR2.HalcyoniteShrineInteractable self);
         public static event hook_DrainConditionMet DrainConditionMet {
             // Only a parameterless instance method named DrainConditionMet is matched, whether
             // public or not.

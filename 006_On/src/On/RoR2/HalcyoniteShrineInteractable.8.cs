@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AttemptSpawnPortal(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// Invoking orig runs the original AttemptSpawnPortal. A hook that returns without calling
-        /// it suppresses that body for the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AttemptSpawnPortal(orig_AttemptSpawnPortal orig, global::RoR2.HalcyoniteShrineInteractable self);
         public static event hook_AttemptSpawnPortal AttemptSpawnPortal {
             // The empty type array limits the match to the parameterless instance overload,
             // whether public or not.

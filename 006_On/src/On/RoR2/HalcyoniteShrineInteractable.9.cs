@@ -1,13 +1,5 @@
 namespace On.RoR2 {
     public static partial class HalcyoniteShrineInteractable {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DropRewards(global::RoR2.HalcyoniteShrineInteractable self);
-        /// <summary>
-        /// The hook replaces DropRewards for every call. The original body runs only if the hook
-        /// calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DropRewards(orig_DropRewards orig, global::RoR2.HalcyoniteShrineInteractable self);
         public static event hook_DropRewards DropRewards {
             // Both public and non-public instance methods are searched. Only the overload with no
             // parameters matches.

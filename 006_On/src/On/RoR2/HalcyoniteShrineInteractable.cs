@@ -11,7 +11,7 @@ namespace On.RoR2 {
     /// matching orig_ delegate first, then the instance and arguments, so a hook can call orig to
     /// run the game's code, call it with changed arguments, or not call it at all to skip it.
     /// </summary>
-    public static class HalcyoniteShrineInteractable {
+    public static partial class HalcyoniteShrineInteractable {
         #region Methods
 
         /// <summary>

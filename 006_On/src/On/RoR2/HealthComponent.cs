@@ -182,6 +182,18 @@ namespace On.RoR2
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float hook_Heal(On.RoR2.HealthComponent.orig_Heal orig, global::RoR2.HealthComponent self, float amount, global::RoR2.ProcChainMask procChainMask, bool nonRegen);
 
+        public static event hook_Heal Heal
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Heal>(typeof(global::RoR2.HealthComponent).GetMethod("Heal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::RoR2.ProcChainMask), typeof(bool) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Heal>(typeof(global::RoR2.HealthComponent).GetMethod("Heal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(global::RoR2.ProcChainMask), typeof(bool) }, null), value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float hook_HealFraction(On.RoR2.HealthComponent.orig_HealFraction orig, global::RoR2.HealthComponent self, float fraction, global::RoR2.ProcChainMask procChainMask);
 
@@ -275,6 +287,18 @@ namespace On.RoR2
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_TakeDamage(On.RoR2.HealthComponent.orig_TakeDamage orig, global::RoR2.HealthComponent self, global::RoR2.DamageInfo damageInfo);
+
+        public static event hook_TakeDamage TakeDamage
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeDamage>(typeof(global::RoR2.HealthComponent).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.DamageInfo) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeDamage>(typeof(global::RoR2.HealthComponent).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.DamageInfo) }, null), value);
+            }
+        }
 
         /// <summary>
         /// TakeDamageForce has two overloads, one taking a DamageInfo and one a raw Vector3 force.

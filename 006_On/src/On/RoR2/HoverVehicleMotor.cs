@@ -22,7 +22,7 @@ namespace On.RoR2
     /// global::RoR2.HoverVehicleMotor. A handler gets the original as a delegate plus the instance,
     /// and if it never calls orig, the original body does not run.
     /// </summary>
-    public static class HoverVehicleMotor
+    public static partial class HoverVehicleMotor
     {
         public static event HoverVehicleMotor.hook_Start Start
         {

@@ -44,40 +44,5 @@ namespace On.RoR2 {
             add => HookEndpointManager.Add<hook_HurtBoxesShareEntity>(typeof(global::RoR2.HurtBox).GetMethod("HurtBoxesShareEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.HurtBox), typeof(global::RoR2.HurtBox) }, null), value);
             remove => HookEndpointManager.Remove<hook_HurtBoxesShareEntity>(typeof(global::RoR2.HurtBox).GetMethod("HurtBoxesShareEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.HurtBox), typeof(global::RoR2.HurtBox) }, null), value);
         }
-
-        // Public delegate types
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.HurtBox self);
-        /// <summary>
-        /// An orig delegate calls the target method. An instance method's component arrives as an
-        /// explicit first parameter, self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GameObject orig_FindEntityObject(global::RoR2.HurtBox hurtBox);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HurtBoxesShareEntity(global::RoR2.HurtBox a, global::RoR2.HurtBox b);
-
-        /// <summary>
-        /// A hook receives orig first. Calling orig runs the original Awake, and returning without
-        /// calling it skips that body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.HurtBox self);
-        /// <summary>
-        /// Callers get the hook's return value, so a hook that skips orig must supply the entity
-        /// object itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.GameObject hook_FindEntityObject(orig_FindEntityObject orig, global::RoR2.HurtBox hurtBox);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HurtBoxesShareEntity(orig_HurtBoxesShareEntity orig, global::RoR2.HurtBox a, global::RoR2.HurtBox b);
     } // HurtBox
 } // RoR2

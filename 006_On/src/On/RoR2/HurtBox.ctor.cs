@@ -18,20 +18,5 @@ namespace On.RoR2 {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.HurtBox).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.HurtBox).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
-
-        // Public delegate types
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// C# compiles field initialisers into the constructor body, so a hook that skips orig
-        /// leaves those fields at their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.HurtBox self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
     } // HurtBox
 } // RoR2

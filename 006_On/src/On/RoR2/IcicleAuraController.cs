@@ -13,7 +13,7 @@ namespace On.RoR2
     /// handed the step as orig and decides whether, when and with what arguments to call it; not
     /// calling orig skips that step for every instance while the hook stays in place.
     /// </summary>
-    public static class IcicleAuraController
+    public static partial class IcicleAuraController
     {
         public static event hook_Awake Awake
         {
@@ -116,7 +116,7 @@ namespace On.RoR2
             add => HookEndpointManager.Add<hook_PreStartClient>(typeof(global::RoR2.IcicleAuraController).GetMethod("PreStartClient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             remove => HookEndpointManager.Remove<hook_PreStartClient>(typeof(global::RoR2.IcicleAuraController).GetMethod("PreStartClient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
-        public static class OwnerInfo
+        public static partial class OwnerInfo
         {
             /// <summary>
             /// Named ctor like the outer event, but it targets OwnerInfo's constructor that takes a
@@ -128,9 +128,7 @@ namespace On.RoR2
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.IcicleAuraController.OwnerInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.GameObject)}, null), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.IcicleAuraController.OwnerInfo self, global::UnityEngine.GameObject gameObject);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::RoR2.IcicleAuraController.OwnerInfo self, global::UnityEngine.GameObject gameObject);
+            public delegate void hook_ctor(orig_OwnerInfoCtor orig, ref global::RoR2.IcicleAuraController.OwnerInfo self, global::UnityEngine.GameObject gameObject);
         }
         /// <summary>
         /// These delegate types are hidden from editor completion but remain public. Subscribers

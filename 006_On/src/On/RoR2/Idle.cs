@@ -6,27 +6,11 @@ namespace On.RoR2 {
     /// Hook signatures for the Idle state. These use the same orig-first pattern as Cycling, with
     /// fewer hookable methods.
     /// </summary>
-    public static class Idle {
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      public delegate void orig_cctor();
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      public delegate void hook_cctor(RouletteChestController.Idle.orig_cctor orig);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      private delegate void orig_ctor(global::RoR2.RouletteChestController.Idle self);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      public delegate void hook_HandleInteractionServer(RouletteChestController.Idle.orig_HandleInteractionServer_Public orig, global::RoR2.RouletteChestController.Idle self, global::RoR2.Interactor activator);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      private delegate void orig_HandleInteractionServer(global::RoR2.RouletteChestController.Idle self, global::RoR2.Interactor activator);
+    public static partial class Idle {
       [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
       public delegate void orig_HandleInteractionServer_Public(global::RoR2.RouletteChestController.Idle self, global::RoR2.Interactor activator);
       [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      public delegate void hook_OnEnter(RouletteChestController.Idle.orig_OnEnter_Public orig, global::RoR2.RouletteChestController.Idle self);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      private delegate void orig_OnEnter(global::RoR2.RouletteChestController.Idle self);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
       public delegate void orig_OnEnter_Public(global::RoR2.RouletteChestController.Idle self);
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
-      public delegate void hook_ctor(RouletteChestController.Idle.orig_ctor_Public orig, global::RoR2.RouletteChestController.Idle self);
       [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
       public delegate void orig_ctor_Public(global::RoR2.RouletteChestController.Idle self);
     }

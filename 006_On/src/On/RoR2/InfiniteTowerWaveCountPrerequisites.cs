@@ -5,7 +5,7 @@ namespace On.RoR2
     using MonoMod.Cil;
     using RoR2;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     /// <summary>
     /// Hooks for the wave-count prerequisite check and its constructor.
     /// </summary>

@@ -6,7 +6,7 @@ namespace On.RoR2
     using MonoMod.Cil;
     using RoR2;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     /// <summary>
     /// Execute is static, so its delegates carry no self.
     /// </summary>

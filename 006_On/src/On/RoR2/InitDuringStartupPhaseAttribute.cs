@@ -8,7 +8,7 @@ namespace On.RoR2
     using MonoMod.Cil;
     using RoR2;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     /// <summary>
     /// Hooks for phased startup initialisation.
     /// </summary>

@@ -3,9 +3,9 @@ namespace On.RoR2
     using System.ComponentModel;
     using Mono.Cecil.Cil;
     using MonoMod.Cil;
-    using RoR2;
-    using UnityEngine;
-    using UnityEngine.Networking;
+    using global::RoR2;
+    using global::UnityEngine;
+    using global::UnityEngine.Networking;
     /// <summary>
     /// Hooks for the input bank's members; nested classes hold hooks for its nested types.
     /// </summary>

@@ -6,7 +6,7 @@ namespace On.RoR2
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     /// <summary>
     /// Hooks for the input action catalog, a static type, so most delegates have no self.
     /// </summary>

@@ -3,8 +3,8 @@
 namespace On.RoR2 {
     using System;
     using System.ComponentModel;
-    using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace On.RoR2 {
     /// This class mirrors the game type's name, so inside it the bare name ItemMask means this
     /// class. Every reference to the game type therefore uses global::RoR2.ItemMask.
     /// </summary>
-    public static class ItemMask {
+    public static partial class ItemMask {
         public static event hook_ctor ctor {
             // An empty Type array selects the parameterless instance constructor, public or not.
             // The remove accessor repeats the same lookup so both accessors resolve the same

@@ -24,7 +24,7 @@ namespace On.RoR2
                 // list all agree. GetMethod returns null when any of them differs, for example if
                 // the target's parameters change. Static routines have no self, so their delegates
                 // start directly with the arguments.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindJetpackController>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("FindJetpackController", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.GameObject) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindJetpackController>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("FindJetpackController", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate)value);
             }
             remove
             {
@@ -32,7 +32,7 @@ namespace On.RoR2
                 // lambdas with the same body are still different delegates, and the second will
                 // not match the first. Keep the handler in a field when it has to be removed
                 // later.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindJetpackController>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("FindJetpackController", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.GameObject) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindJetpackController>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("FindJetpackController", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -40,13 +40,13 @@ namespace On.RoR2
         /// public, and they are the types a handler's orig parameter uses.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.JetpackController orig_FindJetpackController(UnityEngine.GameObject targetObject);
+        public delegate global::RoR2.JetpackController orig_FindJetpackController(global::UnityEngine.GameObject targetObject);
         /// <summary>
         /// A handler must return a JetpackController, and whatever it returns is what the caller
         /// receives. It may pass targetObject to orig unchanged or pass a different object.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.JetpackController hook_FindJetpackController(orig_FindJetpackController orig, UnityEngine.GameObject targetObject);
+        public delegate global::RoR2.JetpackController hook_FindJetpackController(orig_FindJetpackController orig, global::UnityEngine.GameObject targetObject);
         public static event hook_Awake Awake
         {
             add
@@ -231,9 +231,9 @@ namespace On.RoR2
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Transform orig_FindWings(global::RoR2.JetpackController self);
+        public delegate global::UnityEngine.Transform orig_FindWings(global::RoR2.JetpackController self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Transform hook_FindWings(orig_FindWings orig, global::RoR2.JetpackController self);
+        public delegate global::UnityEngine.Transform hook_FindWings(orig_FindWings orig, global::RoR2.JetpackController self);
         public static event hook_ShowMotionLines ShowMotionLines
         {
             add
@@ -308,11 +308,11 @@ namespace On.RoR2
                 // must cast it to reach JetpackController members. reader carries the RPC payload.
                 // Anything a hook reads from it before calling orig is no longer there for orig to
                 // read.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeRpcRpcResetTimer>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("InvokeRpcRpcResetTimer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InvokeRpcRpcResetTimer>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("InvokeRpcRpcResetTimer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeRpcRpcResetTimer>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("InvokeRpcRpcResetTimer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InvokeRpcRpcResetTimer>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("InvokeRpcRpcResetTimer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -320,9 +320,9 @@ namespace On.RoR2
         /// arrives as obj.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InvokeRpcRpcResetTimer(UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+        public delegate void orig_InvokeRpcRpcResetTimer(global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InvokeRpcRpcResetTimer(orig_InvokeRpcRpcResetTimer orig, UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+        public delegate void hook_InvokeRpcRpcResetTimer(orig_InvokeRpcRpcResetTimer orig, global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
         public static event hook_CallRpcResetTimer CallRpcResetTimer
         {
             add
@@ -349,11 +349,11 @@ namespace On.RoR2
                 // data must be paired with an OnDeserialize hook that reads the same bytes in the
                 // same order. Otherwise every later field in the stream is read at the wrong
                 // offset.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnSerialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnSerialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnSerialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSerialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnSerialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
             }
         }
         /// <summary>
@@ -361,9 +361,9 @@ namespace On.RoR2
         /// about whether data was written.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.JetpackController self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+        public delegate bool orig_OnSerialize(global::RoR2.JetpackController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.JetpackController self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.JetpackController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
         public static event hook_OnDeserialize OnDeserialize
         {
             add
@@ -371,17 +371,17 @@ namespace On.RoR2
                 // initialState on this side corresponds to forceAll on the writing side. The reads
                 // here must mirror OnSerialize exactly, including any bytes a hook adds or skips
                 // there.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnDeserialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnDeserialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnDeserialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDeserialize>((System.Reflection.MethodBase)typeof(global::RoR2.JetpackController).GetMethod("OnDeserialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
             }
         }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.JetpackController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void orig_OnDeserialize(global::RoR2.JetpackController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.JetpackController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.JetpackController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         public static event hook_PreStartClient PreStartClient
         {
             add

@@ -56,28 +56,28 @@ namespace On.RoR2
         /// The CC* pairs take ConCommandArgs, the argument bundle a console command receives.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CCLanguageDebugStringsToggle(ConCommandArgs args);
+        public delegate void orig_CCLanguageDebugStringsToggle(global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCLanguageDebugStringsToggle(orig_CCLanguageDebugStringsToggle orig, ConCommandArgs args);
+        public delegate void hook_CCLanguageDebugStringsToggle(orig_CCLanguageDebugStringsToggle orig, global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CCLanguageDummyStringsToggle(ConCommandArgs args);
+        public delegate void orig_CCLanguageDummyStringsToggle(global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCLanguageDummyStringsToggle(orig_CCLanguageDummyStringsToggle orig, ConCommandArgs args);
+        public delegate void hook_CCLanguageDummyStringsToggle(orig_CCLanguageDummyStringsToggle orig, global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CCLanguageDumpToJson(ConCommandArgs args);
+        public delegate void orig_CCLanguageDumpToJson(global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCLanguageDumpToJson(orig_CCLanguageDumpToJson orig, ConCommandArgs args);
+        public delegate void hook_CCLanguageDumpToJson(orig_CCLanguageDumpToJson orig, global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CCLanguageReload(ConCommandArgs args);
+        public delegate void orig_CCLanguageReload(global::RoR2.ConCommandArgs args);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCLanguageReload(orig_CCLanguageReload orig, ConCommandArgs args);
+        public delegate void hook_CCLanguageReload(orig_CCLanguageReload orig, global::RoR2.ConCommandArgs args);
 
         /// <summary>
         /// The return type is the game's Language class, written with global:: because this wrapper

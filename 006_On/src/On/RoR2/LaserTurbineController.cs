@@ -46,10 +46,10 @@ namespace On.RoR2
         /// side. damageReport is passed straight through to orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCharacterDeathGlobalServer(global::RoR2.LaserTurbineController self, DamageReport damageReport);
+        public delegate void orig_OnCharacterDeathGlobalServer(global::RoR2.LaserTurbineController self, global::RoR2.DamageReport damageReport);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCharacterDeathGlobalServer(orig_OnCharacterDeathGlobalServer orig, global::RoR2.LaserTurbineController self, DamageReport damageReport);
+        public delegate void hook_OnCharacterDeathGlobalServer(orig_OnCharacterDeathGlobalServer orig, global::RoR2.LaserTurbineController self, global::RoR2.DamageReport damageReport);
 
         /// <summary>
         /// initialState tells a full first-time read apart from an incremental one. A hook that

@@ -12,7 +12,7 @@ namespace On.RoR2 {
     /// Hook events for RoR2.LocalNavigator. Each event re-resolves its target through reflection in
     /// both add and remove, so every subscription stands on its own with no cached MethodBase.
     /// </summary>
-    public static class LocalNavigator {
+    public static partial class LocalNavigator {
 
         public static event hook_SetBody SetBody {
             add {
@@ -221,7 +221,7 @@ namespace On.RoR2 {
         /// Hooks for the constructor of the nested BodyComponents type. They are kept in a class of
         /// the same name, so subscribers write On.RoR2.LocalNavigator.BodyComponents.ctor.
         /// </summary>
-        public static class BodyComponents {
+        public static partial class BodyComponents {
 
             /// <summary>
             /// self is passed by ref, so orig and the hook both write into the value under
@@ -243,7 +243,7 @@ namespace On.RoR2 {
             }
         }
 
-        public static class BodySnapshot {
+        public static partial class BodySnapshot {
 
             /// <summary>
             /// bodyComponents is in, so it appears as BodyComponents.MakeByRefType() in the lookup
@@ -266,7 +266,7 @@ namespace On.RoR2 {
         /// <summary>
         /// Hooks for the SnapshotDelta constructor, which takes an old snapshot and a new one.
         /// </summary>
-        public static class SnapshotDelta {
+        public static partial class SnapshotDelta {
 
             /// <summary>
             /// Both snapshots are in parameters and both are by-ref in the type array. Their order

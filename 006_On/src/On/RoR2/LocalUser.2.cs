@@ -15,7 +15,7 @@ namespace On.RoR2
 	/// calling it continues into the original code, and not calling it replaces that code for every
 	/// caller.
 	/// </summary>
-	public static class LocalUser
+	public static partial class LocalUser
 	{
 		public static event LocalUser.hook_OnControllerConnected OnControllerConnected
 		{

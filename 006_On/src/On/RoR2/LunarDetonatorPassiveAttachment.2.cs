@@ -17,7 +17,7 @@ namespace On.RoR2 {
 	/// attaches it to that method at runtime, and removing it detaches it again. The file holds no
 	/// state of its own, so every subscription is tracked by HookEndpointManager.
 	/// </summary>
-	public static class LunarDetonatorPassiveAttachment {
+	public static partial class LunarDetonatorPassiveAttachment {
 		/// <summary>
 		/// Each orig_ delegate matches the signature of the hooked method, with the instance passed
 		/// first as self. Hiding it from the editor keeps the completion list short, but it stays
@@ -105,14 +105,14 @@ namespace On.RoR2 {
 		/// the NetworkBehaviour obj, and the reader must be cast or consumed by whoever handles it.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_InvokeCmdCmdSetSkillAvailable(UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+		public delegate void orig_InvokeCmdCmdSetSkillAvailable(global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
 
 		/// <summary>
 		/// The reader is positioned at this command's arguments. A hook that reads from it before
 		/// calling orig leaves orig reading from a later position.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_InvokeCmdCmdSetSkillAvailable(orig_InvokeCmdCmdSetSkillAvailable orig, UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+		public delegate void hook_InvokeCmdCmdSetSkillAvailable(orig_InvokeCmdCmdSetSkillAvailable orig, global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CallCmdSetSkillAvailable(global::RoR2.LunarDetonatorPassiveAttachment self, bool newSkillAvailable);
@@ -125,14 +125,14 @@ namespace On.RoR2 {
 		/// UNet treats as "data was written".
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_OnSerialize(global::RoR2.LunarDetonatorPassiveAttachment self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+		public delegate bool orig_OnSerialize(global::RoR2.LunarDetonatorPassiveAttachment self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
 
 		/// <summary>
 		/// forceAll is true when the full state is being sent rather than only the changes, so a
 		/// hook that writes extra data must write it the same way in both cases.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.LunarDetonatorPassiveAttachment self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+		public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.LunarDetonatorPassiveAttachment self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
 
 		/// <summary>
 		/// initialState mirrors forceAll on the writing side. Whatever a hook adds here has to read
@@ -140,10 +140,10 @@ namespace On.RoR2 {
 		/// after it is misread.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnDeserialize(global::RoR2.LunarDetonatorPassiveAttachment self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+		public delegate void orig_OnDeserialize(global::RoR2.LunarDetonatorPassiveAttachment self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.LunarDetonatorPassiveAttachment self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+		public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.LunarDetonatorPassiveAttachment self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_PreStartClient(global::RoR2.LunarDetonatorPassiveAttachment self);
@@ -155,7 +155,7 @@ namespace On.RoR2 {
 		/// This nested class gives the same hooks for the listener type declared inside the
 		/// component. Its events target that inner type, not the outer component.
 		/// </summary>
-		public static class DamageListener {
+		public static partial class DamageListener {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_OnDamageDealtServer(global::RoR2.LunarDetonatorPassiveAttachment.DamageListener self, global::RoR2.DamageReport damageReport);
 
@@ -325,11 +325,11 @@ namespace On.RoR2 {
 		/// </summary>
 		public static event hook_InvokeCmdCmdSetSkillAvailable InvokeCmdCmdSetSkillAvailable {
 			add {
-				HookEndpointManager.Add<hook_InvokeCmdCmdSetSkillAvailable>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("InvokeCmdCmdSetSkillAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_InvokeCmdCmdSetSkillAvailable>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("InvokeCmdCmdSetSkillAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
 			}
 
 			remove {
-				HookEndpointManager.Remove<hook_InvokeCmdCmdSetSkillAvailable>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("InvokeCmdCmdSetSkillAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_InvokeCmdCmdSetSkillAvailable>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("InvokeCmdCmdSetSkillAvailable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), (Delegate)value);
 			}
 		}
 
@@ -362,11 +362,11 @@ namespace On.RoR2 {
 		/// </summary>
 		public static event hook_OnSerialize OnSerialize {
 			add {
-				HookEndpointManager.Add<hook_OnSerialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnSerialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
 			}
 
 			remove {
-				HookEndpointManager.Remove<hook_OnSerialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnSerialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), (Delegate)value);
 			}
 		}
 
@@ -376,11 +376,11 @@ namespace On.RoR2 {
 		/// </summary>
 		public static event hook_OnDeserialize OnDeserialize {
 			add {
-				HookEndpointManager.Add<hook_OnDeserialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnDeserialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
 			}
 
 			remove {
-				HookEndpointManager.Remove<hook_OnDeserialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnDeserialize>((MethodBase)typeof(global::RoR2.LunarDetonatorPassiveAttachment).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), (Delegate)value);
 			}
 		}
 

@@ -60,72 +60,9 @@ namespace On.RoR2 {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::RoR2.HoverEngineDisplay self);
   }
-  public static class HoverVehicleMotor {
-    /// <summary>
-    /// This delegate is private, so code outside this class cannot name it. The hook below takes
-    /// the public twin on line 55 as its orig instead. Both have the same parameter list, so a hook
-    /// written against the public type sees the same arguments.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    private delegate void orig_UpdateWheelParameter(global::RoR2.HoverVehicleMotor self, global::RoR2.HoverEngine wheel, global::RoR2.HoverVehicleMotor.WheelLateralAxis wheelLateralAxis, global::RoR2.HoverVehicleMotor.WheelLongitudinalAxis wheelLongitudinalAxis);
+  public static partial class HoverVehicleMotor {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_UpdateWheelParameterPublic(global::RoR2.HoverVehicleMotor self, global::RoR2.HoverEngine wheel, global::RoR2.HoverVehicleMotor.WheelLateralAxis wheelLateralAxis, global::RoR2.HoverVehicleMotor.WheelLongitudinalAxis wheelLongitudinalAxis);
-    /// <summary>
-    /// The orig parameter here is typed as orig_UpdateWheelParameterPublic, not the private
-    /// orig_UpdateWheelParameter. Keep the two signatures identical, or a hook would be handed an
-    /// orig whose arguments no longer match the game method.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateWheelParameter(orig_UpdateWheelParameterPublic orig, global::RoR2.HoverVehicleMotor self, global::RoR2.HoverEngine wheel, global::RoR2.HoverVehicleMotor.WheelLateralAxis wheelLateralAxis, global::RoR2.HoverVehicleMotor.WheelLongitudinalAxis wheelLongitudinalAxis);
-    /// <summary>
-    /// gas, driveWheel and the traction curve are all passed in. A hook can alter the force applied
-    /// to one wheel by changing these before calling orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ApplyWheelForces(global::RoR2.HoverVehicleMotor self, global::RoR2.HoverEngine wheel, float gas, bool driveWheel, global::UnityEngine.AnimationCurve slidingWheelTractionCurve);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ApplyWheelForces(orig_ApplyWheelForces orig, global::RoR2.HoverVehicleMotor self, global::RoR2.HoverEngine wheel, float gas, bool driveWheel, global::UnityEngine.AnimationCurve slidingWheelTractionCurve);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDrawGizmos(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDrawGizmos(orig_OnDrawGizmos orig, global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateAllWheelParameters(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateAllWheelParameters(orig_UpdateAllWheelParameters orig, global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateCenterOfMass(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateCenterOfMass(orig_UpdateCenterOfMass orig, global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::RoR2.HoverVehicleMotor self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::RoR2.HoverVehicleMotor self);
-  }
-  public static class HullDef {
-    /// <summary>
-    /// Find is static, so there is no self. The whole call is described by hullClassification.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HullDef orig_Find(global::RoR2.HullClassification hullClassification);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HullDef hook_Find(orig_Find orig, global::RoR2.HullClassification hullClassification);
-    /// <summary>
-    /// A static constructor takes no instance, so orig_cctor and hook_cctor have no self parameter.
-    /// The hook only sees the moment of type setup.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
   }
   public static class HuntressTracker {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -181,25 +118,7 @@ namespace On.RoR2 {
   /// This nested static class mirrors the game's nested comparer type, so its hooks live under
   /// HurtBox.EntityEqualityComparer.
   /// </summary>
-  public static class HurtBox {
-    public static class EntityEqualityComparer {
-      /// <summary>
-      /// self is passed by ref, as for every member of this comparer and of HurtBoxReference.
-      /// Writing to self inside a hook therefore changes the caller's value, not a copy.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_Equals(ref global::RoR2.HurtBox.EntityEqualityComparer self, global::RoR2.HurtBox a, global::RoR2.HurtBox b);
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool hook_Equals(orig_Equals orig, ref global::RoR2.HurtBox.EntityEqualityComparer self, global::RoR2.HurtBox a, global::RoR2.HurtBox b);
-      /// <summary>
-      /// Hash and Equals on this comparer must stay consistent: any two hurt boxes that the Equals
-      /// hook calls equal must hash the same.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int orig_GetHashCode(ref global::RoR2.HurtBox.EntityEqualityComparer self, global::RoR2.HurtBox hurtBox);
-      [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::RoR2.HurtBox.EntityEqualityComparer self, global::RoR2.HurtBox hurtBox);
-    }
+  public static partial class HurtBox {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Awake(global::RoR2.HurtBox self);
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -283,86 +202,6 @@ namespace On.RoR2 {
     public delegate void orig_ctor(global::RoR2.HurtBoxGroup self);
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::RoR2.HurtBoxGroup self);
-  }
-  /// <summary>
-  /// All instance members here take self by ref, unlike the class-based types above, which pass
-  /// self by value.
-  /// </summary>
-  public static class HurtBoxReference {
-    /// <summary>
-    /// The suffix _HurtBoxReference tells this Equals overload apart from the object overload on
-    /// line 213. Delegates in one class cannot share a name, so each overload gets its parameter
-    /// type as a suffix.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Equals_HurtBoxReference(ref global::RoR2.HurtBoxReference self, global::RoR2.HurtBoxReference other);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Equals_HurtBoxReference(orig_Equals_HurtBoxReference orig, ref global::RoR2.HurtBoxReference self, global::RoR2.HurtBoxReference other);
-    /// <summary>
-    /// This is the Equals(object) overload. obj may be any object or null, so a hook that inspects
-    /// it must check its type before casting.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_Equals_object(ref global::RoR2.HurtBoxReference self, object obj);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::RoR2.HurtBoxReference self, object obj);
-    /// <summary>
-    /// This is a static factory, so there is no self. It returns a new HurtBoxReference built from
-    /// hurtBox.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBoxReference orig_FromHurtBox(global::RoR2.HurtBox hurtBox);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBoxReference hook_FromHurtBox(orig_FromHurtBox orig, global::RoR2.HurtBox hurtBox);
-    /// <summary>
-    /// This is a static factory building a reference from rootObject instead of from a hurt box.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBoxReference orig_FromRootObject(global::UnityEngine.GameObject rootObject);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBoxReference hook_FromRootObject(orig_FromRootObject orig, global::UnityEngine.GameObject rootObject);
-    /// <summary>
-    /// If a hook changes GetHashCode, it must still give equal hashes for values its Equals hooks
-    /// on lines 209 and 213 call equal. Otherwise hashed collections lose entries.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int orig_GetHashCode(ref global::RoR2.HurtBoxReference self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::RoR2.HurtBoxReference self);
-    /// <summary>
-    /// Read fills self from the reader. Because self is by ref, whatever a hook leaves in self
-    /// after orig returns is what the caller keeps. Skipping orig means the fields are not read and
-    /// the reader position is not advanced by it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Read(ref global::RoR2.HurtBoxReference self, global::UnityEngine.Networking.NetworkReader reader);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Read(orig_Read orig, ref global::RoR2.HurtBoxReference self, global::UnityEngine.Networking.NetworkReader reader);
-    /// <summary>
-    /// ResolveGameObject takes self by ref although it only returns a value. Hooks should not
-    /// change self here unless callers expect the change.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.GameObject orig_ResolveGameObject(ref global::RoR2.HurtBoxReference self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::UnityEngine.GameObject hook_ResolveGameObject(orig_ResolveGameObject orig, ref global::RoR2.HurtBoxReference self);
-    /// <summary>
-    /// This resolves the stored reference back to a HurtBox. Whether a HurtBox exists when the
-    /// reference no longer resolves depends on orig; a hook returning its own value must allow for
-    /// that case in callers.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBox orig_ResolveHurtBox(ref global::RoR2.HurtBoxReference self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::RoR2.HurtBox hook_ResolveHurtBox(orig_ResolveHurtBox orig, ref global::RoR2.HurtBoxReference self);
-    /// <summary>
-    /// Write serialises self to the writer. A hook that writes extra data must keep it in step with
-    /// a matching Read hook, or the two ends of the stream fall out of order.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Write(ref global::RoR2.HurtBoxReference self, global::UnityEngine.Networking.NetworkWriter writer);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Write(orig_Write orig, ref global::RoR2.HurtBoxReference self, global::UnityEngine.Networking.NetworkWriter writer);
   }
   public static class IKSetWeightFromAnimatorFloat {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

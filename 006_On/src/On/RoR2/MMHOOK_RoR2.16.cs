@@ -1,71 +1,6 @@
 namespace On.RoR2
 {
     /// <summary>
-    /// Hook delegates for RoR2.IKTargetPassive. Each method gets an orig delegate, matching the
-    /// wrapped method's signature, and a hook delegate taking that orig first, followed by the same
-    /// parameters.
-    /// </summary>
-    public static class IKTargetPassive
-    {
-        /// <summary>
-        /// EditorBrowsableState.Never hides these types from IDE completion only; they stay public
-        /// and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetTransformToCachedPosition(global::RoR2.IKTargetPassive self);
-
-        /// <summary>
-        /// A hook gets the original, or the next hook in the chain, as orig. Calling it runs the
-        /// wrapped behaviour; not calling it replaces that behaviour entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetTransformToCachedPosition(global::On.RoR2.IKTargetPassive.orig_ResetTransformToCachedPosition orig, global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(global::On.RoR2.IKTargetPassive.orig_Awake orig, global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LateUpdate(global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LateUpdate(global::On.RoR2.IKTargetPassive.orig_LateUpdate orig, global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateYOffset(global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateYOffset(global::On.RoR2.IKTargetPassive.orig_UpdateYOffset orig, global::RoR2.IKTargetPassive self);
-
-        /// <summary>
-        /// targetState is a plain int, so the hook receives whatever value the caller passes with
-        /// no range check in these signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateIKState(global::RoR2.IKTargetPassive self, int targetState);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateIKState(global::On.RoR2.IKTargetPassive.orig_UpdateIKState orig, global::RoR2.IKTargetPassive self, int targetState);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateIKTargetPosition(global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateIKTargetPosition(global::On.RoR2.IKTargetPassive.orig_UpdateIKTargetPosition orig, global::RoR2.IKTargetPassive self);
-
-        /// <summary>
-        /// The ctor pair wraps the instance constructor; self has already been allocated when the
-        /// hook runs, but its field initialisers only run inside orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.IKTargetPassive self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.RoR2.IKTargetPassive.orig_ctor orig, global::RoR2.IKTargetPassive self);
-    }
-    /// <summary>
     /// Hook delegates for RoR2.IKTargetPlant, in the same orig and hook pairing.
     /// </summary>
     public static class IKTargetPlant
@@ -118,13 +53,13 @@ namespace On.RoR2
     /// Hook delegates for RoR2.IcicleAuraController, including its nested OwnerInfo struct and its
     /// UNet serialization methods.
     /// </summary>
-    public static class IcicleAuraController
+    public static partial class IcicleAuraController
     {
         /// <summary>
         /// Holds the hooks for the nested RoR2.IcicleAuraController.OwnerInfo struct, which is a
         /// value type and so is passed by ref.
         /// </summary>
-        public static class OwnerInfo
+        public static partial class OwnerInfo
         {
             /// <summary>
             /// This private orig_ctor has no paired hook delegate; hooks on the OwnerInfo
@@ -146,121 +81,6 @@ namespace On.RoR2
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_OwnerInfoCtor(global::On.RoR2.IcicleAuraController.OwnerInfo.orig_OwnerInfoCtor orig, ref global::RoR2.IcicleAuraController.OwnerInfo self, global::UnityEngine.GameObject gameObject);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(global::On.RoR2.IcicleAuraController.orig_Awake orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(global::On.RoR2.IcicleAuraController.orig_FixedUpdate orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LateUpdate(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LateUpdate(global::On.RoR2.IcicleAuraController.orig_LateUpdate orig, global::RoR2.IcicleAuraController self);
-
-        /// <summary>
-        /// The reader is shared with the rest of deserialization, so a hook that reads from it
-        /// before or instead of orig shifts the position for every later read.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.IcicleAuraController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-
-        /// <summary>
-        /// initialState is true on the first sync of the object and false for later delta updates;
-        /// a hook that skips orig should read the same amount of data in both cases to keep the
-        /// stream aligned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(global::On.RoR2.IcicleAuraController.orig_OnDeserialize orig, global::RoR2.IcicleAuraController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(global::On.RoR2.IcicleAuraController.orig_OnDestroy orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnIcicleGained(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnIcicleGained(global::On.RoR2.IcicleAuraController.orig_OnIcicleGained orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnIciclesActivated(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnIciclesActivated(global::On.RoR2.IcicleAuraController.orig_OnIciclesActivated orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnIciclesDeactivated(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnIciclesDeactivated(global::On.RoR2.IcicleAuraController.orig_OnIciclesDeactivated orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnOwnerKillOther(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnOwnerKillOther(global::On.RoR2.IcicleAuraController.orig_OnOwnerKillOther orig, global::RoR2.IcicleAuraController self);
-
-        /// <summary>
-        /// The returned bool reports whether anything was written; the server side and
-        /// OnDeserialize on clients must keep reading and writing the same layout.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.IcicleAuraController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-
-        /// <summary>
-        /// A hook that writes extra data must have a matching OnDeserialize hook on clients reading
-        /// it back in the same order, or the stream goes out of step.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(global::On.RoR2.IcicleAuraController.orig_OnSerialize orig, global::RoR2.IcicleAuraController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-
-        /// <summary>
-        /// Part of UNet HLAPI's generated networking support; it runs on the client before it
-        /// starts.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PreStartClient(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PreStartClient(global::On.RoR2.IcicleAuraController.orig_PreStartClient orig, global::RoR2.IcicleAuraController self);
-
-        /// <summary>
-        /// UNetVersion belongs to UNet HLAPI's generated networking methods and takes no arguments
-        /// besides self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UNetVersion(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UNetVersion(global::On.RoR2.IcicleAuraController.orig_UNetVersion orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateRadius(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateRadius(global::On.RoR2.IcicleAuraController.orig_UpdateRadius orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateVisuals(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateVisuals(global::On.RoR2.IcicleAuraController.orig_UpdateVisuals orig, global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.IcicleAuraController self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.RoR2.IcicleAuraController.orig_ctor orig, global::RoR2.IcicleAuraController self);
     }
     /// <summary>
     /// Hook delegates for RoR2.ImpactEffect. Only the StartEffect and ImpactEffectCtor pairs are

@@ -24,32 +24,32 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EnsurePath(orig_EnsurePath orig, global::RoR2.AssetCheckArgs self, System.String path);
 
         //System.Boolean RoR2.AssetCheckArgs::GameObjectIsPrefab(UnityEngine.GameObject)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_GameObjectIsPrefab(UnityEngine.GameObject gameObject);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_GameObjectIsPrefab(global::UnityEngine.GameObject gameObject);
         /// <summary>
         /// This target is static, so neither delegate has a self parameter. Adding one would make
         /// the signature differ from the routine being wrapped.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_GameObjectIsPrefab(orig_GameObjectIsPrefab orig, UnityEngine.GameObject gameObject);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_GameObjectIsPrefab(orig_GameObjectIsPrefab orig, global::UnityEngine.GameObject gameObject);
 
         //System.Boolean RoR2.AssetCheckArgs::GameObjectIsPrefabVariant(UnityEngine.GameObject)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_GameObjectIsPrefabVariant(UnityEngine.GameObject gameObject);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_GameObjectIsPrefabVariant(orig_GameObjectIsPrefabVariant orig, UnityEngine.GameObject gameObject);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_GameObjectIsPrefabVariant(global::UnityEngine.GameObject gameObject);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_GameObjectIsPrefabVariant(orig_GameObjectIsPrefabVariant orig, global::UnityEngine.GameObject gameObject);
 
         //System.Void RoR2.AssetCheckArgs::Log(System.String,UnityEngine.Object)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Log(global::RoR2.AssetCheckArgs self, System.String str, UnityEngine.Object context);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Log(orig_Log orig, global::RoR2.AssetCheckArgs self, System.String str, UnityEngine.Object context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Log(global::RoR2.AssetCheckArgs self, System.String str, global::UnityEngine.Object context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Log(orig_Log orig, global::RoR2.AssetCheckArgs self, System.String str, global::UnityEngine.Object context);
 
         //System.Void RoR2.AssetCheckArgs::LogError(System.String,UnityEngine.Object)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogError(global::RoR2.AssetCheckArgs self, System.String str, UnityEngine.Object context);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogError(orig_LogError orig, global::RoR2.AssetCheckArgs self, System.String str, UnityEngine.Object context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogError(global::RoR2.AssetCheckArgs self, System.String str, global::UnityEngine.Object context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogError(orig_LogError orig, global::RoR2.AssetCheckArgs self, System.String str, global::UnityEngine.Object context);
 
         //System.Void RoR2.AssetCheckArgs::LogErrorFormat(UnityEngine.Object,System.String,System.Object[])
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogErrorFormat(global::RoR2.AssetCheckArgs self, UnityEngine.Object context, System.String format, System.Object[] formatArgs);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogErrorFormat(orig_LogErrorFormat orig, global::RoR2.AssetCheckArgs self, UnityEngine.Object context, System.String format, System.Object[] formatArgs);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogErrorFormat(global::RoR2.AssetCheckArgs self, global::UnityEngine.Object context, System.String format, System.Object[] formatArgs);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogErrorFormat(orig_LogErrorFormat orig, global::RoR2.AssetCheckArgs self, global::UnityEngine.Object context, System.String format, System.Object[] formatArgs);
 
         //System.Void RoR2.AssetCheckArgs::LogFormat(UnityEngine.Object,System.String,System.Object[])
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogFormat(global::RoR2.AssetCheckArgs self, UnityEngine.Object context, System.String format, System.Object[] formatArgs);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.AssetCheckArgs self, UnityEngine.Object context, System.String format, System.Object[] formatArgs);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LogFormat(global::RoR2.AssetCheckArgs self, global::UnityEngine.Object context, System.String format, System.Object[] formatArgs);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.AssetCheckArgs self, global::UnityEngine.Object context, System.String format, System.Object[] formatArgs);
 
         //System.Void RoR2.AssetCheckArgs::UpdatePrefab()
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_UpdatePrefab(global::RoR2.AssetCheckArgs self);
@@ -72,54 +72,6 @@ namespace On.RoR2 {
         //System.Void RoR2.AssetCheckAttribute::.ctor(System.Type)
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.AssetCheckAttribute self, System.Type assetType);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.AssetCheckAttribute self, System.Type assetType);
-    }
-
-    /// <summary>
-    /// AddAssets receives its array exactly as the caller supplied it. A hook that reads it before
-    /// calling orig should allow for it being empty.
-    /// </summary>
-    public static class AssetCollection {
-
-        //System.Void RoR2.AssetCollection::AddAssets(UnityEngine.Object[])
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AddAssets(global::RoR2.AssetCollection self, UnityEngine.Object[] additionalAssets);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddAssets(orig_AddAssets orig, global::RoR2.AssetCollection self, UnityEngine.Object[] additionalAssets);
-
-        //System.Void RoR2.AssetCollection::AddSelectedAssets()
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AddSelectedAssets(global::RoR2.AssetCollection self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddSelectedAssets(orig_AddSelectedAssets orig, global::RoR2.AssetCollection self);
-
-        //System.Void RoR2.AssetCollection::.ctor()
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.AssetCollection self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.AssetCollection self);
-    }
-
-    /// <summary>
-    /// Scene references are built from a guid string, and the two validation overloads accept
-    /// either an object or a path.
-    /// </summary>
-    public static class AssetReferenceScene {
-
-        //System.Boolean RoR2.AssetReferenceScene::ValidateAsset(UnityEngine.Object)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_ValidateAsset_Object(global::RoR2.AssetReferenceScene self, UnityEngine.Object obj);
-        /// <summary>
-        /// The _Object and _string suffixes tell apart the two ValidateAsset overloads. Each pair
-        /// must keep the parameter type named in its suffix, or the hook will match the wrong
-        /// overload.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_ValidateAsset_Object(orig_ValidateAsset_Object orig, global::RoR2.AssetReferenceScene self, UnityEngine.Object obj);
-
-        //System.Boolean RoR2.AssetReferenceScene::ValidateAsset(System.String)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean orig_ValidateAsset_string(global::RoR2.AssetReferenceScene self, System.String path);
-        /// <summary>
-        /// This is the string overload of ValidateAsset. Its Boolean result reaches the caller only
-        /// through what the hook returns, so a hook that never calls orig has to supply its own
-        /// answer.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.Boolean hook_ValidateAsset_string(orig_ValidateAsset_string orig, global::RoR2.AssetReferenceScene self, System.String path);
-
-        //System.Void RoR2.AssetReferenceScene::.ctor(System.String)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.AssetReferenceScene self, System.String guid);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.AssetReferenceScene self, System.String guid);
     }
 
     /// <summary>
@@ -193,12 +145,12 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.AttackSpeedPerNearbyCollider self);
 
         //System.Void RoR2.AttackSpeedPerNearbyCollider::OnTriggerEnter(UnityEngine.Collider)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerEnter(global::RoR2.AttackSpeedPerNearbyCollider self, UnityEngine.Collider other);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::RoR2.AttackSpeedPerNearbyCollider self, UnityEngine.Collider other);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerEnter(global::RoR2.AttackSpeedPerNearbyCollider self, global::UnityEngine.Collider other);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerEnter(orig_OnTriggerEnter orig, global::RoR2.AttackSpeedPerNearbyCollider self, global::UnityEngine.Collider other);
 
         //System.Void RoR2.AttackSpeedPerNearbyCollider::OnTriggerExit(UnityEngine.Collider)
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerExit(global::RoR2.AttackSpeedPerNearbyCollider self, UnityEngine.Collider other);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerExit(orig_OnTriggerExit orig, global::RoR2.AttackSpeedPerNearbyCollider self, UnityEngine.Collider other);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_OnTriggerExit(global::RoR2.AttackSpeedPerNearbyCollider self, global::UnityEngine.Collider other);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_OnTriggerExit(orig_OnTriggerExit orig, global::RoR2.AttackSpeedPerNearbyCollider self, global::UnityEngine.Collider other);
 
         //System.Void RoR2.AttackSpeedPerNearbyCollider::ReconcileBuffCount()
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ReconcileBuffCount(global::RoR2.AttackSpeedPerNearbyCollider self);
@@ -246,7 +198,7 @@ namespace On.RoR2 {
     /// The nested classes below follow the game's nesting, so the hook types are reached as
     /// AudioManager.AudioFocusedOnlyConVar and so on.
     /// </summary>
-    public static class AudioManager {
+    public static partial class AudioManager {
 
         //System.Void RoR2.AudioManager::Awake()
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -277,13 +229,13 @@ namespace On.RoR2 {
         /// Each method in this class comes as three delegates: a private orig, a public
         /// orig_..._Public, and a hook that takes the public one.
         /// </summary>
-        public static class AudioFocusedOnlyConVar {
+        public static partial class AudioFocusedOnlyConVar {
 
             /// <summary>
             /// This listener is nested two levels deep, and its full type path appears in every
             /// self parameter.
             /// </summary>
-            public static class ApplicationFocusListener {
+            public static partial class ApplicationFocusListener {
 
                 //System.Void RoR2.AudioManager/AudioFocusedOnlyConVar/ApplicationFocusListener::OnApplicationFocus(System.Boolean)
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -311,91 +263,25 @@ namespace On.RoR2 {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar.ApplicationFocusListener self);
             }
-
-            // AudioFocusedOnlyConVar::AkSoundEngineController_ActivateAudio(AkSoundEngineController,System.Boolean,System.Boolean)
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_AkSoundEngineController_ActivateAudio(AkSoundEngineController akSoundEngineController, bool activate, bool renderAnyway);
-            /// <summary>
-            /// The comment above this pair names a method on AudioFocusedOnlyConVar, yet the
-            /// delegates take no self. The first parameter is the sound engine controller, the same
-            /// shape as a static routine. The two flags are passed through in this order: activate,
-            /// then renderAnyway.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_AkSoundEngineController_ActivateAudio(orig_AkSoundEngineController_ActivateAudio orig, AkSoundEngineController akSoundEngineController, bool activate, bool renderAnyway);
-
-            // RoR2.AudioManager/AudioFocusedOnlyConVar::GetString()
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate System.String orig_GetString(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate System.String orig_GetString_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-            /// <summary>
-            /// GetString returns the convar's textual value. Whatever this hook returns is what
-            /// callers see, so a hook that skips orig has to produce the string itself.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.String hook_GetString(orig_GetString_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-
-            // RoR2.AudioManager/AudioFocusedOnlyConVar::OnApplicationFocus(System.Boolean)
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnApplicationFocus(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, bool focus);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_OnApplicationFocus_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, bool focus);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnApplicationFocus(orig_OnApplicationFocus_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self, bool focus);
-
-            // RoR2.AudioManager/AudioFocusedOnlyConVar::Refresh()
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_Refresh(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Refresh_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Refresh(orig_Refresh_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-
-            // RoR2.AudioManager/AudioFocusedOnlyConVar::SearchForAkInitializer()
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_SearchForAkInitializer(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_SearchForAkInitializer_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SearchForAkInitializer(orig_SearchForAkInitializer_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self);
-
-            // RoR2.AudioManager/AudioFocusedOnlyConVar::SetString(System.String)
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_SetString(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String newValue);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_SetString_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String newValue);
-            /// <summary>
-            /// newValue arrives as raw text. A hook may alter it before passing it to orig, or
-            /// withhold the call, in which case the convar keeps its previous value.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetString(orig_SetString_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String newValue);
-
-            //System.Void RoR2.AudioManager/AudioFocusedOnlyConVar::.cctor()
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-
-            //System.Void RoR2.AudioManager/AudioFocusedOnlyConVar::.ctor(System.String,RoR2.ConVarFlags,System.String,System.String)
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String name, global::RoR2.ConVarFlags flags, System.String defaultValue, System.String helpText);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor_Public(global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String name, global::RoR2.ConVarFlags flags, System.String defaultValue, System.String helpText);
-            /// <summary>
-            /// The four constructor arguments are passed in this order: name, flags, defaultValue,
-            /// helpText. A hook has to forward them in the same order when it calls orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor_Public orig, global::RoR2.AudioManager.AudioFocusedOnlyConVar self, System.String name, global::RoR2.ConVarFlags flags, System.String defaultValue, System.String helpText);
         }
 
         /// <summary>
         /// This class has the same GetString, SetString and constructor set as the other convars,
         /// plus a type initializer hook.
         /// </summary>
-        public static class WwiseLogEnabledConVar {
+        public static partial class WwiseLogEnabledConVar {
 
             //System.String RoR2.AudioManager/WwiseLogEnabledConVar::GetString()
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -431,7 +317,7 @@ namespace On.RoR2 {
         /// <summary>
         /// There is no type initializer pair here, unlike the two convar classes above.
         /// </summary>
-        public static class VolumeConVar {
+        public static partial class VolumeConVar {
 
             //System.String RoR2.AudioManager/VolumeConVar::GetString()
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -224,47 +224,4 @@ namespace On.RoR2
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_isValidStage(orig_isValidStage orig, global::RoR2.PortalSpawner self);
     }
-    public static class PortalStatueBehavior
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CallRpcSetPingable(global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CallRpcSetPingable(orig_CallRpcSetPingable orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GrantPortalEntry(global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GrantPortalEntry(orig_GrantPortalEntry orig, global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InvokeRpcRpcSetPingable(global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InvokeRpcRpcSetPingable(orig_InvokeRpcRpcSetPingable orig, global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PreStartClient(global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RpcSetPingable(global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RpcSetPingable(orig_RpcSetPingable orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UNetVersion(global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.PortalStatueBehavior self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.PortalStatueBehavior self);
-    }
 }

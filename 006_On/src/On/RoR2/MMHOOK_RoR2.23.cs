@@ -1,32 +1,5 @@
 namespace On.RoR2
 {
-    /// <summary>
-    /// Each hook_X receives the matching orig_X as its first argument followed by the target's own
-    /// parameters; a hook that never invokes orig skips the game's method body entirely, and one
-    /// that invokes it more than once runs that body more than once.
-    /// </summary>
-    public static class PositionAlongBasicBezierSpline
-    {
-        /// <summary>
-        /// EditorBrowsableState.Never only hides these delegates from IntelliSense in IDEs that
-        /// honour the attribute; they stay public and fully callable.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::RoR2.PositionAlongBasicBezierSpline self);
-
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::RoR2.PositionAlongBasicBezierSpline self);
-
-        /// <summary>
-        /// The ctor pair wraps the instance constructor, so code placed before calling orig sees
-        /// the object before its constructor body has run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.PositionAlongBasicBezierSpline self);
-
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.PositionAlongBasicBezierSpline self);
-    }
 
     /// <summary>
     /// Delegates with no self parameter, such as CalcHeadOffset, UpdatePositions and cctor,

@@ -5,7 +5,7 @@ namespace On.RoR2
     /// parameters follow the orig_ delegate in the same order. For an instance method, self comes
     /// right after orig, so the two lists must stay aligned or the signatures will not match.
     /// </summary>
-    public static class ScavBackpackBehavior 
+    public static partial class ScavBackpackBehavior 
     {
         /// <summary>
         /// The bool result decides whether pickupIndex is kept. A hook can override that decision
@@ -15,110 +15,12 @@ namespace On.RoR2
         public delegate bool hook_FilterPickup(ScavBackpackBehavior.orig_FilterPickup orig, global::RoR2.ScavBackpackBehavior self, global::RoR2.PickupIndex pickupIndex);
         
         /// <summary>
-        /// The returned int is the network channel used for this object's state updates. A hook
-        /// should return a channel that exists in the network configuration.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetNetworkChannel(ScavBackpackBehavior.orig_GetNetworkChannel orig, global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ItemDrop(ScavBackpackBehavior.orig_ItemDrop orig, global::RoR2.ScavBackpackBehavior self);
-        
-        /// <summary>
-        /// Reads here must mirror what OnSerialize wrote, field for field and in the same order,
-        /// for both the initialState and delta cases. Changing one side without the other desyncs
-        /// every later read from the reader.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(ScavBackpackBehavior.orig_OnDeserialize orig, global::RoR2.ScavBackpackBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        
-        /// <summary>
-        /// In UNet, OnSerialize returns whether anything was written to the writer. A hook that
-        /// writes extra data must still return true in that case, and it should usually pass orig's
-        /// result through otherwise.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(ScavBackpackBehavior.orig_OnSerialize orig, global::RoR2.ScavBackpackBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Open(ScavBackpackBehavior.orig_Open orig, global::RoR2.ScavBackpackBehavior self);
-        
-        /// <summary>
-        /// dropList is passed by reference, so a hook may add, remove or reorder entries before
-        /// calling orig. An empty list reaches orig as is, and any check for it is left to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PickFromList(ScavBackpackBehavior.orig_PickFromList orig, global::RoR2.ScavBackpackBehavior self, System.Collections.Generic.List<global::RoR2.PickupIndex> dropList);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PreStartClient(ScavBackpackBehavior.orig_PreStartClient orig, global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RollEquipment(ScavBackpackBehavior.orig_RollEquipment orig, global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RollItem(ScavBackpackBehavior.orig_RollItem orig, global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(ScavBackpackBehavior.orig_Start orig, global::RoR2.ScavBackpackBehavior self);
-        
-        /// <summary>
-        /// This takes only self and returns nothing, so a hook can only observe the call or
-        /// suppress it by not calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UNetVersion(ScavBackpackBehavior.orig_UNetVersion orig, global::RoR2.ScavBackpackBehavior self);
-        
-        /// <summary>
-        /// Constructor hooks receive the instance before or after orig initializes it, depending on
-        /// where the hook calls orig. Fields read before calling orig hold their default values.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ScavBackpackBehavior.orig_ctor orig, global::RoR2.ScavBackpackBehavior self);
-        
-        /// <summary>
         /// The orig_ delegates repeat the hooked method's own parameters, with self first for
         /// instance methods. A hook that calls orig must pass self through unchanged, along with
         /// whatever arguments it chooses.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_FilterPickup(global::RoR2.ScavBackpackBehavior self, global::RoR2.PickupIndex pickupIndex);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetNetworkChannel(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ItemDrop(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.ScavBackpackBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.ScavBackpackBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Open(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PickFromList(global::RoR2.ScavBackpackBehavior self, System.Collections.Generic.List<global::RoR2.PickupIndex> dropList);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PreStartClient(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RollEquipment(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RollItem(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UNetVersion(global::RoR2.ScavBackpackBehavior self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.ScavBackpackBehavior self);
     }
     
     public static class ScavengerItemGranter 
@@ -159,43 +61,8 @@ namespace On.RoR2
     /// This class nests the hooks for the SceneCamera.SceneCameraDelegate type inside a class of
     /// the same name, mirroring how the game's types are laid out.
     /// </summary>
-    public static class SceneCamera 
+    public static partial class SceneCamera 
     {
-        public static class SceneCameraDelegate 
-        {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(SceneCamera.SceneCameraDelegate.orig_BeginInvoke orig, global::RoR2.SceneCamera.SceneCameraDelegate self, global::RoR2.SceneCamera sceneCamera, System.AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(SceneCamera.SceneCameraDelegate.orig_EndInvoke orig, global::RoR2.SceneCamera.SceneCameraDelegate self, System.IAsyncResult result);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(SceneCamera.SceneCameraDelegate.orig_Invoke orig, global::RoR2.SceneCamera.SceneCameraDelegate self, global::RoR2.SceneCamera sceneCamera);
-            
-            /// <summary>
-            /// A delegate's constructor takes the target object and a native method pointer as an
-            /// IntPtr. A hook that swaps either one changes which method the delegate will later
-            /// call.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(SceneCamera.SceneCameraDelegate.orig_ctor orig, global::RoR2.SceneCamera.SceneCameraDelegate self, object @object, System.IntPtr method);
-            
-            /// <summary>
-            /// The IAsyncResult returned here is the token that EndInvoke expects. A hook should
-            /// hand back the one orig produces, or EndInvoke may receive a result it cannot match.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::RoR2.SceneCamera.SceneCameraDelegate self, global::RoR2.SceneCamera sceneCamera, System.AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::RoR2.SceneCamera.SceneCameraDelegate self, System.IAsyncResult result);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::RoR2.SceneCamera.SceneCameraDelegate self, global::RoR2.SceneCamera sceneCamera);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.SceneCamera.SceneCameraDelegate self, object @object, System.IntPtr method);
-        }
         /// <summary>
         /// This is static and receives only the convar's name, so a hook must look up the new value
         /// itself.
@@ -203,85 +70,8 @@ namespace On.RoR2
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnConVarChanged(SceneCamera.orig_OnConVarChanged orig, string convarName);
         
-        /// <summary>
-        /// Awake on the camera runs once per instance, before any of the per-frame render hooks
-        /// below.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(SceneCamera.orig_Awake orig, global::RoR2.SceneCamera self);
-        
-        /// <summary>
-        /// Console command handlers are static and receive only the command arguments. A hook can
-        /// validate or rewrite args before calling orig, or handle the command without it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCCycleSortMode(SceneCamera.orig_CCCycleSortMode orig, global::RoR2.ConCommandArgs args);
-        
-        /// <summary>
-        /// Like CCCycleSortMode, this is static and gets only args; no camera instance is passed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCToggleCulling(SceneCamera.orig_CCToggleCulling orig, global::RoR2.ConCommandArgs args);
-        
-        /// <summary>
-        /// This takes only self, so graphics settings must be read from or applied to that
-        /// instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConfigureGraphicsSettings(SceneCamera.orig_ConfigureGraphicsSettings orig, global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPostRender(SceneCamera.orig_OnPostRender orig, global::RoR2.SceneCamera self);
-        
-        /// <summary>
-        /// OnPreCull, OnPreRender and OnPostRender run every frame for each camera. Work added in a
-        /// hook here is paid per camera per frame.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPreCull(SceneCamera.orig_OnPreCull orig, global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPreRender(SceneCamera.orig_OnPreRender orig, global::RoR2.SceneCamera self);
-        
-        /// <summary>
-        /// As with the other cctor hooks, skipping orig here leaves SceneCamera's static state
-        /// uninitialized.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(SceneCamera.orig_cctor orig);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SceneCamera.orig_ctor orig, global::RoR2.SceneCamera self);
-        
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnConVarChanged(string convarName);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CCCycleSortMode(global::RoR2.ConCommandArgs args);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CCToggleCulling(global::RoR2.ConCommandArgs args);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConfigureGraphicsSettings(global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPostRender(global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPreCull(global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPreRender(global::RoR2.SceneCamera self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.SceneCamera self);
     }
     
     public static class SceneCatalog 

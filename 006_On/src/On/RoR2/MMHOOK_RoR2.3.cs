@@ -52,18 +52,8 @@ namespace On.RoR2 {
     /// Hook delegates for RoR2.CameraTargetParams and its nested types, covering aim requests,
     /// parameter overrides and recoil.
     /// </summary>
-    public static class CameraTargetParams {
-        public static class AimRequest {
-            [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_Dispose(orig_Dispose orig, global::RoR2.CameraTargetParams.AimRequest self);
-            [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.CameraTargetParams.AimRequest self, global::RoR2.CameraTargetParams.AimType type, System.Action<global::RoR2.CameraTargetParams.AimRequest> onDispose);
-            [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_Dispose(global::RoR2.CameraTargetParams.AimRequest self);
-            [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_ctor(global::RoR2.CameraTargetParams.AimRequest self, global::RoR2.CameraTargetParams.AimType type, System.Action<global::RoR2.CameraTargetParams.AimRequest> onDispose);
-        }
-        public static class CameraParamsOverride {
+    public static partial class CameraTargetParams {
+        public static partial class CameraParamsOverride {
             /// <summary>
             /// This hook takes orig_CalculateAlphaPublic rather than the private
             /// orig_CalculateAlpha, so the delegate a hook receives is the public-accessible twin
@@ -89,7 +79,7 @@ namespace On.RoR2 {
             [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
             public delegate void orig_ctorPublic(global::RoR2.CameraTargetParams.CameraParamsOverride self);
         }
-        public static class CameraParamsOverrideHandle {
+        public static partial class CameraParamsOverrideHandle {
             [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
             public delegate void hook_ctor(orig_ctorPublic orig, ref global::RoR2.CameraTargetParams.CameraParamsOverrideHandle self, global::RoR2.CameraTargetParams.CameraParamsOverride target);
             /// <summary>
@@ -100,58 +90,6 @@ namespace On.RoR2 {
             [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
             public delegate void orig_ctorPublic(ref global::RoR2.CameraTargetParams.CameraParamsOverrideHandle self, global::RoR2.CameraTargetParams.CameraParamsOverride target);
         }
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_AddLerpRequest(orig_AddLerpRequest orig, global::RoR2.CameraTargetParams self, float duration);
-        /// <summary>
-        /// The handle returned here is what the caller keeps to remove the override later, so a
-        /// hook that fabricates a handle must keep it matching what RemoveParamsOverride expects.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.CameraParamsOverrideHandle hook_AddParamsOverride(orig_AddParamsOverride orig, global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.CameraParamsOverrideRequest request, float transitionDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_AddRecoil(orig_AddRecoil orig, global::RoR2.CameraTargetParams self, float verticalMin, float verticalMax, float horizontalMin, float horizontalMax);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_CalcParams(orig_CalcParams orig, global::RoR2.CameraTargetParams self, out global::RoR2.CharacterCameraParamsData dest);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.CameraParamsOverrideHandle hook_RemoveParamsOverride(orig_RemoveParamsOverride orig, global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.CameraParamsOverrideHandle handle, float transitionDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest hook_RequestAimType(orig_RequestAimType orig, global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.AimType aimType);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest hook_RequestAimWithData(orig_RequestAimWithData orig, global::RoR2.CameraTargetParams self, global::UnityEngine.Vector3 offset, float inDuration, float outDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Update(orig_Update orig, global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_AddLerpRequest(global::RoR2.CameraTargetParams self, float duration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.CameraParamsOverrideHandle orig_AddParamsOverride(global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.CameraParamsOverrideRequest request, float transitionDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_AddRecoil(global::RoR2.CameraTargetParams self, float verticalMin, float verticalMax, float horizontalMin, float horizontalMax);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Awake(global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_CalcParams(global::RoR2.CameraTargetParams self, out global::RoR2.CharacterCameraParamsData dest);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_OnDestroy(global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.CameraParamsOverrideHandle orig_RemoveParamsOverride(global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.CameraParamsOverrideHandle handle, float transitionDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest orig_RequestAimType(global::RoR2.CameraTargetParams self, global::RoR2.CameraTargetParams.AimType aimType);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CameraTargetParams.AimRequest orig_RequestAimWithData(global::RoR2.CameraTargetParams self, global::UnityEngine.Vector3 offset, float inDuration, float outDuration);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Update(global::RoR2.CameraTargetParams self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.CameraTargetParams self);
     }
     /// <summary>
     /// Hook delegates for RoR2.CampDirector, which builds a card selection and spends credits to
@@ -239,92 +177,5 @@ namespace On.RoR2 {
         public delegate void orig_TryGrantItem(global::RoR2.CaptainDefenseMatrixController self);
         [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
         public delegate void orig_ctor(global::RoR2.CaptainDefenseMatrixController self);
-    }
-    /// <summary>
-    /// Hook delegates for RoR2.CaptainSupplyDropController, including its networking entry points.
-    /// </summary>
-    public static class CaptainSupplyDropController {
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_CallCmdSetSkillMask(orig_CallCmdSetSkillMask orig, global::RoR2.CaptainSupplyDropController self, byte newMask);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_CheckSkillsForReset(orig_CheckSkillsForReset orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_CmdSetSkillMask(orig_CmdSetSkillMask orig, global::RoR2.CaptainSupplyDropController self, byte newMask);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_InvokeCmdCmdSetSkillMask(orig_InvokeCmdCmdSetSkillMask orig, global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.CaptainSupplyDropController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_OnPodRelease(orig_OnPodRelease orig, global::RoR2.CaptainSupplyDropController self, global::EntityStates.SurvivorPod.Release state, global::RoR2.CharacterBody body);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.CaptainSupplyDropController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_SetSkillOverride(orig_SetSkillOverride orig, global::RoR2.CaptainSupplyDropController self, ref global::RoR2.Skills.SkillDef currentSkillDef, global::RoR2.Skills.SkillDef newSkillDef, global::RoR2.GenericSkill component);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_UpdateSkillOverrides(orig_UpdateSkillOverrides orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Awake(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_CallCmdSetSkillMask(global::RoR2.CaptainSupplyDropController self, byte newMask);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_CheckSkillsForReset(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_CmdSetSkillMask(global::RoR2.CaptainSupplyDropController self, byte newMask);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_FixedUpdate(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_InvokeCmdCmdSetSkillMask(global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_OnDeserialize(global::RoR2.CaptainSupplyDropController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_OnDisable(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_OnPodRelease(global::RoR2.CaptainSupplyDropController self, global::EntityStates.SurvivorPod.Release state, global::RoR2.CharacterBody body);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_OnSerialize(global::RoR2.CaptainSupplyDropController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_PreStartClient(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_SetSkillOverride(global::RoR2.CaptainSupplyDropController self, ref global::RoR2.Skills.SkillDef currentSkillDef, global::RoR2.Skills.SkillDef newSkillDef, global::RoR2.GenericSkill component);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_UNetVersion(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_UpdateSkillOverrides(global::RoR2.CaptainSupplyDropController self);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.CaptainSupplyDropController self);
-    }
-    /// <summary>
-    /// Hook delegates for RoR2.CharacterAnimParamAvailability, built from an Animator.
-    /// </summary>
-    public static class CharacterAnimParamAvailability {
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CharacterAnimParamAvailability hook_FromAnimator(orig_FromAnimator orig, global::UnityEngine.Animator animator);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::RoR2.CharacterAnimParamAvailability orig_FromAnimator(global::UnityEngine.Animator animator);
-    }
-    /// <summary>
-    /// Hook delegates for the walk parameter calculator value type.
-    /// </summary>
-    public static class CharacterAnimatorWalkParamCalculator {
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_Update(orig_Update orig, ref global::RoR2.CharacterAnimatorWalkParamCalculator self, global::UnityEngine.Vector3 worldMoveVector, global::UnityEngine.Vector3 animatorForward, [System.Runtime.InteropServices.In] ref global::RoR2.BodyAnimatorSmoothingParameters.SmoothingParameters smoothingParameters, float deltaTime);
-        [System.ComponentModel.EditorBrowsableAttribute((System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_Update(ref global::RoR2.CharacterAnimatorWalkParamCalculator self, global::UnityEngine.Vector3 worldMoveVector, global::UnityEngine.Vector3 animatorForward, [System.Runtime.InteropServices.In] ref global::RoR2.BodyAnimatorSmoothingParameters.SmoothingParameters smoothingParameters, float deltaTime);
     }
 }

@@ -1,96 +1,4 @@
 namespace On.RoR2 {
-    /// <summary>
-    /// Each game class gets a static class of the same name under On.RoR2. It holds a hook_
-    /// delegate and an orig_ delegate per method. orig_ has the target method's own parameter list,
-    /// with the instance first as self. hook_ puts an orig_ in front of that list, so a replacement
-    /// can run the original, skip it, or wrap it.
-    /// </summary>
-    public static class SeekerSoulSpiralManager {
-        /// <summary>
-        /// Every delegate here is hidden from editor completion lists by this attribute. It changes
-        /// nothing at runtime, and the types stay public so mod code can still name them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BoostSpirals(SeekerSoulSpiralManager.orig_BoostSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CatchAndDestroyUnassignedSpirals(SeekerSoulSpiralManager.orig_CatchAndDestroyUnassignedSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CheckOurSpiralBudget(SeekerSoulSpiralManager.orig_CheckOurSpiralBudget orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyAllSpirals(SeekerSoulSpiralManager.orig_DestroyAllSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DiscoverUnassignedSpirals(SeekerSoulSpiralManager.orig_DiscoverUnassignedSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndBoostFX(SeekerSoulSpiralManager.orig_EndBoostFX orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireBoostFX(SeekerSoulSpiralManager.orig_FireBoostFX orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireSoulSpiral(SeekerSoulSpiralManager.orig_FireSoulSpiral orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.Projectile.FireProjectileInfo projectileInfo);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireSoulSpiralInternal(SeekerSoulSpiralManager.orig_FireSoulSpiralInternal orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.Projectile.FireProjectileInfo projectileInfo);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetSoulSpiralOffsetDegreesByIndex(SeekerSoulSpiralManager.orig_GetSoulSpiralOffsetDegreesByIndex orig, global::RoR2.SeekerSoulSpiralManager self, int index);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MyFixedUpdate(SeekerSoulSpiralManager.orig_MyFixedUpdate orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NonAuthorityEndBoost(SeekerSoulSpiralManager.orig_NonAuthorityEndBoost orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReceiveSpiralCommand(SeekerSoulSpiralManager.orig_ReceiveSpiralCommand orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SeekerSoulSpiralManager.SoulSpiralCommandType msg);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RegisterIncomingSpiral(SeekerSoulSpiralManager.orig_RegisterIncomingSpiral orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetSpiralOrbitPosition(SeekerSoulSpiralManager.orig_SetSpiralOrbitPosition orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SoulSpiralProjectile soulSpiral, int positionIndex);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ShutdownAndCleanupSpirals(SeekerSoulSpiralManager.orig_ShutdownAndCleanupSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StopListeningForUnassignedSpirals(SeekerSoulSpiralManager.orig_StopListeningForUnassignedSpirals orig, global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryToCacheSoulSpiral(SeekerSoulSpiralManager.orig_TryToCacheSoulSpiral orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SoulSpiralProjectile soulSpiral, out int spiralPosition);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(SeekerSoulSpiralManager.orig_cctor orig);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SeekerSoulSpiralManager.orig_ctor orig, global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SeekerController _seekerController);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BoostSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CatchAndDestroyUnassignedSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckOurSpiralBudget(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DestroyAllSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DiscoverUnassignedSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndBoostFX(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireBoostFX(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireSoulSpiral(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.Projectile.FireProjectileInfo projectileInfo);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FireSoulSpiralInternal(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.Projectile.FireProjectileInfo projectileInfo);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetSoulSpiralOffsetDegreesByIndex(global::RoR2.SeekerSoulSpiralManager self, int index);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MyFixedUpdate(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_NonAuthorityEndBoost(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReceiveSpiralCommand(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SeekerSoulSpiralManager.SoulSpiralCommandType msg);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RegisterIncomingSpiral(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetSpiralOrbitPosition(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SoulSpiralProjectile soulSpiral, int positionIndex);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ShutdownAndCleanupSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StopListeningForUnassignedSpirals(global::RoR2.SeekerSoulSpiralManager self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryToCacheSoulSpiral(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SoulSpiralProjectile soulSpiral, out int spiralPosition);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.SeekerSoulSpiralManager self, global::RoR2.SeekerController _seekerController);
-    }
     public static class SeerStationController {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDeserialize(SeerStationController.orig_OnDeserialize orig, global::RoR2.SeerStationController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
@@ -149,57 +57,33 @@ namespace On.RoR2 {
     /// Nested static classes follow the game's nesting, so each target's hook types stay next to
     /// its declaring type.
     /// </summary>
-    public static class SerializableLoadout {
-        public static class LoadoutBuilder {
-            public static class SkillSetter {
+    public static partial class SerializableLoadout {
+        public static partial class LoadoutBuilder {
+            public static partial class SkillSetter {
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Construct(SerializableLoadout.LoadoutBuilder.SkillSetter.orig_Construct orig, ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                private delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
+                public delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Construct(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
             }
-            public static class SkinSetter {
+            public static partial class SkinSetter {
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Construct(SerializableLoadout.LoadoutBuilder.SkinSetter.orig_Construct orig, ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                private delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
+                public delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Construct(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
             }
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ApplyLoadout(SerializableLoadout.LoadoutBuilder.orig_ApplyLoadout orig, global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.Loadout loadout);
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_FindSkillSlotIndex(SerializableLoadout.LoadoutBuilder.orig_FindSkillSlotIndex orig, global::RoR2.GenericSkill[] skillSlots, global::RoR2.Skills.SkillFamily skillFamily);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_FindSkillVariantIndex(SerializableLoadout.LoadoutBuilder.orig_FindSkillVariantIndex orig, global::RoR2.Skills.SkillFamily skillFamily, global::RoR2.Skills.SkillDef skillDef);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Construct(SerializableLoadout.LoadoutBuilder.orig_Construct orig, global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.SerializableLoadout serializedLoadout);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Apply(global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.Loadout loadout);
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ApplyLoadout(global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.Loadout loadout);
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_FindSkillSlotIndex(global::RoR2.GenericSkill[] skillSlots, global::RoR2.Skills.SkillFamily skillFamily);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_FindSkillVariantIndex(global::RoR2.Skills.SkillFamily skillFamily, global::RoR2.Skills.SkillDef skillDef);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.SerializableLoadout serializedLoadout);
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Construct(global::RoR2.SerializableLoadout.LoadoutBuilder self, global::RoR2.SerializableLoadout serializedLoadout);
         }
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Apply(SerializableLoadout.orig_Apply orig, global::RoR2.SerializableLoadout self, global::RoR2.Loadout loadout);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(SerializableLoadout.orig_Init orig);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(SerializableLoadout.orig_ctor orig, global::RoR2.SerializableLoadout self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Apply(global::RoR2.SerializableLoadout self, global::RoR2.Loadout loadout);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.SerializableLoadout self);
     }
     public static class ServerAchievementIndex {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

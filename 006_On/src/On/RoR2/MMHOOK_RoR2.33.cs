@@ -5,7 +5,7 @@ namespace On.RoR2 {
     /// Each event resolves its target by reflection on every add and remove, so a rename or
     /// signature change in the target type breaks only the events for that member.
     /// </summary>
-    public static class DLC1Content {
+    public static partial class DLC1Content {
         /// <summary>
         /// The handler receives orig and the DLC1Content instance, and must call orig(self, args)
         /// itself for the original load step to run. Whatever IEnumerator the handler returns is
@@ -194,7 +194,7 @@ namespace On.RoR2 {
     /// resolve against the DLC2Content type, so handlers added here never run for DLC1Content
     /// calls, and handlers added there never run for these.
     /// </summary>
-    public static class DLC2Content {
+    public static partial class DLC2Content {
         public static event DLC2Content.hook_LoadStaticContentAsync LoadStaticContentAsync {
             add {
                 // Matched as an instance method taking one LoadStaticContentAsyncArgs. The handler

@@ -40,11 +40,7 @@ namespace On.RoR2 {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(UnlockPickup.orig_cctor orig);
     }
-    public static class UnlockableCatalog {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(UnlockableCatalog.orig_cctor orig);
+    public static partial class UnlockableCatalog {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_EquipmentSortScore(global::RoR2.EquipmentDef equipmentDef);
@@ -52,49 +48,9 @@ namespace On.RoR2 {
         public delegate int hook_EquipmentSortScore(UnlockableCatalog.orig_EquipmentSortScore orig, global::RoR2.EquipmentDef equipmentDef);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetUnlockableSortScore(string unlockableName);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetUnlockableSortScore(UnlockableCatalog.orig_GetUnlockableSortScore orig, string unlockableName);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_ItemSortScore(global::RoR2.ItemDef itemDef);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_ItemSortScore(UnlockableCatalog.orig_ItemSortScore orig, global::RoR2.ItemDef itemDef);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryAddExpansionMapping(global::RoR2.UnlockableDef unlockable, global::RoR2.ExpansionManagement.ExpansionDef expansion);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryAddExpansionMapping(UnlockableCatalog.orig_TryAddExpansionMapping orig, global::RoR2.UnlockableDef unlockable, global::RoR2.ExpansionManagement.ExpansionDef expansion);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(UnlockableCatalog.orig_Init orig);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetUnlockableDefs(global::RoR2.UnlockableDef[] newUnlockableDefs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetUnlockableDefs(UnlockableCatalog.orig_SetUnlockableDefs orig, global::RoR2.UnlockableDef[] newUnlockableDefs);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ExpansionManagement.ExpansionDef orig_GetExpansionDefForUnlockable(global::RoR2.UnlockableIndex index);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ExpansionManagement.ExpansionDef hook_GetExpansionDefForUnlockable(UnlockableCatalog.orig_GetExpansionDefForUnlockable orig, global::RoR2.UnlockableIndex index);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateUnlockableMetaData(global::RoR2.UnlockableDef[] unlockableDefs);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateUnlockableMetaData(UnlockableCatalog.orig_GenerateUnlockableMetaData orig, global::RoR2.UnlockableDef[] unlockableDefs);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.UnlockableDef orig_GetUnlockableDef_UnlockableIndex(global::RoR2.UnlockableIndex index);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.UnlockableDef hook_GetUnlockableDef_UnlockableIndex(UnlockableCatalog.orig_GetUnlockableDef_UnlockableIndex orig, global::RoR2.UnlockableIndex index);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.UnlockableDef orig_GetUnlockableDef_string(string name);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.UnlockableDef hook_GetUnlockableDef_string(UnlockableCatalog.orig_GetUnlockableDef_string orig, string name);
     }
     public static class UnlockableDef {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -143,82 +99,6 @@ namespace On.RoR2 {
         public delegate void orig_Start(global::RoR2.UnparentOnStart self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(UnparentOnStart.orig_Start orig, global::RoR2.UnparentOnStart self);
-    }
-    public static class UserAchievementManager {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(UserAchievementManager.orig_ctor orig, global::RoR2.UserAchievementManager self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckForUngrantedAchievement(global::RoR2.UserAchievementManager self, global::RoR2.Achievements.BaseAchievement achievement);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckForUngrantedAchievement(UserAchievementManager.orig_CheckForUngrantedAchievement orig, global::RoR2.UserAchievementManager self, global::RoR2.Achievements.BaseAchievement achievement);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckForUngrantedAchievements(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckForUngrantedAchievements(UserAchievementManager.orig_CheckForUngrantedAchievements orig, global::RoR2.UserAchievementManager self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetAchievementProgress(global::RoR2.UserAchievementManager self, global::RoR2.AchievementDef achievementDef);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetAchievementProgress(UserAchievementManager.orig_GetAchievementProgress orig, global::RoR2.UserAchievementManager self, global::RoR2.AchievementDef achievementDef);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GrantAchievement(global::RoR2.UserAchievementManager self, global::RoR2.AchievementDef achievementDef);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GrantAchievement(UserAchievementManager.orig_GrantAchievement orig, global::RoR2.UserAchievementManager self, global::RoR2.AchievementDef achievementDef);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleServerAchievementCompleted(global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleServerAchievementCompleted(UserAchievementManager.orig_HandleServerAchievementCompleted orig, global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleServerTryToCompleteActivity(global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleServerTryToCompleteActivity(UserAchievementManager.orig_HandleServerTryToCompleteActivity orig, global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.UserAchievementManager self, global::RoR2.LocalUser localUser);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(UserAchievementManager.orig_OnInstall orig, global::RoR2.UserAchievementManager self, global::RoR2.LocalUser localUser);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnRunStatsUpdated(global::RoR2.UserAchievementManager self, global::RoR2.Stats.StatSheet statSheet);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnRunStatsUpdated(UserAchievementManager.orig_OnRunStatsUpdated orig, global::RoR2.UserAchievementManager self, global::RoR2.Stats.StatSheet statSheet);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(UserAchievementManager.orig_OnUninstall orig, global::RoR2.UserAchievementManager self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUserProfileStatsUpdated(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUserProfileStatsUpdated(UserAchievementManager.orig_OnUserProfileStatsUpdated orig, global::RoR2.UserAchievementManager self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUserProfileStatsUpdated_StatSheet(global::RoR2.UserAchievementManager self, global::RoR2.Stats.StatSheet statSheet);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUserProfileStatsUpdated_StatSheet(UserAchievementManager.orig_OnUserProfileStatsUpdated_StatSheet orig, global::RoR2.UserAchievementManager self, global::RoR2.Stats.StatSheet statSheet);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetServerAchievementTracked(global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex, bool shouldTrack);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetServerAchievementTracked(UserAchievementManager.orig_SetServerAchievementTracked orig, global::RoR2.UserAchievementManager self, global::RoR2.ServerAchievementIndex serverAchievementIndex, bool shouldTrack);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TransmitAchievementRequestsToServer(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TransmitAchievementRequestsToServer(UserAchievementManager.orig_TransmitAchievementRequestsToServer orig, global::RoR2.UserAchievementManager self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::RoR2.UserAchievementManager self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(UserAchievementManager.orig_Update orig, global::RoR2.UserAchievementManager self);
     }
     public static class UserManager {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -310,16 +190,5 @@ namespace On.RoR2 {
         public delegate bool orig_ShouldHideOtherDisplayNames(global::RoR2.UserManager self);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ShouldHideOtherDisplayNames(UserManager.orig_ShouldHideOtherDisplayNames orig, global::RoR2.UserManager self);
-    }
-    public static class UserManagerDummy {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UserManagerDummy self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(UserManagerDummy.orig_ctor orig, global::RoR2.UserManagerDummy self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetAvatar(global::RoR2.UserManagerDummy self, global::RoR2.PlatformID userID, global::UnityEngine.GameObject requestSender, global::UnityEngine.Texture2D tex, global::RoR2.UserManager.AvatarSize size, System.Action<global::UnityEngine.Texture2D> onRecieved);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetAvatar(UserManagerDummy.orig_GetAvatar orig, global::RoR2.UserManagerDummy self, global::RoR2.PlatformID userID, global::UnityEngine.GameObject requestSender, global::UnityEngine.Texture2D tex, global::RoR2.UserManager.AvatarSize size, System.Action<global::UnityEngine.Texture2D> onRecieved);
     }
 }

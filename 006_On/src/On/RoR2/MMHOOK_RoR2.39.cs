@@ -63,16 +63,6 @@ namespace On.RoR2{
         public delegate void hook_ctor(orig_ctor orig, global::RoR2.WormBodyPositionsDriver self);
     }
     /// <summary>
-    /// Init takes no instance, so neither delegate has a "self" parameter. The pair holds only what
-    /// a static, parameterless method needs.
-    /// </summary>
-    public static class WwiseIntegrationManager {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-    }
-    /// <summary>
     /// Hook signatures for the static RoR2.XmlUtility methods, so no delegate here has a "self".
     /// Since ToXml and FromXml produce and consume save-profile XML, a hook that changes element
     /// names or content on one side should mirror the change on the other, or saved data will not
@@ -146,66 +136,6 @@ namespace On.RoR2{
         public delegate System.Xml.Linq.XDocument hook_ToXml(orig_ToXml orig, global::RoR2.UserProfile userProfile);
     }
     /// <summary>
-    /// Hook signatures for RoR2.ZiplineController, a networked component given the
-    /// NetworkReader/NetworkWriter parameters and UNetVersion. OnSerialize and OnDeserialize come
-    /// as a pair over one stream, so a hook that writes extra data in one must read the same data,
-    /// in the same order, in the other.
-    /// </summary>
-    public static class ZiplineController {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.ZiplineController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.ZiplineController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::RoR2.ZiplineController self);
-        /// <summary>
-        /// The bool a hook returns is passed back as OnSerialize's own return value. forceAll is
-        /// passed through unchanged so orig can see which kind of write was requested.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.ZiplineController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.ZiplineController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PreStartClient(global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.ZiplineController self);
-        /// <summary>
-        /// ziplineVehicle is passed by ref, so orig may assign a new vehicle to the caller's
-        /// variable. A hook must forward the same ref so that assignment reaches the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RebuildZiplineVehicle(global::RoR2.ZiplineController self, ref global::RoR2.ZiplineVehicle ziplineVehicle, global::UnityEngine.Vector3 startPos, global::UnityEngine.Vector3 endPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RebuildZiplineVehicle(orig_RebuildZiplineVehicle orig, global::RoR2.ZiplineController self, ref global::RoR2.ZiplineVehicle ziplineVehicle, global::UnityEngine.Vector3 startPos, global::UnityEngine.Vector3 endPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPointAPosition(global::RoR2.ZiplineController self, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPointAPosition(orig_SetPointAPosition orig, global::RoR2.ZiplineController self, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPointBPosition(global::RoR2.ZiplineController self, global::UnityEngine.Vector3 position);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPointBPosition(orig_SetPointBPosition orig, global::RoR2.ZiplineController self, global::UnityEngine.Vector3 position);
-        /// <summary>
-        /// UNetVersion takes only "self" and returns nothing. The pair matches that shape so the
-        /// method can be detoured like any other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UNetVersion(global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.ZiplineController self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.ZiplineController self);
-    }
-    /// <summary>
     /// Hook signatures for RoR2.ZiplineVehicle. Its OnSerialize/OnDeserialize pair has the same
     /// rule as the controller's: data written and read must match in order.
     /// </summary>
@@ -265,61 +195,4 @@ namespace On.RoR2{
     }
 }
 namespace On.RoR2.Achievements{
-    /// <summary>
-    /// Hook signatures for RoR2.Achievements.AttackSpeedAchievement. If a hook on OnInstall skips
-    /// orig while one on OnUninstall still calls it, the two stop pairing up.
-    /// </summary>
-    public static class AttackSpeedAchievement{
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckAttackSpeed(global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckAttackSpeed(orig_CheckAttackSpeed orig, global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.AttackSpeedAchievement self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.AttackSpeedAchievement self);
-    }
-    /// <summary>
-    /// Hook signatures for RoR2.Achievements.AutomationActivation. It is the only type here with a
-    /// cctor pair besides ctor.
-    /// </summary>
-    public static class AutomationActivation{
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.AutomationActivation self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.AutomationActivation self);
-        /// <summary>
-        /// runStatSheet is passed to the hook by reference, the same object orig receives. A hook
-        /// that changes it before calling orig changes what the game method reads.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnRunStatsUpdated(global::RoR2.Achievements.AutomationActivation self, global::RoR2.Stats.StatSheet runStatSheet);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnRunStatsUpdated(orig_OnRunStatsUpdated orig, global::RoR2.Achievements.AutomationActivation self, global::RoR2.Stats.StatSheet runStatSheet);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.AutomationActivation self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.AutomationActivation self);
-        /// <summary>
-        /// orig_cctor stands for the static constructor, which has neither "self" nor parameters.
-        /// Any hook on it must be in place before the type is first initialised to have any effect,
-        /// since the runtime runs a static constructor only once.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.AutomationActivation self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.AutomationActivation self);
-    }
 }

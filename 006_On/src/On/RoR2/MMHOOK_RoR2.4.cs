@@ -4,7 +4,7 @@ namespace On.RoR2{
   /// to call it, when, and with which arguments. Leaving orig uncalled replaces the wrapped method
   /// entirely.
   /// </summary>
-  public static class CharacterCameraParams {
+  public static partial class CharacterCameraParams {
     /// <summary>
     /// EditorBrowsable Never hides these types from IDE completion. It has no effect at runtime.
     /// </summary>
@@ -41,7 +41,7 @@ namespace On.RoR2{
   /// The nested delegates in each static class follow the same hook and orig pairing, named after
   /// the method they wrap.
   /// </summary>
-  public static class CharacterCameraParamsData {
+  public static partial class CharacterCameraParamsData {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_Blend(global::On.RoR2.CharacterCameraParamsData.orig_Blend orig, [global::System.Runtime.InteropServices.In] ref global::RoR2.CharacterCameraParamsData src, ref global::RoR2.CharacterCameraParamsData dest, float alpha);
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -180,47 +180,5 @@ namespace On.RoR2{
     public delegate bool orig_Equals_object(ref global::RoR2.CharacterGravityParameters self, object obj);
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate int orig_GetHashCode(ref global::RoR2.CharacterGravityParameters self);
-  }
-  public static class CharacterLosTracker {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckBodyHasLos(global::On.RoR2.CharacterLosTracker.orig_CheckBodyHasLos orig, global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Dispose(global::On.RoR2.CharacterLosTracker.orig_Dispose orig, global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBodyAwakeGlobal(global::On.RoR2.CharacterLosTracker.orig_OnBodyAwakeGlobal orig, global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBodyDestroyGlobal(global::On.RoR2.CharacterLosTracker.orig_OnBodyDestroyGlobal orig, global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBodyDiscovered(global::On.RoR2.CharacterLosTracker.orig_OnBodyDiscovered orig, global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnBodyLost(global::On.RoR2.CharacterLosTracker.orig_OnBodyLost orig, global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDisable(global::On.RoR2.CharacterLosTracker.orig_OnDisable orig, global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnEnable(global::On.RoR2.CharacterLosTracker.orig_OnEnable orig, global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Step(global::On.RoR2.CharacterLosTracker.orig_Step orig, global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(global::On.RoR2.CharacterLosTracker.orig_ctor orig, global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckBodyHasLos(global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Dispose(global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBodyAwakeGlobal(global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBodyDestroyGlobal(global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBodyDiscovered(global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnBodyLost(global::RoR2.CharacterLosTracker self, global::RoR2.CharacterBody characterBody);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDisable(global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnEnable(global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Step(global::RoR2.CharacterLosTracker self);
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::RoR2.CharacterLosTracker self);
   }
 }

@@ -47,16 +47,16 @@ namespace On.RoR2
         /// the other, because each event resolves its own method by name.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RpcSetPingable(orig_RpcSetPingable orig, global::RoR2.PortalStatueBehavior self, UnityEngine.GameObject statueGO, bool value);
+        public delegate void hook_RpcSetPingable(orig_RpcSetPingable orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
         public static event hook_RpcSetPingable RpcSetPingable
         {
             add
             {
-                HookEndpointManager.Add<hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_RpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("RpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -93,7 +93,7 @@ namespace On.RoR2
         /// before statue members can be used.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InvokeRpcRpcSetPingable(orig_InvokeRpcRpcSetPingable orig, UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+        public delegate void hook_InvokeRpcRpcSetPingable(orig_InvokeRpcRpcSetPingable orig, global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
         /// <summary>
         /// Anything the hook reads from reader before calling orig advances the reader's position,
         /// so orig then starts reading at a later point in the message.
@@ -102,24 +102,24 @@ namespace On.RoR2
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Add<hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Networking.NetworkBehaviour), typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeRpcRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("InvokeRpcRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkBehaviour), typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CallRpcSetPingable(orig_CallRpcSetPingable orig, global::RoR2.PortalStatueBehavior self, UnityEngine.GameObject statueGO, bool value);
+        public delegate void hook_CallRpcSetPingable(orig_CallRpcSetPingable orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
         public static event hook_CallRpcSetPingable CallRpcSetPingable
         {
             add
             {
-                HookEndpointManager.Add<hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.GameObject), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_CallRpcSetPingable>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("CallRpcSetPingable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.GameObject), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace On.RoR2
         /// keeps the original answer unless the hook deliberately overrides it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.PortalStatueBehavior self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
         /// <summary>
         /// Extra data that a hook writes here must be read back by an OnDeserialize hook in the
         /// same order and under the matching forceAll/initialState condition. Otherwise every later
@@ -137,11 +137,11 @@ namespace On.RoR2
         {
             add
             {
-                HookEndpointManager.Add<hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -149,16 +149,16 @@ namespace On.RoR2
         /// before or after orig as the writer side did.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PortalStatueBehavior self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         public static event hook_OnDeserialize OnDeserialize
         {
             add
             {
-                HookEndpointManager.Add<hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.PortalStatueBehavior).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -182,19 +182,19 @@ namespace On.RoR2
         /// which take no instance.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CallRpcSetPingable(global::RoR2.PortalStatueBehavior self, UnityEngine.GameObject statueGO, bool value);
+        public delegate void orig_CallRpcSetPingable(global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GrantPortalEntry(global::RoR2.PortalStatueBehavior self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InvokeRpcRpcSetPingable(UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
+        public delegate void orig_InvokeRpcRpcSetPingable(global::UnityEngine.Networking.NetworkBehaviour obj, global::UnityEngine.Networking.NetworkReader reader);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDeserialize(global::RoR2.PortalStatueBehavior self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void orig_OnDeserialize(global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_OnSerialize(global::RoR2.PortalStatueBehavior self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+        public delegate bool orig_OnSerialize(global::RoR2.PortalStatueBehavior self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PreStartClient(global::RoR2.PortalStatueBehavior self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RpcSetPingable(global::RoR2.PortalStatueBehavior self, UnityEngine.GameObject statueGO, bool value);
+        public delegate void orig_RpcSetPingable(global::RoR2.PortalStatueBehavior self, global::UnityEngine.GameObject statueGO, bool value);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UNetVersion(global::RoR2.PortalStatueBehavior self);
         [EditorBrowsable(EditorBrowsableState.Never)]

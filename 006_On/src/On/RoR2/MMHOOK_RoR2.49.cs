@@ -50,8 +50,8 @@ namespace On.RoR2
         {
             // The single List<HurtBox> parameter is part of the match. If the method's parameter
             // list changes, this lookup no longer finds it.
-            add => HookEndpointManager.Add<hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<HurtBox>) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<HurtBox>) }, null), value);
+            add => HookEndpointManager.Add<hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::RoR2.HurtBox>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::RoR2.HurtBox>) }, null), value);
         }
 
         public static event hook_ctor? ctor
@@ -109,7 +109,7 @@ namespace On.RoR2
         /// calling orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SearchForTargets(global::RoR2.SiphonNearbyController self, List<HurtBox> dest);
+        public delegate void orig_SearchForTargets(global::RoR2.SiphonNearbyController self, List<global::RoR2.HurtBox> dest);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RoR2.SiphonNearbyController self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -139,7 +139,7 @@ namespace On.RoR2
         /// caller's list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SearchForTargets(orig_SearchForTargets orig, global::RoR2.SiphonNearbyController self, List<HurtBox> dest);
+        public delegate void hook_SearchForTargets(orig_SearchForTargets orig, global::RoR2.SiphonNearbyController self, List<global::RoR2.HurtBox> dest);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RoR2.SiphonNearbyController self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -197,8 +197,8 @@ namespace IL.RoR2
 
         public static event ILContext.Manipulator? SearchForTargets
         {
-            add => HookEndpointManager.Modify<On.RoR2.SiphonNearbyController.hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<HurtBox>) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.SiphonNearbyController.hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<HurtBox>) }, null), value);
+            add => HookEndpointManager.Modify<On.RoR2.SiphonNearbyController.hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::RoR2.HurtBox>) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.SiphonNearbyController.hook_SearchForTargets>(typeof(global::RoR2.SiphonNearbyController).GetMethod("SearchForTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::RoR2.HurtBox>) }, null), value);
         }
 
         public static event ILContext.Manipulator? ctor

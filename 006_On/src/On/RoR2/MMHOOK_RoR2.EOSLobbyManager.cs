@@ -13,7 +13,7 @@ namespace On.RoR2
     /// method outright. The EditorBrowsable attribute only hides these types from IntelliSense and
     /// does not change how they can be used.
     /// </summary>
-    public static class EOSLobbyManager
+    public static partial class EOSLobbyManager
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AttemptToJoinPendingSteamworksLobby(orig_AttemptToJoinPendingSteamworksLobby orig, global::RoR2.EOSLobbyManager self);
@@ -531,13 +531,10 @@ namespace On.RoR2
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_RequestLobbyList(global::RoR2.EOSLobbyManager self, object requester, global::RoR2.EOSLobbyManager.Filter filter, Action<List<LobbyDetails>> callback);
 
-        /// <summary>
-        /// This original-call delegate is private and has no matching hook_ delegate in this class,
-        /// so mods cannot name its type to declare a handler for SearchForLobbiesWithRequest
-        /// through this file.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private delegate void orig_SearchForLobbiesWithRequest(global::RoR2.EOSLobbyManager self, global::RoR2.EOSLobbyManager.LobbyRefreshRequest request);
+        public delegate void orig_SearchForLobbiesWithRequest(global::RoR2.EOSLobbyManager self, global::RoR2.EOSLobbyManager.LobbyRefreshRequest request);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SearchForLobbiesWithRequest(orig_SearchForLobbiesWithRequest orig, global::RoR2.EOSLobbyManager self, global::RoR2.EOSLobbyManager.LobbyRefreshRequest request);
 
         /// <summary>
         /// The message type is an enum nested in RoR2.LobbyManager, not in EOSLobbyManager. The
@@ -714,20 +711,6 @@ namespace On.RoR2
         public delegate void orig_RefreshRequestAction(global::RoR2.EOSLobbyManager self, global::RoR2.EOSLobbyManager.LobbyRefreshRequest request);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RefreshRequestAction(orig_RefreshRequestAction orig, global::RoR2.EOSLobbyManager self, global::RoR2.EOSLobbyManager.LobbyRefreshRequest request);
-
-        /// <summary>
-        /// Hooks for the nested Filter type. Only its constructor is exposed here. Its pair is
-        /// nested so that the names hook_ctor and orig_ctor do not clash with the manager's own
-        /// constructor hooks.
-        /// </summary>
-        public static class Filter
-        {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.EOSLobbyManager.Filter self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.EOSLobbyManager.Filter self);
-
-        }
 
         /// <summary>
         /// Hook pairs for parameterless instance methods on the manager, identified only by these

@@ -6,7 +6,7 @@ namespace On.RoR2 {
     /// parameters as orig_X; a handler that never invokes orig skips the game's own method body
     /// entirely.
     /// </summary>
-    public static class AchievementDef {
+    public static partial class AchievementDef {
         /// <summary>
         /// The handle argument is an Addressables AsyncOperationHandle&lt;Sprite&gt;, so a handler
         /// sees the load result only after the operation has finished or failed; check its Status
@@ -20,30 +20,6 @@ namespace On.RoR2 {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void kh(AchievementDef.kg orig, global::RoR2.AchievementDef self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.Sprite> handle);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Sprite hook_GetAchievedIcon(AchievementDef.orig_GetAchievedIcon orig, global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetAchievementSoundString(AchievementDef.orig_GetAchievementSoundString orig, global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetReward(AchievementDef.orig_GetReward orig, global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Sprite hook_GetUnachievedIcon(AchievementDef.orig_GetUnachievedIcon orig, global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PreloadIcon(AchievementDef.orig_PreloadIcon orig, global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetAchievedIcon(AchievementDef.orig_SetAchievedIcon orig, global::RoR2.AchievementDef self, global::UnityEngine.Sprite icon);
-        /// <summary>
-        /// A hook on the static constructor only takes effect if it is installed before the type
-        /// initializer runs; once it has run, it never runs again.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(AchievementDef.orig_cctor orig);
-        /// <summary>
-        /// When hooking the constructor, field initializers and the base constructor run inside
-        /// orig, so fields read before calling orig still hold their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(AchievementDef.orig_ctor orig, global::RoR2.AchievementDef self);
         /// <summary>
         /// ke, kg, bfc, bfe and bfg take self plus one extra argument and no orig, so they have the
         /// same shape as the orig_ delegates, and kf, kh, bfd, bff and bfh are the hooks that
@@ -53,22 +29,6 @@ namespace On.RoR2 {
         public delegate void ke(global::RoR2.AchievementDef self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.Sprite> x);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void kg(global::RoR2.AchievementDef self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.Sprite> handle);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Sprite orig_GetAchievedIcon(global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetAchievementSoundString(global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetReward(global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Sprite orig_GetUnachievedIcon(global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PreloadIcon(global::RoR2.AchievementDef self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetAchievedIcon(global::RoR2.AchievementDef self, global::UnityEngine.Sprite icon);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.AchievementDef self);
     }
 }
 
@@ -125,104 +85,8 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RoR2.AchievementGranter self);
     }
-    public static class AchievementManager {
-        public static class Enumerator {
-            /// <summary>
-            /// Enumerator is a value type, so self is passed by ref; a handler that changes self
-            /// without ref semantics would be changing a copy, and MoveNext would then never move
-            /// the caller's enumerator.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_MoveNext(AchievementManager.Enumerator.orig_MoveNext orig, ref global::RoR2.AchievementManager.Enumerator self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Reset(AchievementManager.Enumerator.orig_Reset orig, ref global::RoR2.AchievementManager.Enumerator self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_System_IDisposable_Dispose(AchievementManager.Enumerator.orig_System_IDisposable_Dispose orig, ref global::RoR2.AchievementManager.Enumerator self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_MoveNext(ref global::RoR2.AchievementManager.Enumerator self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Reset(ref global::RoR2.AchievementManager.Enumerator self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_System_IDisposable_Dispose(ref global::RoR2.AchievementManager.Enumerator self);
-        }
-        /// <summary>
-        /// Tasks are queued by AddTask and only run when ProcessTasks is called, so an action added
-        /// here does not run at once.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddTask(AchievementManager.orig_AddTask orig, System.Action action);
-        /// <summary>
-        /// Returns an IEnumerator, so orig only builds the iterator; the work happens as the caller
-        /// steps through it, and a handler that adds entries to map after calling orig without
-        /// stepping through the result runs before orig's body does.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_CollectAchievementDefs(AchievementManager.orig_CollectAchievementDefs orig, System.Collections.Generic.Dictionary<string, global::RoR2.AchievementDef> map);
-        /// <summary>
-        /// DoInit is also an iterator; wrapping it means yielding from orig's enumerator, because
-        /// simply returning it means any code placed after the return never runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator hook_DoInit(AchievementManager.orig_DoInit orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef hook_GetAchievementDefFromUnlockable(AchievementManager.orig_GetAchievementDefFromUnlockable orig, string unlockableRewardIdentifier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef hook_GetAchievementDef_AchievementIndex(AchievementManager.orig_GetAchievementDef_AchievementIndex orig, global::RoR2.AchievementIndex index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef hook_GetAchievementDef_ServerAchievementIndex(AchievementManager.orig_GetAchievementDef_ServerAchievementIndex orig, global::RoR2.ServerAchievementIndex index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef hook_GetAchievementDef_string(AchievementManager.orig_GetAchievementDef_string orig, string achievementIdentifier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementManager.Enumerator hook_GetEnumerator(AchievementManager.orig_GetEnumerator orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UserAchievementManager hook_GetUserAchievementManager(AchievementManager.orig_GetUserAchievementManager orig, global::RoR2.LocalUser user);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessTasks(AchievementManager.orig_ProcessTasks orig);
-        /// <summary>
-        /// The array is sorted in place, so a handler sees the new order only after orig returns,
-        /// and any other holder of the same array sees the change too.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SortAchievements(AchievementManager.orig_SortAchievements orig, global::RoR2.AchievementDef[] achievementDefsArray);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(AchievementManager.orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddTask(System.Action action);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_CollectAchievementDefs(System.Collections.Generic.Dictionary<string, global::RoR2.AchievementDef> map);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.IEnumerator orig_DoInit();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef orig_GetAchievementDefFromUnlockable(string unlockableRewardIdentifier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef orig_GetAchievementDef_AchievementIndex(global::RoR2.AchievementIndex index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef orig_GetAchievementDef_ServerAchievementIndex(global::RoR2.ServerAchievementIndex index);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementDef orig_GetAchievementDef_string(string achievementIdentifier);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.AchievementManager.Enumerator orig_GetEnumerator();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UserAchievementManager orig_GetUserAchievementManager(global::RoR2.LocalUser user);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessTasks();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SortAchievements(global::RoR2.AchievementDef[] achievementDefsArray);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-    }
 }
 namespace On.RoR2 {
-    public static class AchievementSystem {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateAchievementProgress(AchievementSystem.orig_UpdateAchievementProgress orig, global::RoR2.AchievementSystem self, string achievementName, ulong statProgress, ulong statRequirement, ulong id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(AchievementSystem.orig_ctor orig, global::RoR2.AchievementSystem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateAchievementProgress(global::RoR2.AchievementSystem self, string achievementName, ulong statProgress, ulong statRequirement, ulong id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.AchievementSystem self);
-    }
     public static class AchievementSystemEOS {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddAchievement(AchievementSystemEOS.orig_AddAchievement orig, global::RoR2.AchievementSystemEOS self, string achievementName);
@@ -265,7 +129,7 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RoR2.AddCurvedTorque self);
     }
-    public static class AddressablesTextDataManager {
+    public static partial class AddressablesTextDataManager {
         /// <summary>
         /// addressesResult holds resource locations, not loaded text; bfh is the hook paired with
         /// the later step that receives the loaded TextAsset list.
@@ -276,33 +140,12 @@ namespace On.RoR2 {
         public delegate void bff(AddressablesTextDataManager.bfe orig, global::RoR2.AddressablesTextDataManager self, global::UnityEngine.TextAsset conf);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void bfh(AddressablesTextDataManager.bfg orig, global::RoR2.AddressablesTextDataManager self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<System.Collections.Generic.IList<global::UnityEngine.TextAsset>> assetsResult);
-        /// <summary>
-        /// Returns the file contents as a string; the order in which fileName and path are passed
-        /// matters, since both are strings and swapping them still compiles.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetConfFile(AddressablesTextDataManager.orig_GetConfFile orig, global::RoR2.AddressablesTextDataManager self, string fileName, string path);
-        /// <summary>
-        /// The results come back through callback rather than a return value; a handler that
-        /// replaces orig has to invoke callback itself, possibly with an empty array, or the caller
-        /// is left waiting.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetLocFiles(AddressablesTextDataManager.orig_GetLocFiles orig, global::RoR2.AddressablesTextDataManager self, string folderPath, System.Action<string[]> callback);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(AddressablesTextDataManager.orig_ctor orig, global::RoR2.AddressablesTextDataManager self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void bfc(global::RoR2.AddressablesTextDataManager self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<System.Collections.Generic.IList<global::UnityEngine.ResourceManagement.ResourceLocations.IResourceLocation>> addressesResult);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void bfe(global::RoR2.AddressablesTextDataManager self, global::UnityEngine.TextAsset conf);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void bfg(global::RoR2.AddressablesTextDataManager self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<System.Collections.Generic.IList<global::UnityEngine.TextAsset>> assetsResult);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetConfFile(global::RoR2.AddressablesTextDataManager self, string fileName, string path);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetLocFiles(global::RoR2.AddressablesTextDataManager self, string folderPath, System.Action<string[]> callback);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.AddressablesTextDataManager self);
     }
     public static class AdjustGridLayoutCellSize {
         /// <summary>

@@ -12,7 +12,7 @@ namespace On.RoR2 {
 	/// NonPublic | Static, so non-public static targets are found too, but instance methods never
 	/// are.
 	/// </summary>
-	public static class TrajectoryAimAssist {
+	public static partial class TrajectoryAimAssist {
 		/// <summary>
 		/// Hidden from IntelliSense because mods subscribe through the events below rather than
 		/// naming these delegate types directly.

@@ -13,18 +13,6 @@ namespace On.RoR2 {
             // different delegate.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::RoR2.CharacterCameraParams).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// The delegate stays fully usable in code. The attribute only hides it from editor
-        /// completion lists.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.CharacterCameraParams self);
-        /// <summary>
-        /// orig comes first and self second, so the hook decides whether the original Awake runs,
-        /// and with which instance. Not calling orig skips the original body entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.CharacterCameraParams self);
     }
 }
 namespace IL.RoR2 {
@@ -51,10 +39,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateVersion>(typeof(global::RoR2.CharacterCameraParams).GetMethod("UpdateVersion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateVersion>(typeof(global::RoR2.CharacterCameraParams).GetMethod("UpdateVersion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateVersion(global::RoR2.CharacterCameraParams self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateVersion(orig_UpdateVersion orig, global::RoR2.CharacterCameraParams self);
     }
 }
 namespace IL.RoR2 {
@@ -83,18 +67,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBlendableFromValue_refBlendableFloat_float_float>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableFloat).MakeByRefType(), typeof(float), typeof(float) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBlendableFromValue_refBlendableFloat_float_float>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableFloat).MakeByRefType(), typeof(float), typeof(float) }, null), value);
         }
-        /// <summary>
-        /// orig has the same shape as the target overload. The name keeps "ref" from the by-ref
-        /// lookup, but the parameter is out, so orig always writes dest.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBlendableFromValue_refBlendableFloat_float_float(out global::HG.BlendableTypes.BlendableFloat dest, float src, float defaultValue);
-        /// <summary>
-        /// C# requires every hook to assign dest before it returns, either by calling orig or by
-        /// writing it directly. A hook that skips orig must still supply a value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBlendableFromValue_refBlendableFloat_float_float(orig_SetBlendableFromValue_refBlendableFloat_float_float orig, out global::HG.BlendableTypes.BlendableFloat dest, float src, float defaultValue);
     }
 }
 namespace IL.RoR2 {
@@ -119,14 +91,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBlendableFromValue_refBlendableVector3_Vector3_Vector3>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableVector3).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBlendableFromValue_refBlendableVector3_Vector3_Vector3>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableVector3).MakeByRefType(), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
         }
-        /// <summary>
-        /// As with the float overload, dest is out, so orig must assign it and any hook that
-        /// bypasses orig must assign it too.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBlendableFromValue_refBlendableVector3_Vector3_Vector3(out global::HG.BlendableTypes.BlendableVector3 dest, global::UnityEngine.Vector3 src, global::UnityEngine.Vector3 defaultValue);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBlendableFromValue_refBlendableVector3_Vector3_Vector3(orig_SetBlendableFromValue_refBlendableVector3_Vector3_Vector3 orig, out global::HG.BlendableTypes.BlendableVector3 dest, global::UnityEngine.Vector3 src, global::UnityEngine.Vector3 defaultValue);
     }
 }
 namespace IL.RoR2 {
@@ -147,13 +111,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBlendableFromValue_refBlendableBool_bool_bool>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableBool).MakeByRefType(), typeof(bool), typeof(bool) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBlendableFromValue_refBlendableBool_bool_bool>(typeof(global::RoR2.CharacterCameraParams).GetMethod("SetBlendableFromValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HG.BlendableTypes.BlendableBool).MakeByRefType(), typeof(bool), typeof(bool) }, null), value);
         }
-        /// <summary>
-        /// dest is out here as well, so every path through a hook has to assign it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBlendableFromValue_refBlendableBool_bool_bool(out global::HG.BlendableTypes.BlendableBool dest, bool src, bool defaultValue);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBlendableFromValue_refBlendableBool_bool_bool(orig_SetBlendableFromValue_refBlendableBool_bool_bool orig, out global::HG.BlendableTypes.BlendableBool dest, bool src, bool defaultValue);
     }
 }
 namespace IL.RoR2 {
@@ -177,14 +134,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.CharacterCameraParams).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.CharacterCameraParams).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// A constructor hook still receives the new instance as self, just like an instance method
-        /// hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.CharacterCameraParams self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.CharacterCameraParams self);
     }
 }
 namespace IL.RoR2 {
@@ -200,16 +149,6 @@ namespace IL.RoR2 {
     }
 }
 namespace On.RoR2 {
-    public static partial class CharacterCameraParams {
-        /// <summary>
-        /// No event is declared for the static constructor, so these two delegate types only
-        /// describe the signature such a hook would need.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-    }
 }
 namespace On.RoR2 {
     public static partial class CharacterCameraParamsData {
@@ -224,18 +163,6 @@ namespace On.RoR2 {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Blend>(typeof(global::RoR2.CharacterCameraParamsData).GetMethod("Blend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.CharacterCameraParamsData).MakeByRefType(), typeof(global::RoR2.CharacterCameraParamsData).MakeByRefType(), typeof(float) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Blend>(typeof(global::RoR2.CharacterCameraParamsData).GetMethod("Blend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::RoR2.CharacterCameraParamsData).MakeByRefType(), typeof(global::RoR2.CharacterCameraParamsData).MakeByRefType(), typeof(float) }, null), value);
         }
-        /// <summary>
-        /// The In attribute marks src as an in parameter, so the callee gets a reference it must
-        /// not write through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Blend([global::System.Runtime.InteropServices.In] ref global::RoR2.CharacterCameraParamsData src, ref global::RoR2.CharacterCameraParamsData dest, float alpha);
-        /// <summary>
-        /// src is read-only here, so a hook that wants different input must pass its own copy to
-        /// orig. Changes to dest are seen by the caller because dest is passed by reference.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Blend(orig_Blend orig, [global::System.Runtime.InteropServices.In] ref global::RoR2.CharacterCameraParamsData src, ref global::RoR2.CharacterCameraParamsData dest, float alpha);
     }
 }
 namespace IL.RoR2 {
@@ -251,14 +178,4 @@ namespace IL.RoR2 {
     }
 }
 namespace On.RoR2 {
-    public static partial class CharacterCameraParamsData {
-        /// <summary>
-        /// No event is declared here either. These types give only the signature for a
-        /// static-constructor hook on CharacterCameraParamsData.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-    }
 }

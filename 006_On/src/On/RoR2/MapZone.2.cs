@@ -13,7 +13,7 @@ namespace On.RoR2 {
     /// Subscribing to an event installs a detour on that member, and unsubscribing takes it out.
     /// Nothing is patched until the first handler is added.
     /// </summary>
-    public static class MapZone {
+    public static partial class MapZone {
 
         /// <summary>
         /// These delegate types are hidden from the editor's completion list. They stay public
@@ -50,7 +50,7 @@ namespace On.RoR2 {
         /// This nested class follows the nesting of the collision record type, so its hooks are
         /// reached as MapZone.CollisionInfo.
         /// </summary>
-        public static class CollisionInfo {
+        public static partial class CollisionInfo {
             /// <summary>
             /// Self is passed by ref. Assigning to it inside a handler changes the record the
             /// caller holds, not a copy.

@@ -1,8 +1,8 @@
 namespace On.RoR2 {
     using MonoMod.RuntimeDetour;
     using System.ComponentModel;
-    using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine;
+    using global::UnityEngine.Networking;
     
     /// <summary>
     /// The static class containing all hooks for the type <see cref="global::RoR2.MeridianEventLightningTrigger"/>.

@@ -11,7 +11,7 @@ namespace On.RoR2
 	/// Subscribing to an event here wraps the matching RoR2.ModelCamera method. Each handler gets
 	/// the original as its first argument and decides whether and when to call it.
 	/// </summary>
-	public static class ModelCamera
+	public static partial class ModelCamera
 	{
 		/// <summary>
 		/// Public and NonPublic are combined so the lookup finds the target whatever access level

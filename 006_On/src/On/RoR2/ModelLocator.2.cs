@@ -20,7 +20,7 @@ namespace On.RoR2
     /// ModelLocator. The method is found by reflection from its name and exact parameter types. The
     /// handler's delegate gets the original step as its first argument.
     /// </summary>
-    public static class ModelLocator
+    public static partial class ModelLocator
     {
         /// <summary>
         /// EditorBrowsable(Never) only hides these delegate types from editor completion. They stay
@@ -139,7 +139,7 @@ namespace On.RoR2
         /// This mirrors the nested DestructionNotifier type. Its OnDestroy detour is separate from
         /// ModelLocator.OnDestroy, so hooking one does not affect the other.
         /// </summary>
-        public static class DestructionNotifier
+        public static partial class DestructionNotifier
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_OnDestroy(global::RoR2.ModelLocator.DestructionNotifier self);

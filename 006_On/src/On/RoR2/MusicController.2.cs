@@ -10,7 +10,7 @@ namespace On.RoR2
     /// orig, then the instance, then the original arguments. Not calling orig skips the original
     /// body, and whatever the handler passes to orig is what the original sees.
     /// </summary>
-    public static class MusicController
+    public static partial class MusicController
     {
         /// <summary>
         /// Instance-only lookup, so these flags never find a static method. A static target needs
@@ -177,7 +177,7 @@ namespace On.RoR2
         /// Field changes a handler makes to self persist only because of that ref, and orig must be
         /// called with ref self to act on the same copy.
         /// </summary>
-        public static class CalculateIntensityJob
+        public static partial class CalculateIntensityJob
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Execute(ref global::RoR2.MusicController.CalculateIntensityJob self, int i);

@@ -16,14 +16,14 @@ namespace On.RoR2
     /// RoR2.NetworkParent resolves to this static class, not to the component. Dropping the prefix
     /// would make typeof point at the wrong type.
     /// </summary>
-    public static class NetworkParent
+    public static partial class NetworkParent
     {
         /// <summary>
         /// Hooks for the nested ParentIdentifier type. Its delegates reuse names such as orig_ctor
         /// and hook_ctor from the outer class but are separate types, so qualify them as
         /// NetworkParent.ParentIdentifier.hook_ctor when subscribing from outside.
         /// </summary>
-        public static class ParentIdentifier
+        public static partial class ParentIdentifier
         {
             /// <summary>
             /// Each orig delegate must match the target's signature, with the instance first. Each

@@ -3,7 +3,7 @@ namespace On.RoR2 {
     /// Holds no state of its own. Attaching to an event detours the named method for every
     /// controller instance at once, or for the static method. Detaching undoes that.
     /// </summary>
-    public static class NetworkUIPromptController {
+    public static partial class NetworkUIPromptController {
         /// <summary>
         /// A call with no types still passes an empty array through params, and that selects only
         /// the parameterless overload. Passing null for the types would make GetMethod throw

@@ -7,7 +7,7 @@ namespace On.RoR2
     /// Each event adds or removes a hook on the static method of RoR2.BodyCatalog with the same
     /// name and parameter types.
     /// </summary>
-    public static class BodyCatalog
+    public static partial class BodyCatalog
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();

@@ -152,14 +152,14 @@ namespace On.RoR2 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdatePreviousCameraState(global::RoR2.CameraRigController self, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        public delegate void orig_UpdatePreviousCameraState(global::RoR2.CameraRigController self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdatePreviousCameraState(orig_UpdatePreviousCameraState orig, global::RoR2.CameraRigController self, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        public delegate void hook_UpdatePreviousCameraState(orig_UpdatePreviousCameraState orig, global::RoR2.CameraRigController self, global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation);
         public static event hook_UpdatePreviousCameraState UpdatePreviousCameraState {
             // Vector3 and Quaternion are value types passed by copy. Changing them inside a hook
             // affects only what is handed to orig, never the caller's values.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePreviousCameraState>(typeof(global::RoR2.CameraRigController).GetMethod("UpdatePreviousCameraState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePreviousCameraState>(typeof(global::RoR2.CameraRigController).GetMethod("UpdatePreviousCameraState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePreviousCameraState>(typeof(global::RoR2.CameraRigController).GetMethod("UpdatePreviousCameraState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePreviousCameraState>(typeof(global::RoR2.CameraRigController).GetMethod("UpdatePreviousCameraState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Quaternion)}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -190,18 +190,18 @@ namespace On.RoR2 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_Raycast(global::RoR2.CameraRigController self, UnityEngine.Ray ray, float maxDistance, float wallCushion);
+        public delegate float orig_Raycast(global::RoR2.CameraRigController self, global::UnityEngine.Ray ray, float maxDistance, float wallCushion);
         /// <summary>
         /// The float a hook returns is what the caller receives. Returning orig's result unchanged
         /// keeps the game's behaviour.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_Raycast(orig_Raycast orig, global::RoR2.CameraRigController self, UnityEngine.Ray ray, float maxDistance, float wallCushion);
+        public delegate float hook_Raycast(orig_Raycast orig, global::RoR2.CameraRigController self, global::UnityEngine.Ray ray, float maxDistance, float wallCushion);
         public static event hook_Raycast Raycast {
             // Both float parameters share a type, so the lookup cannot distinguish them. They bind
             // by position: maxDistance, then wallCushion, in the same order as the delegate.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Raycast>(typeof(global::RoR2.CameraRigController).GetMethod("Raycast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Ray), typeof(float), typeof(float)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Raycast>(typeof(global::RoR2.CameraRigController).GetMethod("Raycast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Ray), typeof(float), typeof(float)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Raycast>(typeof(global::RoR2.CameraRigController).GetMethod("Raycast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Ray), typeof(float), typeof(float)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Raycast>(typeof(global::RoR2.CameraRigController).GetMethod("Raycast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Ray), typeof(float), typeof(float)}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -227,18 +227,18 @@ namespace On.RoR2 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Ray orig_ModifyAimRayIfApplicable(UnityEngine.Ray originalAimRay, UnityEngine.GameObject target, out float extraRaycastDistance);
+        public delegate global::UnityEngine.Ray orig_ModifyAimRayIfApplicable(global::UnityEngine.Ray originalAimRay, global::UnityEngine.GameObject target, out float extraRaycastDistance);
         /// <summary>
         /// extraRaycastDistance is out, so a hook that returns without calling orig must still
         /// assign it on every path.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Ray hook_ModifyAimRayIfApplicable(orig_ModifyAimRayIfApplicable orig, UnityEngine.Ray originalAimRay, UnityEngine.GameObject target, out float extraRaycastDistance);
+        public delegate global::UnityEngine.Ray hook_ModifyAimRayIfApplicable(orig_ModifyAimRayIfApplicable orig, global::UnityEngine.Ray originalAimRay, global::UnityEngine.GameObject target, out float extraRaycastDistance);
         public static event hook_ModifyAimRayIfApplicable ModifyAimRayIfApplicable {
             // The out float is matched as a by-ref type here as well. The target is static, so the
             // lookup uses the Static flag and the delegates carry no self.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ModifyAimRayIfApplicable>(typeof(global::RoR2.CameraRigController).GetMethod("ModifyAimRayIfApplicable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(UnityEngine.Ray), typeof(UnityEngine.GameObject), typeof(float).MakeByRefType()}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ModifyAimRayIfApplicable>(typeof(global::RoR2.CameraRigController).GetMethod("ModifyAimRayIfApplicable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(UnityEngine.Ray), typeof(UnityEngine.GameObject), typeof(float).MakeByRefType()}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ModifyAimRayIfApplicable>(typeof(global::RoR2.CameraRigController).GetMethod("ModifyAimRayIfApplicable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::UnityEngine.Ray), typeof(global::UnityEngine.GameObject), typeof(float).MakeByRefType()}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ModifyAimRayIfApplicable>(typeof(global::RoR2.CameraRigController).GetMethod("ModifyAimRayIfApplicable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::UnityEngine.Ray), typeof(global::UnityEngine.GameObject), typeof(float).MakeByRefType()}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -251,25 +251,25 @@ namespace On.RoR2 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetParticleSystemActive(global::RoR2.CameraRigController self, bool newParticlesActive, UnityEngine.ParticleSystem particleSystem);
+        public delegate void orig_SetParticleSystemActive(global::RoR2.CameraRigController self, bool newParticlesActive, global::UnityEngine.ParticleSystem particleSystem);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetParticleSystemActive(orig_SetParticleSystemActive orig, global::RoR2.CameraRigController self, bool newParticlesActive, UnityEngine.ParticleSystem particleSystem);
+        public delegate void hook_SetParticleSystemActive(orig_SetParticleSystemActive orig, global::RoR2.CameraRigController self, bool newParticlesActive, global::UnityEngine.ParticleSystem particleSystem);
         public static event hook_SetParticleSystemActive SetParticleSystemActive {
             // The lookup type order is bool, then ParticleSystem. It has to stay in step with the
             // delegate's parameter order or the lookup returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetParticleSystemActive>(typeof(global::RoR2.CameraRigController).GetMethod("SetParticleSystemActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(bool), typeof(UnityEngine.ParticleSystem)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetParticleSystemActive>(typeof(global::RoR2.CameraRigController).GetMethod("SetParticleSystemActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(bool), typeof(UnityEngine.ParticleSystem)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetParticleSystemActive>(typeof(global::RoR2.CameraRigController).GetMethod("SetParticleSystemActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(bool), typeof(global::UnityEngine.ParticleSystem)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetParticleSystemActive>(typeof(global::RoR2.CameraRigController).GetMethod("SetParticleSystemActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(bool), typeof(global::UnityEngine.ParticleSystem)}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPostProcessVolumeExclusive(global::RoR2.CameraRigController self, UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
+        public delegate void orig_SetPostProcessVolumeExclusive(global::RoR2.CameraRigController self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPostProcessVolumeExclusive(orig_SetPostProcessVolumeExclusive orig, global::RoR2.CameraRigController self, UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
+        public delegate void hook_SetPostProcessVolumeExclusive(orig_SetPostProcessVolumeExclusive orig, global::RoR2.CameraRigController self, global::UnityEngine.Rendering.PostProcessing.PostProcessVolume volume);
         public static event hook_SetPostProcessVolumeExclusive SetPostProcessVolumeExclusive {
             // The parameter type comes from Unity's post-processing package. The lookup only
             // matches when that type is the one the game method declares.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPostProcessVolumeExclusive>(typeof(global::RoR2.CameraRigController).GetMethod("SetPostProcessVolumeExclusive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Rendering.PostProcessing.PostProcessVolume)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPostProcessVolumeExclusive>(typeof(global::RoR2.CameraRigController).GetMethod("SetPostProcessVolumeExclusive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(UnityEngine.Rendering.PostProcessing.PostProcessVolume)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPostProcessVolumeExclusive>(typeof(global::RoR2.CameraRigController).GetMethod("SetPostProcessVolumeExclusive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessVolume)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPostProcessVolumeExclusive>(typeof(global::RoR2.CameraRigController).GetMethod("SetPostProcessVolumeExclusive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessVolume)}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -284,14 +284,14 @@ namespace On.RoR2 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsObjectSpectatedByAnyCamera(UnityEngine.GameObject gameObject);
+        public delegate bool orig_IsObjectSpectatedByAnyCamera(global::UnityEngine.GameObject gameObject);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsObjectSpectatedByAnyCamera(orig_IsObjectSpectatedByAnyCamera orig, UnityEngine.GameObject gameObject);
+        public delegate bool hook_IsObjectSpectatedByAnyCamera(orig_IsObjectSpectatedByAnyCamera orig, global::UnityEngine.GameObject gameObject);
         public static event hook_IsObjectSpectatedByAnyCamera IsObjectSpectatedByAnyCamera {
             // This is a static lookup with a single GameObject parameter. The hook's return value
             // is what every caller of the query receives.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsObjectSpectatedByAnyCamera>(typeof(global::RoR2.CameraRigController).GetMethod("IsObjectSpectatedByAnyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(UnityEngine.GameObject)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsObjectSpectatedByAnyCamera>(typeof(global::RoR2.CameraRigController).GetMethod("IsObjectSpectatedByAnyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(UnityEngine.GameObject)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsObjectSpectatedByAnyCamera>(typeof(global::RoR2.CameraRigController).GetMethod("IsObjectSpectatedByAnyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsObjectSpectatedByAnyCamera>(typeof(global::RoR2.CameraRigController).GetMethod("IsObjectSpectatedByAnyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.RoR2
     /// shaped like the original method and a hook_ delegate that also receives orig. The hook
     /// stands in for the method, so the original body runs only if the hook invokes orig.
     /// </summary>
-    public static class ChildLocatorMirrorController
+    public static partial class ChildLocatorMirrorController
     {
         /// <summary>
         /// Hidden from editor completion. Callers reach these delegate types through the event
@@ -64,7 +64,7 @@ namespace On.RoR2
         /// <summary>
         /// Matches the nested MirrorPair type. Only its parameterless constructor can be hooked.
         /// </summary>
-        public static class MirrorPair
+        public static partial class MirrorPair
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.ChildLocatorMirrorController.MirrorPair self);

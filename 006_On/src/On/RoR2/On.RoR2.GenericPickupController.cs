@@ -15,7 +15,7 @@ namespace On.RoR2 {
     /// <summary>
     /// Manipulator for class <see cref="global::RoR2.GenericPickupController" />.
     /// </summary>
-    public static class GenericPickupController {
+    public static partial class GenericPickupController {
         /// <summary>
         /// Add or remove hooks on <see cref="global::RoR2.GenericPickupController..ctor" /> here.
         /// </summary>
@@ -898,7 +898,7 @@ namespace On.RoR2 {
         /// <summary>
         /// Nested class On.RoR2.GenericPickupController.PickupMessage for class <see cref="global::RoR2.GenericPickupController.PickupMessage" />.
         /// </summary>
-        public static class PickupMessage {
+        public static partial class PickupMessage {
             /// <summary>
             /// Add or remove hooks on <see cref="global::RoR2.GenericPickupController.PickupMessage..ctor" /> here.
             /// </summary>

@@ -175,7 +175,7 @@ namespace On.RoR2 {
         /// This nested static class sits inside the partial SceneInfo to mirror the nested target
         /// type. Its events are reached as SceneInfo.NodeGraphOverlay followed by the member name.
         /// </summary>
-        public static class NodeGraphOverlay {
+        public static partial class NodeGraphOverlay {
             /// <summary>Defines a delegate of CCDebugSceneDrawNodegraph.</summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_CCDebugSceneDrawNodegraph(global::RoR2.ConCommandArgs args);

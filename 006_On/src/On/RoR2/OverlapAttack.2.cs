@@ -8,7 +8,7 @@ namespace On.RoR2 {
     /// class. A handler attaches to the method, not to an object, so it runs for every
     /// OverlapAttack instance and has to check self itself.
     /// </summary>
-    public static class OverlapAttack {
+    public static partial class OverlapAttack {
         /// <summary>
         /// The handler's bool result becomes the filter result. Returning without calling orig
         /// decides for every hurt box without the built-in check running.
@@ -147,7 +147,7 @@ namespace On.RoR2 {
         /// Its ctor event is separate from the outer one because it looks up that type's
         /// constructor.
         /// </summary>
-        public static class OverlapAttackMessage {
+        public static partial class OverlapAttackMessage {
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Serialize(global::RoR2.OverlapAttack.OverlapAttackMessage self, global::UnityEngine.Networking.NetworkWriter writer);
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

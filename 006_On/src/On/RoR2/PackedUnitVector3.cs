@@ -11,7 +11,7 @@ namespace On.RoR2 {
         /// copy in place rather than a boxed duplicate.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_Unpack(ref global::RoR2.PackedUnitVector3 self);
+        public delegate global::UnityEngine.Vector3 orig_Unpack(ref global::RoR2.PackedUnitVector3 self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         /// <summary>
@@ -19,7 +19,7 @@ namespace On.RoR2 {
         /// which appears to be the packed form.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3(ref global::RoR2.PackedUnitVector3 self, UnityEngine.Vector3 src);
+        public delegate void orig_ctor_Vector3(ref global::RoR2.PackedUnitVector3 self, global::UnityEngine.Vector3 src);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_ushort(ref global::RoR2.PackedUnitVector3 self, ushort value);
 
@@ -28,11 +28,11 @@ namespace On.RoR2 {
         /// A hook can return any Vector3. Nothing here forces the result to stay a unit vector.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_Unpack(orig_Unpack orig, ref global::RoR2.PackedUnitVector3 self);
+        public delegate global::UnityEngine.Vector3 hook_Unpack(orig_Unpack orig, ref global::RoR2.PackedUnitVector3 self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, ref global::RoR2.PackedUnitVector3 self, UnityEngine.Vector3 src);
+        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, ref global::RoR2.PackedUnitVector3 self, global::UnityEngine.Vector3 src);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_ushort(orig_ctor_ushort orig, ref global::RoR2.PackedUnitVector3 self, ushort value);
     }

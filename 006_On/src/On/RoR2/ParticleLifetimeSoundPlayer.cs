@@ -11,7 +11,7 @@ namespace On.RoR2
 	/// Mirrors the game type of the same name, so inside this namespace the game type must be
 	/// written with global:: or the name resolves to this static class.
 	/// </summary>
-	public static class ParticleLifetimeSoundPlayer
+	public static partial class ParticleLifetimeSoundPlayer
 	{
 		/// <summary>
 		/// A hook_ delegate receives the original as orig; calling orig runs the original method or
@@ -164,29 +164,8 @@ namespace On.RoR2
 		/// Holds the hooks for the nested tracker type and mirrors its nesting so the names line
 		/// up.
 		/// </summary>
-		public static class ParticleLifetimeTracker
+		public static partial class ParticleLifetimeTracker
 		{
-			/// <summary>
-			/// _startEvent and _endEvent are ref, so a hook that assigns them changes what orig and
-			/// the game's caller see.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Initialize(ParticleLifetimeSoundPlayer.ParticleLifetimeTracker.orig_Initialize orig, global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, float currentTime, float lifeTime, float startTimeOffset, float endTimeOffset, ref AK.Wwise.Event _startEvent, ref AK.Wwise.Event _endEvent, bool debug);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Update(ParticleLifetimeSoundPlayer.ParticleLifetimeTracker.orig_Update orig, global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, float currentTime, bool debug);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(ParticleLifetimeSoundPlayer.ParticleLifetimeTracker.orig_ctor orig, global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, GameObject go);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Initialize(global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, float currentTime, float lifeTime, float startTimeOffset, float endTimeOffset, ref AK.Wwise.Event _startEvent, ref AK.Wwise.Event _endEvent, bool debug);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Update(global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, float currentTime, bool debug);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::RoR2.ParticleLifetimeSoundPlayer.ParticleLifetimeTracker self, GameObject go);
 
 			public static event ParticleLifetimeSoundPlayer.ParticleLifetimeTracker.hook_ctor ctor
 			{

@@ -22,7 +22,7 @@ namespace On.RoR2 {
     /// name as the game type, so every reference to the game type is written with global:: so that
     /// it reaches the game type and not this class.
     /// </summary>
-    public static class PauseStopController {
+    public static partial class PauseStopController {
         /// <summary>
         /// Delegate types are hidden from editor completion so that mods see the events first. They
         /// stay public because handlers are written against them.
@@ -358,7 +358,7 @@ namespace On.RoR2 {
         /// Each field written by one must be read by the other, in the same order and with the same
         /// type.
         /// </summary>
-        public static class PauseMessage {
+        public static partial class PauseMessage {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.PauseStopController.PauseMessage self);
             [EditorBrowsable(EditorBrowsableState.Never)]

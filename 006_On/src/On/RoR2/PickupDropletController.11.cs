@@ -26,13 +26,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_PreStartClient>(typeof(global::RoR2.PickupDropletController).GetMethod("PreStartClient", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PreStartClient(global::RoR2.PickupDropletController self);
-		/// <summary>
-		/// Work done before calling orig runs ahead of the original client setup, and work done
-		/// after it runs afterwards.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.PickupDropletController self);
 	}
 }

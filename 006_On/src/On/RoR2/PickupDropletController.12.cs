@@ -24,12 +24,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_Start>(typeof(global::RoR2.PickupDropletController).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Start(global::RoR2.PickupDropletController self);
-		/// <summary>
-		/// Not calling orig skips the controller's own Start for that instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Start(orig_Start orig, global::RoR2.PickupDropletController self);
 	}
 }

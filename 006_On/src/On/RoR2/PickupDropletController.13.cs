@@ -25,13 +25,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_UNetVersion>(typeof(global::RoR2.PickupDropletController).GetMethod("UNetVersion", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_UNetVersion(global::RoR2.PickupDropletController self);
-		/// <summary>
-		/// EditorBrowsable Never hides these delegate types from editor completion lists, though
-		/// they stay public and usable for subscribing.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.PickupDropletController self);
 	}
 }

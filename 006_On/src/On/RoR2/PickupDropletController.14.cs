@@ -28,9 +28,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_CreateCommandCube>(typeof(global::RoR2.PickupDropletController).GetMethod("CreateCommandCube", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreateCommandCube(global::RoR2.PickupDropletController self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreateCommandCube(orig_CreateCommandCube orig, global::RoR2.PickupDropletController self);
 	}
 }

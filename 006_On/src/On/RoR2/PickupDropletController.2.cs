@@ -24,13 +24,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_CreatePickup>(typeof(global::RoR2.PickupDropletController).GetMethod("CreatePickup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreatePickup(global::RoR2.PickupDropletController self);
-		/// <summary>
-		/// The hook receives the original as orig; not calling orig skips the game's own
-		/// CreatePickup.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreatePickup(orig_CreatePickup orig, global::RoR2.PickupDropletController self);
 	}
 }

@@ -28,12 +28,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_CreatePickupDroplet_CreatePickupInfo_Vector3_Vector3>(typeof(global::RoR2.PickupDropletController).GetMethod("CreatePickupDroplet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::RoR2.GenericPickupController.CreatePickupInfo), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
 			}
 		}
-		/// <summary>
-		/// The target is static, so no self parameter comes first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreatePickupDroplet_CreatePickupInfo_Vector3_Vector3(global::RoR2.GenericPickupController.CreatePickupInfo pickupInfo, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 velocity);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreatePickupDroplet_CreatePickupInfo_Vector3_Vector3(orig_CreatePickupDroplet_CreatePickupInfo_Vector3_Vector3 orig, global::RoR2.GenericPickupController.CreatePickupInfo pickupInfo, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 velocity);
 	}
 }

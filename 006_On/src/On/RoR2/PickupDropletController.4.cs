@@ -24,16 +24,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_CreatePickupDroplet_PickupIndex_Vector3_Vector3>(typeof(global::RoR2.PickupDropletController).GetMethod("CreatePickupDroplet", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::RoR2.PickupIndex), typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
 			}
 		}
-		/// <summary>
-		/// The orig signature mirrors the static target: no self, then pickupIndex, position and
-		/// velocity.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreatePickupDroplet_PickupIndex_Vector3_Vector3(global::RoR2.PickupIndex pickupIndex, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 velocity);
-		/// <summary>
-		/// A hook may alter position or velocity before passing them on to orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreatePickupDroplet_PickupIndex_Vector3_Vector3(orig_CreatePickupDroplet_PickupIndex_Vector3_Vector3 orig, global::RoR2.PickupIndex pickupIndex, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 velocity);
 	}
 }

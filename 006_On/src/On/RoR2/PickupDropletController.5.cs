@@ -27,9 +27,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.PickupDropletController).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.PickupDropletController self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.PickupDropletController self);
 	}
 }

@@ -23,12 +23,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_Init>(typeof(global::RoR2.PickupDropletController).GetMethod("Init", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{  }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Init();
-		/// <summary>
-		/// Not calling orig skips the original Init entirely.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Init(orig_Init orig);
 	}
 }

@@ -26,13 +26,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_OnCollisionEnter>(typeof(global::RoR2.PickupDropletController).GetMethod("OnCollisionEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collision) }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnCollisionEnter(global::RoR2.PickupDropletController self, global::UnityEngine.Collision collision);
-		/// <summary>
-		/// collision is Unity's Collision for this contact. Pass it on to orig unless the hook
-		/// means to replace the original handling.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnCollisionEnter(orig_OnCollisionEnter orig, global::RoR2.PickupDropletController self, global::UnityEngine.Collision collision);
 	}
 }

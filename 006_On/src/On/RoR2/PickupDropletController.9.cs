@@ -26,13 +26,5 @@ namespace On.RoR2
 				HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.PickupDropletController).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Networking.NetworkReader), typeof(bool) }, null), value);
 			}
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnDeserialize(global::RoR2.PickupDropletController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
-		/// <summary>
-		/// initialState is true for the first full state a client receives and false for later
-		/// updates.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PickupDropletController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 	}
 }

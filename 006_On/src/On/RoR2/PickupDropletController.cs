@@ -10,7 +10,7 @@ namespace On.RoR2
     /// Hooks for the falling droplet that turns into a pickup, including its collision, spawning
     /// and network sync.
     /// </summary>
-    public static class PickupDropletController
+    public static partial class PickupDropletController
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CreateCommandCube(global::RoR2.PickupDropletController self);

@@ -2,7 +2,7 @@ namespace On.RoR2 {
     using System.ComponentModel;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     using System;
     using MonoMod.Utils;
     using System.Collections.Generic;

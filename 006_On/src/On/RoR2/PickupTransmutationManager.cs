@@ -13,7 +13,7 @@ namespace On.RoR2 {
 /// Hook points for the static methods of the game's PickupTransmutationManager. Adding a handler to
 /// an event detours the target method, and removing the same delegate instance detaches it.
 /// </summary>
-public static class PickupTransmutationManager {
+public static partial class PickupTransmutationManager {
 /// <summary>
 /// Every hook delegate takes the orig delegate first, then the target's own parameters. Calling
 /// orig runs the next handler or the original method, and not calling it replaces the method

@@ -3,7 +3,7 @@ namespace On.RoR2 {
     using RoR2;
     using System.Runtime.CompilerServices;
     using System.Xml.Linq;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>

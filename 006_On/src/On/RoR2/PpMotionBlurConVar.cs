@@ -45,15 +45,15 @@ namespace On.RoR2
             /// detaches from the same constructor. Detaching requires the same delegate instance
             /// that was attached.
             /// </summary>
-            public static event brt ctor
+            public static event hook_ctor ctor
             {
-                add => HookEndpointManager.Add<brt>(typeof(global::RoR2.SettingsConVars.PpMotionBlurConVar).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.SettingsConVars.PpMotionBlurConVar).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 {
     typeof(String),
     typeof(global::RoR2.ConVarFlags),
     typeof(String),
     typeof(String)}, null), value);
-                remove => HookEndpointManager.Remove<brt>(typeof(global::RoR2.SettingsConVars.PpMotionBlurConVar).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.SettingsConVars.PpMotionBlurConVar).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 {
     typeof(String),
     typeof(global::RoR2.ConVarFlags),

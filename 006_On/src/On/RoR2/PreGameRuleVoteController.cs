@@ -66,30 +66,30 @@ namespace On.RoR2 {
             /// version instead.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            private delegate void orig_Serialize(UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
+            private delegate void orig_Serialize(global::UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
             
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            public delegate void orig_Serialize_Public(UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
+            public delegate void orig_Serialize_Public(global::UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
             
             /// <summary>
             /// A hook that never calls orig must write the vote itself, or readers on the other end
             /// will read misaligned data.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            public delegate void hook_Serialize(On.RoR2.PreGameRuleVoteController.Vote.orig_Serialize_Public orig, UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
+            public delegate void hook_Serialize(On.RoR2.PreGameRuleVoteController.Vote.orig_Serialize_Public orig, global::UnityEngine.Networking.NetworkWriter writer, global::RoR2.PreGameRuleVoteController.Vote vote);
             
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            private delegate global::RoR2.PreGameRuleVoteController.Vote orig_Deserialize(UnityEngine.Networking.NetworkReader reader);
+            private delegate global::RoR2.PreGameRuleVoteController.Vote orig_Deserialize(global::UnityEngine.Networking.NetworkReader reader);
             
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            public delegate global::RoR2.PreGameRuleVoteController.Vote orig_Deserialize_Public(UnityEngine.Networking.NetworkReader reader);
+            public delegate global::RoR2.PreGameRuleVoteController.Vote orig_Deserialize_Public(global::UnityEngine.Networking.NetworkReader reader);
             
             /// <summary>
             /// A hook that skips orig must still consume the same bytes from the reader, or the
             /// reads that follow go out of step.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Advanced)]
-            public delegate global::RoR2.PreGameRuleVoteController.Vote hook_Deserialize(On.RoR2.PreGameRuleVoteController.Vote.orig_Deserialize_Public orig, UnityEngine.Networking.NetworkReader reader);
+            public delegate global::RoR2.PreGameRuleVoteController.Vote hook_Deserialize(On.RoR2.PreGameRuleVoteController.Vote.orig_Deserialize_Public orig, global::UnityEngine.Networking.NetworkReader reader);
             
         }
         
@@ -156,10 +156,10 @@ namespace On.RoR2 {
         /// read exactly what the writer wrote in either case.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void orig_OnDeserialize(global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void orig_OnDeserialize(global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+        public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public delegate void orig_OnDestroy(global::RoR2.PreGameRuleVoteController self);
@@ -172,10 +172,10 @@ namespace On.RoR2 {
         /// hook that replaces orig must still return a value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate bool orig_OnSerialize(global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkWriter writer, bool initialState);
+        public delegate bool orig_OnSerialize(global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkWriter writer, bool initialState);
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkWriter writer, bool initialState);
+        public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkWriter writer, bool initialState);
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public delegate void orig_PreStartClient(global::RoR2.PreGameRuleVoteController self);
@@ -188,10 +188,10 @@ namespace On.RoR2 {
         /// matching hook on the other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void orig_ReadVotes(global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkReader reader);
+        public delegate void orig_ReadVotes(global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkReader reader);
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void hook_ReadVotes(orig_ReadVotes orig, global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkReader reader);
+        public delegate void hook_ReadVotes(orig_ReadVotes orig, global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkReader reader);
 
         /// <summary>
         /// Static handler that receives a NetworkMessage, so a hook sees the raw message before
@@ -247,10 +247,10 @@ namespace On.RoR2 {
         public delegate void hook_UpdateGameVotes(orig_UpdateGameVotes orig);
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void orig_WriteVotes(global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkWriter writer);
+        public delegate void orig_WriteVotes(global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkWriter writer);
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate void hook_WriteVotes(orig_WriteVotes orig, global::RoR2.PreGameRuleVoteController self, UnityEngine.Networking.NetworkWriter writer);
+        public delegate void hook_WriteVotes(orig_WriteVotes orig, global::RoR2.PreGameRuleVoteController self, global::UnityEngine.Networking.NetworkWriter writer);
         
         /// <summary>
         /// orig_cctor wraps the static constructor, and orig_ctor below wraps the instance

@@ -36,20 +36,20 @@ namespace On.RoR2 {
         /// without affecting orig's state.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate UnityEngine.Ray orig_GetAimRay(global::RoR2.PrimarySkillShurikenBehavior self);
+        public delegate global::UnityEngine.Ray orig_GetAimRay(global::RoR2.PrimarySkillShurikenBehavior self);
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate UnityEngine.Ray hook_GetAimRay(orig_GetAimRay orig, global::RoR2.PrimarySkillShurikenBehavior self);
+        public delegate global::UnityEngine.Ray hook_GetAimRay(orig_GetAimRay orig, global::RoR2.PrimarySkillShurikenBehavior self);
 
         /// <summary>
         /// Returns the random rotation used for a throw. A hook can return a fixed rotation to
         /// remove the randomness.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate UnityEngine.Quaternion orig_GetRandomRollPitch(global::RoR2.PrimarySkillShurikenBehavior self);
+        public delegate global::UnityEngine.Quaternion orig_GetRandomRollPitch(global::RoR2.PrimarySkillShurikenBehavior self);
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
-        public delegate UnityEngine.Quaternion hook_GetRandomRollPitch(orig_GetRandomRollPitch orig, global::RoR2.PrimarySkillShurikenBehavior self);
+        public delegate global::UnityEngine.Quaternion hook_GetRandomRollPitch(orig_GetRandomRollPitch orig, global::RoR2.PrimarySkillShurikenBehavior self);
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public delegate void orig_OnDisable(global::RoR2.PrimarySkillShurikenBehavior self);

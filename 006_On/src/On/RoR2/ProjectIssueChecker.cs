@@ -31,20 +31,20 @@ namespace On.RoR2
 		/// caller supplies.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Log(global::RoR2.ProjectIssueChecker self, string message, UnityEngine.Object context);
+		public delegate void orig_Log(global::RoR2.ProjectIssueChecker self, string message, global::UnityEngine.Object context);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LogError(global::RoR2.ProjectIssueChecker self, string message, UnityEngine.Object context);
+		public delegate void orig_LogError(global::RoR2.ProjectIssueChecker self, string message, global::UnityEngine.Object context);
 		
 		/// <summary>
 		/// Format variants put context first and take args as an object array. A hook that builds
 		/// its own array must keep the placeholder count in format matching args.Length.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LogErrorFormat(global::RoR2.ProjectIssueChecker self, UnityEngine.Object context, string format, object[] args);
+		public delegate void orig_LogErrorFormat(global::RoR2.ProjectIssueChecker self, global::UnityEngine.Object context, string format, object[] args);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LogFormat(global::RoR2.ProjectIssueChecker self, UnityEngine.Object context, string format, object[] args);
+		public delegate void orig_LogFormat(global::RoR2.ProjectIssueChecker self, global::UnityEngine.Object context, string format, object[] args);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::RoR2.ProjectIssueChecker self);
@@ -72,16 +72,16 @@ namespace On.RoR2
 		public delegate string hook_GetCurrentAssetFullPath(orig_GetCurrentAssetFullPath orig, global::RoR2.ProjectIssueChecker self);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Log(orig_Log orig, global::RoR2.ProjectIssueChecker self, string message, UnityEngine.Object context);
+		public delegate void hook_Log(orig_Log orig, global::RoR2.ProjectIssueChecker self, string message, global::UnityEngine.Object context);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LogError(orig_LogError orig, global::RoR2.ProjectIssueChecker self, string message, UnityEngine.Object context);
+		public delegate void hook_LogError(orig_LogError orig, global::RoR2.ProjectIssueChecker self, string message, global::UnityEngine.Object context);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LogErrorFormat(orig_LogErrorFormat orig, global::RoR2.ProjectIssueChecker self, UnityEngine.Object context, string format, object[] args);
+		public delegate void hook_LogErrorFormat(orig_LogErrorFormat orig, global::RoR2.ProjectIssueChecker self, global::UnityEngine.Object context, string format, object[] args);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.ProjectIssueChecker self, UnityEngine.Object context, string format, object[] args);
+		public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.ProjectIssueChecker self, global::UnityEngine.Object context, string format, object[] args);
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::RoR2.ProjectIssueChecker self);

@@ -11,7 +11,7 @@ namespace On.RoR2
     /// Hooks here cover networked state as well as gameplay, so a hook that skips orig can leave
     /// clients and server out of step.
     /// </summary>
-    public static class RadiotowerTerminal
+    public static partial class RadiotowerTerminal
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CallRpcSetPingable(global::RoR2.RadiotowerTerminal self, bool value);

@@ -3,12 +3,12 @@ namespace On.RoR2{
 	/// Mirrors RoR2.RayAttackIndicator. Each event wraps the same-named method of that type, found
 	/// by reflection over public and non-public members.
 	/// </summary>
-	public static class RayAttackIndicator {
+	public static partial class RayAttackIndicator {
 		/// <summary>
 		/// Mirrors the nested RoR2.RayAttackIndicator.Updater, a value type, which is why its
 		/// delegates take self by ref.
 		/// </summary>
-		public static class Updater {
+		public static partial class Updater {
 			/// <summary>
 			/// EditorBrowsable Never hides these delegate types from completion lists. They stay
 			/// public because the event declarations name them.

@@ -20,7 +20,7 @@ namespace On.RoR2
     /// Inside namespace On.RoR2 the bare name RoR2 resolves to this namespace, which is why every
     /// game type is written with global::.
     /// </summary>
-    public static class RoR2Application
+    public static partial class RoR2Application
     {
         public static event hook_AssignBuildId AssignBuildId
         {

@@ -15,7 +15,7 @@ namespace On.RoR2
 	/// being hooked. All events here are static, so one subscription affects every chest in the
 	/// scene, and a hook can tell chests apart only through its self argument.
 	/// </summary>
-	public static class RouletteChestController
+	public static partial class RouletteChestController
 	{
 		/// <summary>
 		/// For hooks with a return value, the value from the outermost hook is what the caller
@@ -490,7 +490,7 @@ namespace On.RoR2
 		/// body. That happens either because the derived type does not replace the method or
 		/// because its replacement calls base.
 		/// </summary>
-		public static class RouletteChestControllerBaseState
+		public static partial class RouletteChestControllerBaseState
 		{
 			public static event RouletteChestController.RouletteChestControllerBaseState.hook_OnEnter OnEnter
 			{
@@ -563,7 +563,7 @@ namespace On.RoR2
 		/// controller-level events above never cover these state methods, and hooks on one state
 		/// type do not fire for another unless the call reaches the hooked body.
 		/// </summary>
-		public static class Idle
+		public static partial class Idle
 		{
 			public static event RouletteChestController.Idle.hook_OnEnter OnEnter
 			{
@@ -634,7 +634,7 @@ namespace On.RoR2
 			public delegate void hook_ctor(RouletteChestController.Idle.orig_ctor orig, global::RoR2.RouletteChestController.Idle self);
 		}
 
-		public static class Startup
+		public static partial class Startup
 		{
 			public static event RouletteChestController.Startup.hook_OnEnter OnEnter
 			{
@@ -699,7 +699,7 @@ namespace On.RoR2
 			public delegate void hook_ctor(RouletteChestController.Startup.orig_ctor orig, global::RoR2.RouletteChestController.Startup self);
 		}
 
-		public static class Cycling
+		public static partial class Cycling
 		{
 			public static event RouletteChestController.Cycling.hook_OnEnter OnEnter
 			{
@@ -834,7 +834,7 @@ namespace On.RoR2
 			public delegate void hook_OnEnter(RouletteChestController.Cycling.orig_OnEnter orig, global::RoR2.RouletteChestController.Cycling self);
 		}
 
-		public static class Opening
+		public static partial class Opening
 		{
 			public static event RouletteChestController.Opening.hook_OnEnter OnEnter
 			{
@@ -899,7 +899,7 @@ namespace On.RoR2
 			public delegate void hook_ctor(RouletteChestController.Opening.orig_ctor orig, global::RoR2.RouletteChestController.Opening self);
 		}
 
-		public static class Opened
+		public static partial class Opened
 		{
 			public static event RouletteChestController.Opened.hook_OnEnter OnEnter
 			{

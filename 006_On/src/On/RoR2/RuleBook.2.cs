@@ -9,7 +9,7 @@ namespace On.RoR2 {
     /// delegate adds orig in front. Subscribing to an event installs the hook and unsubscribing
     /// removes it. A hook that never calls orig replaces the original behaviour entirely.
     /// </summary>
-    public static class RuleBook {
+    public static partial class RuleBook {
         /// <summary>
         /// EditorBrowsable(Never) only hides these types from editor completion lists. They stay
         /// public and usable.
@@ -258,7 +258,7 @@ namespace On.RoR2 {
         /// This class mirrors the nested RuleBook.ChoicesEnumerable. Its delegates take self by
         /// ref, unlike the RuleBook delegates above.
         /// </summary>
-        public static class ChoicesEnumerable {
+        public static partial class ChoicesEnumerable {
 
             /// <summary>
             /// self is passed by ref, as for a value-type target. A hook that assigns to self or

@@ -9,7 +9,7 @@ using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine;
 namespace On.RoR2
 {
-	public static class RuleChoiceDef
+	public static partial class RuleChoiceDef
 	{
 		/// <summary>
 		/// The target is static and takes the choice as an argument, so hooks receive it as

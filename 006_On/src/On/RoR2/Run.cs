@@ -1,61 +1,6 @@
 #pragma warning disable CS0618 // Type or member is obsolete
 namespace On.RoR2 {
-    public static class Run {
-        /// <summary>
-        /// The struct hooks here take self by ref. A handler that changes fields on self changes
-        /// the caller's actual value rather than a copy. Removing the ref would quietly turn such
-        /// writes into no-ops.
-        /// </summary>
-        public static class FixedTimeStamp {
-            /// <summary>
-            /// EditorBrowsable Never hides this member from IDE completion lists. It does not
-            /// affect whether code can call or reference it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_CompareTo(orig_CompareTo orig, ref global::RoR2.Run.FixedTimeStamp self, global::RoR2.Run.FixedTimeStamp other);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::RoR2.Run.FixedTimeStamp hook_Deserialize(orig_Deserialize orig, global::UnityEngine.Networking.NetworkReader reader);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_FixedTimeStamp(orig_Equals_FixedTimeStamp orig, ref global::RoR2.Run.FixedTimeStamp self, global::RoR2.Run.FixedTimeStamp other);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::RoR2.Run.FixedTimeStamp self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_FromXml(orig_FromXml orig, global::System.Xml.Linq.XElement element, ref global::RoR2.Run.FixedTimeStamp dest);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::RoR2.Run.FixedTimeStamp self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Serialize(orig_Serialize orig, global::UnityEngine.Networking.NetworkWriter writer, global::RoR2.Run.FixedTimeStamp timeStamp);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ToXml(orig_ToXml orig, global::System.Xml.Linq.XElement element, global::RoR2.Run.FixedTimeStamp src);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Update(orig_Update orig);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.Run.FixedTimeStamp self, float t);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_CompareTo(ref global::RoR2.Run.FixedTimeStamp self, global::RoR2.Run.FixedTimeStamp other);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::RoR2.Run.FixedTimeStamp orig_Deserialize(global::UnityEngine.Networking.NetworkReader reader);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_FixedTimeStamp(ref global::RoR2.Run.FixedTimeStamp self, global::RoR2.Run.FixedTimeStamp other);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Equals_object(ref global::RoR2.Run.FixedTimeStamp self, object obj);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_FromXml(global::System.Xml.Linq.XElement element, ref global::RoR2.Run.FixedTimeStamp dest);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_GetHashCode(ref global::RoR2.Run.FixedTimeStamp self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Serialize(global::UnityEngine.Networking.NetworkWriter writer, global::RoR2.Run.FixedTimeStamp timeStamp);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ToXml(global::System.Xml.Linq.XElement element, global::RoR2.Run.FixedTimeStamp src);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Update();
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::RoR2.Run.FixedTimeStamp self, float t);
-        }
+    public static partial class Run {
         public static class RunStopwatch {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Equals_RunStopwatch(orig_Equals_RunStopwatch orig, ref global::RoR2.Run.RunStopwatch self, global::RoR2.Run.RunStopwatch other);
@@ -438,6 +383,18 @@ namespace On.RoR2 {
         public delegate bool hook_ShouldUpdateRunStopwatch(orig_ShouldUpdateRunStopwatch orig, global::RoR2.Run self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::RoR2.Run self);
+
+        public static event hook_Start Start
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::RoR2.Run).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::RoR2.Run).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.Run self);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace On.RoR2
     /// and self. Calling orig runs the original body and any hooks attached before it, and not
     /// calling it skips them. Handlers on one event chain in the order they were added.
     /// </summary>
-    public static class ScavBackpackBehavior
+    public static partial class ScavBackpackBehavior
     {
         /// <summary>
         /// The add and remove accessors must resolve the same method. To detach, pass the same

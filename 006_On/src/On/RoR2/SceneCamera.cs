@@ -14,7 +14,7 @@ namespace On.RoR2
     /// every add and every remove, and the nested delegate types define the handler and original
     /// signatures.
     /// </summary>
-    public static class SceneCamera
+    public static partial class SceneCamera
     {
         public static event hook_Awake Awake
         {

@@ -13,13 +13,13 @@ namespace On.RoR2
     using UnityEngine;
     using global::RoR2;
     using System.Runtime.CompilerServices;
-    using UnityEngine.SceneManagement;
+    using global::UnityEngine.SceneManagement;
     /// <summary>
     /// Inside this class the bare name SceneDirector means this static class, not the game type, so
     /// every reference to the game's type is written as global::RoR2.SceneDirector. Dropping the
     /// prefix would bind to the wrong type.
     /// </summary>
-    public static class SceneDirector
+    public static partial class SceneDirector
     {
         #region Delegate type definitions
         /// <summary>

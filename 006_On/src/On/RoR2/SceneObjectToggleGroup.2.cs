@@ -13,7 +13,7 @@ namespace On.RoR2
 	/// Hook events for RoR2.SceneObjectToggleGroup, one per target member. Each handler receives an
 	/// orig delegate and decides whether and how the original body runs.
 	/// </summary>
-	public static class SceneObjectToggleGroup
+	public static partial class SceneObjectToggleGroup
 	{
 		/// <summary>
 		/// OnServerSceneChanged is looked up as Static with a single string parameter, so its hook

@@ -3,12 +3,12 @@ namespace On.RoR2 {
     /// Each event below hooks one game method or constructor, and its delegate pair matches that
     /// target's parameters. If a delegate and its target drift apart, attaching a handler fails.
     /// </summary>
-    public static class SerializableLoadout {
+    public static partial class SerializableLoadout {
         /// <summary>
         /// This nesting follows the game's own, so LoadoutBuilder.Apply here and
         /// SerializableLoadout.Apply below hook two separate methods.
         /// </summary>
-        public static class LoadoutBuilder {
+        public static partial class LoadoutBuilder {
             /// <summary>
             /// EditorBrowsable(Never) hides these delegate types from editor completion. They stay
             /// public because handlers are written against them. orig comes first, and a hook that
@@ -27,7 +27,7 @@ namespace On.RoR2 {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::RoR2.Loadout)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder).GetMethod("Apply", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::RoR2.Loadout)}, null), value);
             }
-            public static class SkillSetter {
+            public static partial class SkillSetter {
                 /// <summary>
                 /// The constructor delegates take self by ref, which marks SkillSetter as a value
                 /// type. A hook must pass that same ref on to orig. Passing a local copy would
@@ -35,8 +35,6 @@ namespace On.RoR2 {
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter self, global::RoR2.BodyIndex bodyIndex, int skillSlotIndex, uint skillVariantIndex);
                 public static event hook_ctor ctor {
                     // The type array selects the (BodyIndex, int, uint) constructor.
                     // GetConstructor returns null when nothing matches, so this list has to follow
@@ -45,15 +43,13 @@ namespace On.RoR2 {
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkillSetter).GetConstructor(global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::RoR2.BodyIndex), typeof(int), typeof(uint)}, null), value);
                 }
             }
-            public static class SkinSetter {
+            public static partial class SkinSetter {
                 /// <summary>
                 /// As with SkillSetter, self arrives by ref and must reach orig unchanged, or the
                 /// caller never sees the constructed value.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(ref global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter self, global::RoR2.BodyIndex bodyIndex, uint skinIndex);
                 public static event hook_ctor ctor {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::RoR2.BodyIndex), typeof(uint)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.SerializableLoadout.LoadoutBuilder.SkinSetter).GetConstructor(global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::RoR2.BodyIndex), typeof(uint)}, null), value);

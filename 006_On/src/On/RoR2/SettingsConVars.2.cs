@@ -14,7 +14,7 @@ namespace On.RoR2 {
 		/// Hook points for the vertical sync convar. Each event attaches a detour to the member of
 		/// the same name on the game's VSyncCountConVar.
 		/// </summary>
-		public static class VSyncCountConVar {
+		public static partial class VSyncCountConVar {
 			/// <summary>
 			/// Hidden from editor completion but kept public, because the event below uses it in
 			/// its signature.
@@ -76,7 +76,7 @@ namespace On.RoR2 {
 		/// <summary>
 		/// Same hook points as VSyncCountConVar, bound to the window mode convar type.
 		/// </summary>
-		public static class WindowModeConVar {
+		public static partial class WindowModeConVar {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::RoR2.SettingsConVars.WindowModeConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -116,7 +116,7 @@ namespace On.RoR2 {
 		/// Besides the constructor and string accessors, this type exposes a hook for the static
 		/// command that lists resolutions.
 		/// </summary>
-		public static class ResolutionConVar {
+		public static partial class ResolutionConVar {
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void orig_CCResolutionList(global::RoR2.ConCommandArgs args);
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]

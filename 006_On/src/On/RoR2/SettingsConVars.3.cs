@@ -10,7 +10,7 @@ namespace On.RoR2 {
         /// Hook points for the frame-rate cap setting's constructor, SetString and GetString; the
         /// other two classes here follow the same layout for their own types.
         /// </summary>
-        public static class FpsMaxConVar {
+        public static partial class FpsMaxConVar {
             /// <summary>
             /// NonPublic lets the lookups match members that are not public; Instance keeps static
             /// members out of the match.
@@ -87,7 +87,7 @@ namespace On.RoR2 {
         /// <summary>
         /// Same layout as FpsMaxConVar, targeting the shadows setting type.
         /// </summary>
-        public static class ShadowsConVar {
+        public static partial class ShadowsConVar {
             private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace On.RoR2 {
         /// <summary>
         /// Same layout as FpsMaxConVar, targeting the soft particles setting type.
         /// </summary>
-        public static class SoftParticlesConVar {
+        public static partial class SoftParticlesConVar {
             private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -11,7 +11,7 @@ namespace On.RoR2
         /// The target is resolved by type, not by object, so a subscription applies to every
         /// instance of that type.
         /// </summary>
-        public static class FoliageWindConVar
+        public static partial class FoliageWindConVar
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
@@ -86,7 +86,7 @@ namespace On.RoR2
         /// Same layout as FoliageWindConVar. The typeof in every accessor must name this class's
         /// own target, or the hook attaches to the wrong setting.
         /// </summary>
-        public static class LodBiasConVar
+        public static partial class LodBiasConVar
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
@@ -130,7 +130,7 @@ namespace On.RoR2
         /// Same layout as the classes above. Every accessor here must resolve members on
         /// MaximumLodConVar, and the orig and hook delegates must keep its parameter order.
         /// </summary>
-        public static class MaximumLodConVar
+        public static partial class MaximumLodConVar
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);

@@ -4,7 +4,7 @@ namespace On.RoR2 {
         /// Lets mods hook the master texture limit setting's constructor, SetString and GetString.
         /// Each hook decides whether to call the original code.
         /// </summary>
-        public static class MasterTextureLimitConVar {
+        public static partial class MasterTextureLimitConVar {
             /// <summary>
             /// NonPublic lets the lookups find private and internal members as well as public ones.
             /// Instance excludes static methods.
@@ -103,7 +103,7 @@ namespace On.RoR2 {
         /// Same pattern as the texture limit class, aimed at the anisotropic filtering setting. The
         /// lookups must name this type, or its hooks land on another setting's methods.
         /// </summary>
-        public static class AnisotropicFilteringConVar {
+        public static partial class AnisotropicFilteringConVar {
             private const global::System.Reflection.BindingFlags AllInstance = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
 
             private static global::System.Reflection.MethodBase FindCtor() {
@@ -158,7 +158,7 @@ namespace On.RoR2 {
         /// Same pattern again for the shadow resolution setting. The constructor, SetString and
         /// GetString signatures must stay in step with those of the other two classes.
         /// </summary>
-        public static class ShadowResolutionConVar {
+        public static partial class ShadowResolutionConVar {
             private const global::System.Reflection.BindingFlags AllInstance = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
 
             private static global::System.Reflection.MethodBase FindCtor() {

@@ -75,7 +75,7 @@ namespace On.RoR2 {
         /// targets PpSobelOutlineConVar. Keep each typeof and each method name pointing at this one
         /// type.
         /// </summary>
-        public static class PpSobelOutlineConVar {
+        public static partial class PpSobelOutlineConVar {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -138,7 +138,7 @@ namespace On.RoR2 {
         /// This class has the same hook surface for PpBloomConVar. A copied block that still names
         /// another convar type would attach the handler to that other type's method.
         /// </summary>
-        public static class PpBloomConVar {
+        public static partial class PpBloomConVar {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -193,14 +193,14 @@ namespace On.RoR2 {
         public static partial class PpAOConVar {
             /// <summary>
             /// This event attaches to PpAOConVar.SetString using the same instance-method lookup as
-            /// the other convars. The SetStringHook it uses takes a PpAOConVar as self.
+            /// the other convars. The hook_SetString it uses takes a PpAOConVar as self.
             /// </summary>
-            public static event SetStringHook SetString {
+            public static event hook_SetString SetString {
                 add {
-                    HookEndpointManager.Add<SetStringHook>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetMethod("SetString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
+                    HookEndpointManager.Add<hook_SetString>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetMethod("SetString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<SetStringHook>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetMethod("SetString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
+                    HookEndpointManager.Remove<hook_SetString>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetMethod("SetString", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value);
                 }
             }
         
@@ -208,12 +208,12 @@ namespace On.RoR2 {
             /// The constructor signature looked up here is the same four-parameter one used for the
             /// outline and bloom convars.
             /// </summary>
-            public static event CtorHook ctor {
+            public static event hook_ctor ctor {
                 add {
-                    HookEndpointManager.Add<CtorHook>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::RoR2.ConVarFlags), typeof(string), typeof(string) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::RoR2.ConVarFlags), typeof(string), typeof(string) }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<CtorHook>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::RoR2.ConVarFlags), typeof(string), typeof(string) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.SettingsConVars.PpAOConVar).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::RoR2.ConVarFlags), typeof(string), typeof(string) }, null), value);
                 }
             }
         }

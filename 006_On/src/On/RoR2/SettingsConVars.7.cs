@@ -2,18 +2,12 @@ namespace On.RoR2
 {
     public static partial class SettingsConVars
     {
-        /// <summary>
-        /// Hidden from code completion because add-ons reach it through the events. The delegate
-        /// stays public because the event signatures name it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(global::On.RoR2.SettingsConVars.orig_cctor orig);
 
         /// <summary>
         /// Every event here is static, so one handler applies to every PpGammaConVar instance. The
         /// self argument tells which instance is running.
         /// </summary>
-        public static class PpGammaConVar
+        public static partial class PpGammaConVar
         {
             /// <summary>
             /// A handler receives orig before self. Calling orig(self) runs the game's own getter;
@@ -126,7 +120,7 @@ namespace On.RoR2
         /// This has the same layout as PpGammaConVar. Each event targets PpScreenDistortionConVar's
         /// own methods, so hooks on one setting do not affect the other.
         /// </summary>
-        public static class PpScreenDistortionConVar
+        public static partial class PpScreenDistortionConVar
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_GetString(global::On.RoR2.SettingsConVars.PpScreenDistortionConVar.orig_GetString orig, global::RoR2.SettingsConVars.PpScreenDistortionConVar self);
@@ -194,12 +188,6 @@ namespace On.RoR2
 
         public static partial class PpAOConVar
         {
-            /// <summary>
-            /// Return the string that callers of PpAOConVar.GetString should see. Call orig to
-            /// obtain the game's current value first.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(global::On.RoR2.SettingsConVars.PpAOConVar.orig_GetString orig, global::RoR2.SettingsConVars.PpAOConVar self);
 
             /// <summary>
             /// The lookup flags match the other settings. The parameterless GetString of PpAOConVar
@@ -217,38 +205,6 @@ namespace On.RoR2
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.RoR2.SettingsConVars.PpAOConVar.hook_GetString>((global::System.Reflection.MethodBase)typeof(global::RoR2.SettingsConVars.PpAOConVar).GetMethod("GetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The delegate takes the same arguments as orig_SetString plus orig in front, so a
-            /// handler can forward them unchanged.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(global::On.RoR2.SettingsConVars.PpAOConVar.orig_SetString orig, global::RoR2.SettingsConVars.PpAOConVar self, string newValue);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(global::On.RoR2.SettingsConVars.PpAOConVar.orig_cctor orig);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.RoR2.SettingsConVars.PpAOConVar.orig_ctor orig, global::RoR2.SettingsConVars.PpAOConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.SettingsConVars.PpAOConVar self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.SettingsConVars.PpAOConVar self, string newValue);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.SettingsConVars.PpAOConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
         }
-
-        /// <summary>
-        /// The static constructor takes no arguments, so its orig has an empty parameter list and
-        /// no self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }

@@ -13,7 +13,7 @@ namespace On.RoR2 {
     /// takes that orig plus the same arguments, so a hook decides whether the original runs, when
     /// it runs and with which arguments.
     /// </summary>
-    public static class ShopTerminalBehavior {
+    public static partial class ShopTerminalBehavior {
         /// <summary>
         /// This attribute hides the delegate from editor completion only. The type stays public and
         /// is still needed to write a hook's signature.

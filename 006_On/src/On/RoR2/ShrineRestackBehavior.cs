@@ -7,7 +7,7 @@ namespace On.RoR2 {
     using System.Reflection;
     using MonoMod.Cil;
     using Mono.Cecil.Cil;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Each event here wraps one method of the shrine component, and a handler runs in place of

@@ -26,10 +26,10 @@ namespace On.RoR2
         /// completion. Each orig_ form must match the target's parameters and return type exactly.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateParams(SkinDef skinDef);
+        public delegate void orig_ValidateParams(global::RoR2.SkinDef skinDef);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateParams(orig_ValidateParams orig, SkinDef skinDef);
+        public delegate void hook_ValidateParams(orig_ValidateParams orig, global::RoR2.SkinDef skinDef);
 
         public static event hook_ValidateParams ValidateParams
         {
@@ -95,10 +95,10 @@ namespace On.RoR2
         /// with separate events. Hooking one leaves the other returning the unhooked result.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SkinDef[] orig_FindSkinsForBody(BodyIndex bodyIndex);
+        public delegate global::RoR2.SkinDef[] orig_FindSkinsForBody(BodyIndex bodyIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SkinDef[] hook_FindSkinsForBody(orig_FindSkinsForBody orig, BodyIndex bodyIndex);
+        public delegate global::RoR2.SkinDef[] hook_FindSkinsForBody(orig_FindSkinsForBody orig, BodyIndex bodyIndex);
 
         public static event hook_FindSkinsForBody FindSkinsForBody
         {
@@ -131,10 +131,10 @@ namespace On.RoR2
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SkinDef[] orig_GetBodySkinDefs(BodyIndex bodyIndex);
+        public delegate global::RoR2.SkinDef[] orig_GetBodySkinDefs(BodyIndex bodyIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SkinDef[] hook_GetBodySkinDefs(orig_GetBodySkinDefs orig, BodyIndex bodyIndex);
+        public delegate global::RoR2.SkinDef[] hook_GetBodySkinDefs(orig_GetBodySkinDefs orig, BodyIndex bodyIndex);
 
         public static event hook_GetBodySkinDefs GetBodySkinDefs
         {
@@ -197,10 +197,10 @@ namespace On.RoR2
         /// select no method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindLocalSkinIndexForBody(BodyIndex bodyIndex, SkinDef skinDef);
+        public delegate int orig_FindLocalSkinIndexForBody(BodyIndex bodyIndex, global::RoR2.SkinDef skinDef);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FindLocalSkinIndexForBody(orig_FindLocalSkinIndexForBody orig, BodyIndex bodyIndex, SkinDef skinDef);
+        public delegate int hook_FindLocalSkinIndexForBody(orig_FindLocalSkinIndexForBody orig, BodyIndex bodyIndex, global::RoR2.SkinDef skinDef);
 
         public static event hook_FindLocalSkinIndexForBody FindLocalSkinIndexForBody
         {

@@ -136,6 +136,18 @@ namespace On.RoR2 {
             global::RoR2.CharacterMaster characterMaster
         );
 
+        public static event hook_RespawnCharacter RespawnCharacter
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RespawnCharacter>(typeof(global::RoR2.Stage).GetMethod("RespawnCharacter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterMaster) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RespawnCharacter>(typeof(global::RoR2.Stage).GetMethod("RespawnCharacter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.CharacterMaster) }, null), value);
+            }
+        }
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RespawnLocalPlayers(global::RoR2.Stage self);
 

@@ -6,7 +6,7 @@ namespace On.RoR2 {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     
     
     /// <summary>

@@ -7,25 +7,11 @@ namespace On.RoR2
         {
             #pragma warning disable 0067
             /// <summary>
-            /// EditorBrowsable(Never) hides the member from editor completion only. It changes
-            /// neither access nor behaviour. This delegate matches MinutesField.RebuildValue with
-            /// the instance passed explicitly as self and the target's string result returned.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate global::System.String orig_RebuildValue(global::RoR2.SteamworksRichPresenceManager.MinutesField self);
-            /// <summary>
             /// bke has the same shape as orig_RebuildValue: it takes the MinutesField instance and
             /// returns a string.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.String bke(global::RoR2.SteamworksRichPresenceManager.MinutesField self);
-
-            /// <summary>
-            /// This is the constructor shape. The instance being built is passed explicitly as
-            /// self, and nothing is returned.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.SteamworksRichPresenceManager.MinutesField self);
             /// <summary>
             /// bkm has the same void(self) shape as orig_ctor.
             /// </summary>
@@ -65,17 +51,17 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for SteamPlayerGroupField.SetLobbyId(PlatformID),
-             /// with handlers typed as bkp. Subscribing registers the handler with
+             /// with handlers typed as hook_SetLobbyId. Subscribing registers the handler with
              /// HookEndpointManager for that method, and unsubscribing removes it.
              /// </summary>
-             public static event bkp SetLobbyId
+             public static event hook_SetLobbyId SetLobbyId
             {
                 add
                 {
                     // The reflection lookup runs on every subscribe and unsubscribe, and nothing
                     // is cached. Instance without Static limits the search to instance methods,
                     // and NonPublic finds the target whatever its access level.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkp>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetLobbyId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLobbyId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetLobbyId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
 
                 remove
@@ -83,7 +69,7 @@ namespace On.RoR2
                     // Pass the same delegate instance that was given to add. A second lambda with
                     // the same body is a different object and will not match the registered
                     // handler.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkp>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetLobbyId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLobbyId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetLobbyId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
             }
 
@@ -106,18 +92,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for SetHostId(PlatformID), with handlers typed as
-             /// bkr. The add and remove lookups must stay identical.
+             /// hook_SetHostId. The add and remove lookups must stay identical.
              /// </summary>
-             public static event bkr SetHostId
+             public static event hook_SetHostId SetHostId
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkr>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetHostId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHostId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetHostId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkr>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetHostId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHostId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetHostId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
             }
 
@@ -140,18 +126,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for SetGroupId(PlatformID), with handlers typed as
-             /// bkt.
+             /// hook_SetGroupId.
              /// </summary>
-             public static event bkt SetGroupId
+             public static event hook_SetGroupId SetGroupId
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkt>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetGroupId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetGroupId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetGroupId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkt>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetGroupId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetGroupId>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("SetGroupId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.PlatformID) }, null), value);
                 }
             }
 
@@ -176,18 +162,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for the parameterless UpdateGroupID, with handlers
-             /// typed as bkv.
+             /// typed as hook_UpdateGroupID.
              /// </summary>
-             public static event bkv UpdateGroupID
+             public static event hook_UpdateGroupID UpdateGroupID
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkv>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("UpdateGroupID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGroupID>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("UpdateGroupID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkv>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("UpdateGroupID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGroupID>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("UpdateGroupID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -210,18 +196,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for the parameterless OnInstall, with handlers typed
-             /// as bkx.
+             /// as hook_OnInstall.
              /// </summary>
-             public static event bkx OnInstall
+             public static event hook_OnInstall OnInstall
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkx>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnInstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInstall>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnInstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkx>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnInstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInstall>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnInstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -244,18 +230,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for the parameterless OnUninstall, with handlers
-             /// typed as bkz.
+             /// typed as hook_OnUninstall.
              /// </summary>
-             public static event bkz OnUninstall
+             public static event hook_OnUninstall OnUninstall
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bkz>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnUninstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUninstall>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnUninstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bkz>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnUninstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUninstall>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnUninstall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -278,18 +264,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for SteamPlayerGroupField.RebuildValue(), with
-             /// handlers typed as blb.
+             /// handlers typed as hook_RebuildValue.
              /// </summary>
-             public static event blb RebuildValue
+             public static event hook_RebuildValue RebuildValue
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<blb>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("RebuildValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RebuildValue>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("RebuildValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<blb>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("RebuildValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RebuildValue>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("RebuildValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -312,18 +298,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for OnClientConnectGlobal(NetworkConnection), with
-             /// handlers typed as bld.
+             /// handlers typed as hook_OnClientConnectGlobal.
              /// </summary>
-             public static event bld OnClientConnectGlobal
+             public static event hook_OnClientConnectGlobal OnClientConnectGlobal
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<bld>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientConnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnClientConnectGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientConnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<bld>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientConnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnClientConnectGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientConnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
                 }
             }
 
@@ -346,18 +332,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for OnClientDisconnectGlobal(NetworkConnection), with
-             /// handlers typed as blf.
+             /// handlers typed as hook_OnClientDisconnectGlobal.
              /// </summary>
-             public static event blf OnClientDisconnectGlobal
+             public static event hook_OnClientDisconnectGlobal OnClientDisconnectGlobal
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<blf>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientDisconnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnClientDisconnectGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientDisconnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<blf>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientDisconnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnClientDisconnectGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnClientDisconnectGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkConnection) }, null), value);
                 }
             }
 
@@ -380,18 +366,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for the parameterless OnStartServerGlobal, with
-             /// handlers typed as blh.
+             /// handlers typed as hook_OnStartServerGlobal.
              /// </summary>
-             public static event blh OnStartServerGlobal
+             public static event hook_OnStartServerGlobal OnStartServerGlobal
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<blh>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStartServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnStartServerGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStartServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<blh>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStartServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnStartServerGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStartServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -414,18 +400,18 @@ namespace On.RoR2
             }
              /// <summary>
              /// This is the public hook point for the parameterless OnStopServerGlobal, with
-             /// handlers typed as blj.
+             /// handlers typed as hook_OnStopServerGlobal.
              /// </summary>
-             public static event blj OnStopServerGlobal
+             public static event hook_OnStopServerGlobal OnStopServerGlobal
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<blj>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStopServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnStopServerGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStopServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<blj>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStopServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnStopServerGlobal>((global::System.Reflection.MethodBase)typeof(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupField).GetMethod("OnStopServerGlobal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 

@@ -126,20 +126,5 @@ namespace On.RoR2 {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void CtorOrig(global::RoR2.SteamworksRichPresenceManager.SteamDisplayField self);
         }
-        /// <summary>
-        /// Init takes no arguments, so its hook receives nothing but orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-        /// <summary>
-        /// The hook gets key and value separately and can change either before passing them to
-        /// orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetKeyValue(orig_SetKeyValue orig, string key, string value);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetKeyValue(string key, string value);
     }
 }

@@ -41,29 +41,6 @@ namespace On.RoR2
             /// <inheritdoc cref="On.RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby.ctor"/>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-            /// <summary>
-            /// A hook receives orig first. If it never invokes orig, the original OnInstall body is
-            /// replaced instead of wrapped.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_UpdateGroupSize(global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
-            /// <summary>
-            /// self is the instance whose UpdateGroupSize is running. Invoke orig to keep the
-            /// original update alongside any custom code.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_UpdateGroupSize(orig_UpdateGroupSize orig, global::RoR2.SteamworksRichPresenceManager.SteamPlayerGroupSizeFieldLobby self);
             #endregion
         }
     }

@@ -171,9 +171,9 @@ namespace On.RoR2{
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RoR2_ICameraStateProvider_GetCameraState(global::RoR2.SurvivorPodController self, CameraRigController cameraRigController, ref CameraState cameraState);
+        public delegate void orig_RoR2_ICameraStateProvider_GetCameraState(global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController, ref global::RoR2.CameraState cameraState);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RoR2_ICameraStateProvider_GetCameraState(orig_RoR2_ICameraStateProvider_GetCameraState orig, global::RoR2.SurvivorPodController self, CameraRigController cameraRigController, ref CameraState cameraState);
+        public delegate void hook_RoR2_ICameraStateProvider_GetCameraState(orig_RoR2_ICameraStateProvider_GetCameraState orig, global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController, ref global::RoR2.CameraState cameraState);
         public static event hook_RoR2_ICameraStateProvider_GetCameraState RoR2_ICameraStateProvider_GetCameraState{
             add {
                 // The target is an explicit interface implementation. Reflection sees it as a
@@ -187,9 +187,9 @@ namespace On.RoR2{
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RoR2_ICameraStateProvider_IsUserLookAllowed(global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool orig_RoR2_ICameraStateProvider_IsUserLookAllowed(global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RoR2_ICameraStateProvider_IsUserLookAllowed(orig_RoR2_ICameraStateProvider_IsUserLookAllowed orig, global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool hook_RoR2_ICameraStateProvider_IsUserLookAllowed(orig_RoR2_ICameraStateProvider_IsUserLookAllowed orig, global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         public static event hook_RoR2_ICameraStateProvider_IsUserLookAllowed RoR2_ICameraStateProvider_IsUserLookAllowed{
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RoR2_ICameraStateProvider_IsUserLookAllowed>(typeof(global::RoR2.SurvivorPodController).GetMethod("RoR2.ICameraStateProvider.IsUserLookAllowed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(CameraRigController) }, null), value);
@@ -199,9 +199,9 @@ namespace On.RoR2{
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RoR2_ICameraStateProvider_IsUserControlAllowed(global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool orig_RoR2_ICameraStateProvider_IsUserControlAllowed(global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RoR2_ICameraStateProvider_IsUserControlAllowed(orig_RoR2_ICameraStateProvider_IsUserControlAllowed orig, global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool hook_RoR2_ICameraStateProvider_IsUserControlAllowed(orig_RoR2_ICameraStateProvider_IsUserControlAllowed orig, global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         public static event hook_RoR2_ICameraStateProvider_IsUserControlAllowed RoR2_ICameraStateProvider_IsUserControlAllowed{
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RoR2_ICameraStateProvider_IsUserControlAllowed>(typeof(global::RoR2.SurvivorPodController).GetMethod("RoR2.ICameraStateProvider.IsUserControlAllowed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(CameraRigController) }, null), value);
@@ -211,9 +211,9 @@ namespace On.RoR2{
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RoR2_ICameraStateProvider_IsHudAllowed(global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool orig_RoR2_ICameraStateProvider_IsHudAllowed(global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RoR2_ICameraStateProvider_IsHudAllowed(orig_RoR2_ICameraStateProvider_IsHudAllowed orig, global::RoR2.SurvivorPodController self, CameraRigController cameraRigController);
+        public delegate bool hook_RoR2_ICameraStateProvider_IsHudAllowed(orig_RoR2_ICameraStateProvider_IsHudAllowed orig, global::RoR2.SurvivorPodController self, global::RoR2.CameraRigController cameraRigController);
         public static event hook_RoR2_ICameraStateProvider_IsHudAllowed RoR2_ICameraStateProvider_IsHudAllowed{
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RoR2_ICameraStateProvider_IsHudAllowed>(typeof(global::RoR2.SurvivorPodController).GetMethod("RoR2.ICameraStateProvider.IsHudAllowed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(CameraRigController) }, null), value);

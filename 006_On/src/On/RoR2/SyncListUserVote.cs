@@ -19,9 +19,9 @@ namespace On.RoR2 {
     /// DeserializeItem must change to match it.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SerializeItem(global::RoR2.SyncListUserVote self, NetworkWriter writer, UserVote item);
+    public delegate void orig_SerializeItem(global::RoR2.SyncListUserVote self, NetworkWriter writer, global::RoR2.UserVote item);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SerializeItem(orig_SerializeItem orig, global::RoR2.SyncListUserVote self, NetworkWriter writer, UserVote item);
+    public delegate void hook_SerializeItem(orig_SerializeItem orig, global::RoR2.SyncListUserVote self, NetworkWriter writer, global::RoR2.UserVote item);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::RoR2.SyncListUserVote self);
     [EditorBrowsable(EditorBrowsableState.Never)]

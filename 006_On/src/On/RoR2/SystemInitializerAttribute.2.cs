@@ -6,7 +6,7 @@ namespace On.RoR2
     /// Each event here attaches or detaches a detour on the member of the same name. Every hook
     /// receives an orig delegate and may call it once, several times, or not at all.
     /// </summary>
-    public static class SystemInitializerAttribute
+    public static partial class SystemInitializerAttribute
     {
         /// <summary>
         /// The instance is passed as self, since a constructor has no return value to replace. The
@@ -177,7 +177,7 @@ namespace On.RoR2
         /// Nested static classes mirror the nested types of the target, so hooks on members of
         /// SystemInitializationLogHandler are reached through this path.
         /// </summary>
-        public static class SystemInitializationLogHandler
+        public static partial class SystemInitializationLogHandler
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_LogException(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler self, System.Exception exception, global::UnityEngine.Object context);
@@ -198,7 +198,7 @@ namespace On.RoR2
                     HookEndpointManager.Add(typeof(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler).GetMethod("LogException", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                     {
                         typeof(System.Exception),
-                        typeof(UnityEngine.Object)
+                        typeof(global::UnityEngine.Object)
                     }, null), value);
                 }
 
@@ -207,16 +207,16 @@ namespace On.RoR2
                     HookEndpointManager.Remove(typeof(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler).GetMethod("LogException", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                     {
                         typeof(System.Exception),
-                        typeof(UnityEngine.Object)
+                        typeof(global::UnityEngine.Object)
                     }, null), value);
                 }
             }
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_LogFormat(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler self, UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
+            public delegate void orig_LogFormat(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler self, global::UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler self, UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
+            public delegate void hook_LogFormat(orig_LogFormat orig, global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler self, global::UnityEngine.LogType logType, global::UnityEngine.Object context, string format, object[] args);
 
             /// <summary>
             /// format and args are handed over unformatted. A hook that rewrites format must keep
@@ -231,8 +231,8 @@ namespace On.RoR2
                     // matches nothing.
                     HookEndpointManager.Add(typeof(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler).GetMethod("LogFormat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                     {
-                        typeof(UnityEngine.LogType),
-                        typeof(UnityEngine.Object),
+                        typeof(global::UnityEngine.LogType),
+                        typeof(global::UnityEngine.Object),
                         typeof(System.String),
                         typeof(System.Object[])
                     }, null), value);
@@ -242,8 +242,8 @@ namespace On.RoR2
                 {
                     HookEndpointManager.Remove(typeof(global::RoR2.SystemInitializerAttribute.SystemInitializationLogHandler).GetMethod("LogFormat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                     {
-                        typeof(UnityEngine.LogType),
-                        typeof(UnityEngine.Object),
+                        typeof(global::UnityEngine.LogType),
+                        typeof(global::UnityEngine.Object),
                         typeof(System.String),
                         typeof(System.Object[])
                     }, null), value);
@@ -284,7 +284,7 @@ namespace On.RoR2
         /// Hooks on SystemTiming change how set-up steps are compared and created, so they affect
         /// the order in which steps run.
         /// </summary>
-        public static class SystemTiming
+        public static partial class SystemTiming
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_CompareTo(global::RoR2.SystemInitializerAttribute.SystemTiming self, object obj);

@@ -190,8 +190,8 @@ namespace On.RoR2 {
         /// the same order, or every later read in that stream goes wrong.
         /// </summary>
         public static event hook_OnSerialize OnSerialize {
-            add => HookEndpointManager.Add<hook_OnSerialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(UnityEngine.Networking.NetworkWriter), typeof(System.Boolean) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(UnityEngine.Networking.NetworkWriter), typeof(System.Boolean) }, null), value);
+            add => HookEndpointManager.Add<hook_OnSerialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Networking.NetworkWriter), typeof(System.Boolean) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnSerialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Networking.NetworkWriter), typeof(System.Boolean) }, null), value);
         }
 
         /// <summary>
@@ -201,8 +201,8 @@ namespace On.RoR2 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.TargetNearbyHealthComponents self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
         public static event hook_OnDeserialize OnDeserialize {
-            add => HookEndpointManager.Add<hook_OnDeserialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(UnityEngine.Networking.NetworkReader), typeof(System.Boolean) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(UnityEngine.Networking.NetworkReader), typeof(System.Boolean) }, null), value);
+            add => HookEndpointManager.Add<hook_OnDeserialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Networking.NetworkReader), typeof(System.Boolean) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnDeserialize>(typeof(global::RoR2.TargetNearbyHealthComponents).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Networking.NetworkReader), typeof(System.Boolean) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -13,7 +13,7 @@ namespace On.RoR2
     /// prefix. Inside namespace On.RoR2, a bare RoR2 resolves to On.RoR2, and
     /// RoR2.TeleporterInteraction would then name this static class instead of the game component.
     /// </summary>
-    public static class TeleporterInteraction
+    public static partial class TeleporterInteraction
     {
         /// <summary>
         /// Keep the delegate instance you subscribe with. `-=` finds the hook by delegate equality.
@@ -626,7 +626,7 @@ namespace On.RoR2
         /// version calls its base. For that reason the states below expose their own events for
         /// OnEnter, GetInteractability, GetContextString and OnInteractionBegin.
         /// </summary>
-        public static class BaseTeleporterState
+        public static partial class BaseTeleporterState
         {
             public static event hook_OnEnter OnEnter
             {
@@ -708,35 +708,6 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.BaseTeleporterState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            /// <summary>
-            /// EditorBrowsable(Never) hides these delegate types from IDE completion lists. They
-            /// stay public and usable. Subscribers usually let the compiler infer them from the
-            /// event type instead of naming them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_GetContextString(orig_GetContextString orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability hook_GetInteractability(orig_GetInteractability orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInteractionBegin(orig_OnInteractionBegin orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetChildActive(orig_SetChildActive orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self, string childLocatorName, bool newActive);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.BaseTeleporterState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string orig_GetContextString(global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability orig_GetInteractability(global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.TeleporterInteraction.BaseTeleporterState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnInteractionBegin(global::RoR2.TeleporterInteraction.BaseTeleporterState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetChildActive(global::RoR2.TeleporterInteraction.BaseTeleporterState self, string childLocatorName, bool newActive);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.BaseTeleporterState self);
         }
         /// <summary>
         /// The delegate types declared in each state class hide the outer ones of the same name.
@@ -746,7 +717,7 @@ namespace On.RoR2
         /// it picks up the outer delegate typed for the teleporter, and the subscription does not
         /// compile.
         /// </summary>
-        public static class IdleState
+        public static partial class IdleState
         {
             public static event hook_GetInteractability GetInteractability
             {
@@ -814,37 +785,13 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.IdleState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.TeleporterInteraction.IdleState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_GetContextString(orig_GetContextString orig, global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability hook_GetInteractability(orig_GetInteractability orig, global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.TeleporterInteraction.IdleState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInteractionBegin(orig_OnInteractionBegin orig, global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.IdleState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_FixedUpdate(global::RoR2.TeleporterInteraction.IdleState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string orig_GetContextString(global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability orig_GetInteractability(global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnExit(global::RoR2.TeleporterInteraction.IdleState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnInteractionBegin(global::RoR2.TeleporterInteraction.IdleState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.IdleState self);
         }
         /// <summary>
         /// IdleToChargingState exposes only OnEnter, OnExit, FixedUpdate and ctor. It has no
         /// interaction or context-string events, so changes to what players see in this state
         /// cannot be made through this class.
         /// </summary>
-        public static class IdleToChargingState
+        public static partial class IdleToChargingState
         {
             public static event hook_OnEnter OnEnter
             {
@@ -890,28 +837,12 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.IdleToChargingState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_FixedUpdate(global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnExit(global::RoR2.TeleporterInteraction.IdleToChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.IdleToChargingState self);
         }
         /// <summary>
         /// ChargingState's FixedUpdate runs every physics step while the state is active. The same
         /// per-step cost rule applies as for the teleporter's FixedUpdate.
         /// </summary>
-        public static class ChargingState
+        public static partial class ChargingState
         {
             public static event hook_OnEnter OnEnter
             {
@@ -968,32 +899,12 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.ChargingState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability hook_GetInteractability(orig_GetInteractability orig, global::RoR2.TeleporterInteraction.ChargingState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_FixedUpdate(global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability orig_GetInteractability(global::RoR2.TeleporterInteraction.ChargingState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnExit(global::RoR2.TeleporterInteraction.ChargingState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.ChargingState self);
         }
         /// <summary>
         /// ChargedState also exposes ResetChests, which takes no arguments and returns nothing. A
         /// hook that skips orig removes that call's whole effect.
         /// </summary>
-        public static class ChargedState
+        public static partial class ChargedState
         {
             public static event hook_OnEnter OnEnter
             {
@@ -1087,44 +998,12 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.ChargedState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_GetContextString(orig_GetContextString orig, global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability hook_GetInteractability(orig_GetInteractability orig, global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInteractionBegin(orig_OnInteractionBegin orig, global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ResetChests(orig_ResetChests orig, global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_FixedUpdate(global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string orig_GetContextString(global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::RoR2.Interactability orig_GetInteractability(global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnExit(global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnInteractionBegin(global::RoR2.TeleporterInteraction.ChargedState self, global::RoR2.Interactor activator);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ResetChests(global::RoR2.TeleporterInteraction.ChargedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.ChargedState self);
         }
         /// <summary>
         /// FinishedState exposes only OnEnter and ctor, so entering the final state is the only
         /// step here that can be wrapped.
         /// </summary>
-        public static class FinishedState
+        public static partial class FinishedState
         {
             public static event hook_OnEnter OnEnter
             {
@@ -1148,14 +1027,6 @@ namespace On.RoR2
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.TeleporterInteraction.FinishedState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.TeleporterInteraction.FinishedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.TeleporterInteraction.FinishedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.TeleporterInteraction.FinishedState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.TeleporterInteraction.FinishedState self);
         }
         /// <summary>
         /// Every hook_ delegate takes orig as its first parameter. Calling orig runs the remaining

@@ -701,7 +701,7 @@ namespace On.RoR2 {
         /// <param name="initialVelocity">The <see cref="UnityEngine.Vector3" /> initialVelocity argument passed to the method.</param>
         /// <param name="t">The <see cref="System.Single" /> t argument passed to the method.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_CalculatePositionAtTime_Vector3_Vector3_float(UnityEngine.Vector3 origin, UnityEngine.Vector3 initialVelocity, float t);
+        public delegate global::UnityEngine.Vector3 orig_CalculatePositionAtTime_Vector3_Vector3_float(global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 initialVelocity, float t);
         /// <summary>
         /// Delegate type for the CalculatePositionAtTime_Vector3_Vector3_float hook.
         /// </summary>
@@ -710,7 +710,7 @@ namespace On.RoR2 {
         /// <param name="initialVelocity">The <see cref="UnityEngine.Vector3" /> initialVelocity argument passed to the method.</param>
         /// <param name="t">The <see cref="System.Single" /> t argument passed to the method.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_CalculatePositionAtTime_Vector3_Vector3_float(orig_CalculatePositionAtTime_Vector3_Vector3_float orig, UnityEngine.Vector3 origin, UnityEngine.Vector3 initialVelocity, float t);
+        public delegate global::UnityEngine.Vector3 hook_CalculatePositionAtTime_Vector3_Vector3_float(orig_CalculatePositionAtTime_Vector3_Vector3_float orig, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 initialVelocity, float t);
 
         /// <summary>
         /// Add or remove hooks on the CalculatePositionAtTime_Vector3_Vector3_float method.
@@ -735,11 +735,11 @@ namespace On.RoR2 {
             // initialVelocity reach the hook as copies. Changing them before calling orig alters
             // what the original receives without touching the caller's variables. The Vector3,
             // Vector3, float array selects the overload without gravity.
-            add => HookEndpointManager.Add(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
             // Removal must list the same three types in the same order as add, since order takes
             // part in the match just as the types do. Type.GetMethod returns null when no static
             // CalculatePositionAtTime fits this array.
-            remove => HookEndpointManager.Remove(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float) }, null), value);
         }
         /// <summary>
         /// Delegate type for the CalculatePositionAtTime_Vector3_Vector3_float_float hook.
@@ -750,7 +750,7 @@ namespace On.RoR2 {
         /// <param name="t">The <see cref="System.Single" /> t argument passed to the method.</param>
         /// <param name="gravity">The <see cref="System.Single" /> gravity argument passed to the method.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_CalculatePositionAtTime_Vector3_Vector3_float_float(UnityEngine.Vector3 origin, UnityEngine.Vector3 initialVelocity, float t, float gravity);
+        public delegate global::UnityEngine.Vector3 orig_CalculatePositionAtTime_Vector3_Vector3_float_float(global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 initialVelocity, float t, float gravity);
         /// <summary>
         /// Delegate type for the CalculatePositionAtTime_Vector3_Vector3_float_float hook.
         /// </summary>
@@ -760,7 +760,7 @@ namespace On.RoR2 {
         /// <param name="t">The <see cref="System.Single" /> t argument passed to the method.</param>
         /// <param name="gravity">The <see cref="System.Single" /> gravity argument passed to the method.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_CalculatePositionAtTime_Vector3_Vector3_float_float(orig_CalculatePositionAtTime_Vector3_Vector3_float_float orig, UnityEngine.Vector3 origin, UnityEngine.Vector3 initialVelocity, float t, float gravity);
+        public delegate global::UnityEngine.Vector3 hook_CalculatePositionAtTime_Vector3_Vector3_float_float(orig_CalculatePositionAtTime_Vector3_Vector3_float_float orig, global::UnityEngine.Vector3 origin, global::UnityEngine.Vector3 initialVelocity, float t, float gravity);
 
         /// <summary>
         /// Add or remove hooks on the CalculatePositionAtTime_Vector3_Vector3_float_float method.
@@ -783,9 +783,9 @@ namespace On.RoR2 {
             // array in the event above hooks the one without gravity. t and gravity are both
             // float, so a hook that passes them to orig in the wrong order compiles and returns a
             // different position.
-            add => HookEndpointManager.Add(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
             // Removal must list Vector3, Vector3, float, float in the same order as add.
-            remove => HookEndpointManager.Remove(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RoR2.Trajectory).GetMethod("CalculatePositionAtTime", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(float), typeof(float) }, null), value);
         }
         /// <summary>
         /// Delegate type for the CalculatePositionYAtTime_float_float_float hook.

@@ -10,7 +10,7 @@ namespace On.RoR2 {
     /// This static class sits in the On namespace and mirrors the game type of the same name. Each
     /// event attaches or detaches a detour on the matching game method.
     /// </summary>
-    public static class UnitySystemConsoleRedirector {
+    public static partial class UnitySystemConsoleRedirector {
         
         public static event hook_Redirect Redirect {
             add {
@@ -56,7 +56,7 @@ namespace On.RoR2 {
         /// This mirrors the game's nested OutWriter type. Its events resolve against that type, so
         /// their handlers see only OutWriter instances.
         /// </summary>
-        public static class OutWriter {
+        public static partial class OutWriter {
             
             public static event hook_WriteBufferToUnity WriteBufferToUnity {
                 add {
@@ -98,7 +98,7 @@ namespace On.RoR2 {
         /// This mirrors the game's nested ErrorWriter type, with the same two hook points as
         /// OutWriter.
         /// </summary>
-        public static class ErrorWriter {
+        public static partial class ErrorWriter {
             
             public static event hook_WriteBufferToUnity WriteBufferToUnity {
                 add {
@@ -137,7 +137,7 @@ namespace On.RoR2 {
         /// This mirrors the game's nested UnityTextWriter. Flush and each Write overload get a
         /// separate event, so hooking one overload leaves the others untouched.
         /// </summary>
-        public static class UnityTextWriter {
+        public static partial class UnityTextWriter {
             
             public static event hook_Flush Flush {
                 add {

@@ -10,7 +10,7 @@ namespace On.RoR2
 	/// on the named game method, and unsubscribing takes it off again. Each event looks up its
 	/// target at the moment of add or remove, not once in advance.
 	/// </summary>
-	public static class UnlockableCatalog
+	public static partial class UnlockableCatalog
 	{
 		public static event UnlockableCatalog.hook_GetUnlockableSortScore GetUnlockableSortScore
 		{

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using RoR2;
 using UnityEngine;
 using UnityEngine.Networking;
+using Component = UnityEngine.Component;
 
 namespace On.RoR2 {
     /// <summary>

@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.Networking;
+using global::UnityEngine.Networking;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

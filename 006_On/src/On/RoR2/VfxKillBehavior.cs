@@ -8,9 +8,9 @@ namespace On.RoR2
 	public static class VfxKillBehavior
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_KillVfxObject(UnityEngine.GameObject gameObject);
+		public delegate void orig_KillVfxObject(global::UnityEngine.GameObject gameObject);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_KillVfxObject(orig_KillVfxObject orig, UnityEngine.GameObject gameObject);
+		public delegate void hook_KillVfxObject(orig_KillVfxObject orig, global::UnityEngine.GameObject gameObject);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::RoR2.VfxKillBehavior self);
 		[EditorBrowsable(EditorBrowsableState.Never)]

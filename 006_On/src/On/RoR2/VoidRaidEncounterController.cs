@@ -44,17 +44,17 @@ namespace On.RoR2
 		/// Bytes written here have to match what OnDeserialize reads, in the same order.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_OnSerialize(global::RoR2.VoidRaidEncounterController self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+		public delegate bool orig_OnSerialize(global::RoR2.VoidRaidEncounterController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.VoidRaidEncounterController self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+		public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.VoidRaidEncounterController self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
 
 		/// <summary>
 		/// initialState is true on the first sync, when the full state is sent; reading a different
 		/// layout from what OnSerialize wrote corrupts the rest of the stream.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnDeserialize(global::RoR2.VoidRaidEncounterController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+		public delegate void orig_OnDeserialize(global::RoR2.VoidRaidEncounterController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.VoidRaidEncounterController self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+		public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.VoidRaidEncounterController self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 	}
 }

@@ -7,7 +7,7 @@ namespace On.RoR2 {
     /// <summary>
     /// Provides access to a struct with all possible hooks for WeeklyRun.
     /// </summary>
-    public static class WeeklyRun {
+    public static partial class WeeklyRun {
         /// <summary>
         /// Manipulator definition for hook On.RoR2.WeeklyRun.add_GetCurrentSeedCycle(hook_GetCurrentSeedCycle)
         /// </summary>

@@ -9,7 +9,7 @@ namespace On.RoR2
 	/// detour and removing detaches one. Remove only takes effect with the same delegate instance
 	/// that was added.
 	/// </summary>
-	public static class WireMeshBuilder
+	public static partial class WireMeshBuilder
 	{
 		/// <summary>
 		/// The flags cover public, non-public and instance members. A static method, or one whose

@@ -135,19 +135,6 @@ namespace On.RoR2
             public delegate void hook_cctor(orig_cctor orig);
         }
 
-        /// <summary>
-        /// A hook receives orig followed by the original arguments. Calling orig runs the original
-        /// method, or the next hook attached before this one. Skipping orig skips that work
-        /// entirely.
-        /// </summary>
-        public delegate void hook_SetKeyValue(orig_SetKeyValue orig, string key, string value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetKeyValue(string key, string value);
-
-        public delegate void hook_Init(orig_Init orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-
         public static event hook_SetKeyValue SetKeyValue
         {
             // The two typeof(string) entries select only the overload taking (key, value). A hook

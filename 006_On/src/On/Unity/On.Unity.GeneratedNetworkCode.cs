@@ -13,7 +13,7 @@ namespace On.Unity
     /// removed. Several handlers may be attached to one routine. Each handler's orig leads on to
     /// the rest of the chain.
     /// </summary>
-    public static class GeneratedNetworkCode
+    public static partial class GeneratedNetworkCode
     {
         /// <summary>
         /// The handler runs in place of the constructor for every instance of

@@ -88,7 +88,7 @@ namespace On.EntityStates.AncientWispMonster
         /// <param name="force">The hooked force.</param>
         /// <param name="excludedTeam">The hooked excludedTeam.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PullEnemies(orig_PullEnemies orig, UnityEngine.Vector3 position, UnityEngine.Vector3 direction, float coneAngle, float maxDistance, float force, global::RoR2.TeamIndex excludedTeam);
+        public delegate void hook_PullEnemies(orig_PullEnemies orig, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 direction, float coneAngle, float maxDistance, float force, global::RoR2.TeamIndex excludedTeam);
         /// <summary>Delegate type to be used with <see cref="On.EntityStates.AncientWispMonster.Throw.ctor"/>.</summary>
         /// <param name="orig">A delegate which can be used to call the original method, before it was hooked.</param>
         /// <param name="self">The hooked object.</param>

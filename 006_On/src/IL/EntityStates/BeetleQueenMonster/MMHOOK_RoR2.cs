@@ -113,7 +113,7 @@ namespace IL.EntityStates.BeetleQueenMonster
 			{
 				// The lookup needs that exact name and exactly one SpawnResult parameter. If
 				// either differs on the target, GetMethod returns null and no method is resolved.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.BeetleQueenMonster.SummonEggs.hook_SummonEggSpawned>(typeof(global::EntityStates.BeetleQueenMonster.SummonEggs).GetMethod("<SummonEgg>b__18_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.BeetleQueenMonster.SummonEggs).GetMethod("<SummonEgg>b__18_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::RoR2.SpawnCard.SpawnResult)
 				}, null), (global::System.Delegate)value);
@@ -122,7 +122,7 @@ namespace IL.EntityStates.BeetleQueenMonster
 			{
 				// This type list and name must stay identical to the ones in add. Otherwise the
 				// detach resolves a different method, or none, from the one that was edited.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.BeetleQueenMonster.SummonEggs.hook_SummonEggSpawned>(typeof(global::EntityStates.BeetleQueenMonster.SummonEggs).GetMethod("<SummonEgg>b__18_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.BeetleQueenMonster.SummonEggs).GetMethod("<SummonEgg>b__18_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 				{
 					typeof(global::RoR2.SpawnCard.SpawnResult)
 				}, null), (global::System.Delegate)value);

@@ -13,8 +13,8 @@ namespace IL.EntityStates.CaptainSupplyDrop
     public static class PlatingBuffMainState
     {
         /// <summary>
-        /// The handler rewrites the body of GetContextString(Interactor). The type argument is the
-        /// matching On delegate type, so both kinds of hook describe the same method signature.
+        /// The handler rewrites the body of GetContextString(Interactor). There is no On delegate
+        /// type for this method, so the manipulator goes to the non-generic Modify and Unmodify.
         /// </summary>
         public static event ILContext.Manipulator GetContextString
         {
@@ -23,13 +23,13 @@ namespace IL.EntityStates.CaptainSupplyDrop
                 // The lookup includes NonPublic, so it still finds the method if its visibility
                 // changes. The Type array selects the single-Interactor overload only. GetMethod
                 // returns null when no method matches that name and signature.
-                HookEndpointManager.Modify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_GetContextString>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetContextString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetContextString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
             remove
             {
                 // Detaching needs the same delegate instance that was attached. A new lambda with
                 // equal code will not remove the earlier one.
-                HookEndpointManager.Unmodify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_GetContextString>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetContextString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetContextString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
         }
 
@@ -41,11 +41,11 @@ namespace IL.EntityStates.CaptainSupplyDrop
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_GetInteractability>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetInteractability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetInteractability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_GetInteractability>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetInteractability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("GetInteractability", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace IL.EntityStates.CaptainSupplyDrop
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_OnInteractionBegin>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("OnInteractionBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("OnInteractionBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_OnInteractionBegin>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("OnInteractionBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetMethod("OnInteractionBegin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Interactor) }, null), value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace IL.EntityStates.CaptainSupplyDrop
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_ctor>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.CaptainSupplyDrop.PlatingBuffMainState.hook_ctor>(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.CaptainSupplyDrop.PlatingBuffMainState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

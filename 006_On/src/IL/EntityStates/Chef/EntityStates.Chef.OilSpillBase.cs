@@ -315,11 +315,11 @@ namespace IL.EntityStates.Chef
                     // A delegate constructor always takes the target object and a native function
                     // pointer. The type array must be exactly (object, IntPtr) for the lookup to
                     // match.
-                    HookEndpointManager.Modify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jb>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (System.Delegate)value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (System.Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jb>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (System.Delegate)value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (System.Delegate)value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator Invoke
@@ -329,11 +329,11 @@ namespace IL.EntityStates.Chef
                     // Invoke is matched with an empty type array, so it only matches while the
                     // delegate takes no arguments. If parameters were added to the delegate, this
                     // lookup and the BeginInvoke list below would both need updating.
-                    HookEndpointManager.Modify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jd>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), (System.Delegate)value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), (System.Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jd>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), (System.Delegate)value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] {  }, null), (System.Delegate)value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
@@ -342,11 +342,11 @@ namespace IL.EntityStates.Chef
                 {
                     // BeginInvoke takes the delegate's own parameters followed by AsyncCallback
                     // and object. Only those two appear here because Invoke has no parameters.
-                    HookEndpointManager.Modify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jf>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate)value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jf>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate)value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate)value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
@@ -355,11 +355,11 @@ namespace IL.EntityStates.Chef
                 {
                     // EndInvoke takes only the IAsyncResult that BeginInvoke returned, whatever
                     // the delegate's parameters are.
-                    HookEndpointManager.Modify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jh>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(IAsyncResult) }, null), (System.Delegate)value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(IAsyncResult) }, null), (System.Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.Chef.OilSpillBase.ChefSkillFinished.jh>((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(IAsyncResult) }, null), (System.Delegate)value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.Chef.OilSpillBase.ChefSkillFinished).GetMethod(@"EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(IAsyncResult) }, null), (System.Delegate)value);
                 }
             }
         }

@@ -19,13 +19,13 @@ namespace IL.EntityStates.ChildMonster
 				// The lookup asks for an instance method that takes no parameters, public or not.
 				// If the game's method gains a parameter, GetMethod returns null, so attaching
 				// fails instead of binding to a different overload.
-				HookEndpointManager.Modify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_OnEnter>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
 				// Unmodify matches by delegate, so removal has to pass the exact instance that was
 				// added. A fresh lambda with the same body detaches nothing.
-				HookEndpointManager.Unmodify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_OnEnter>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -33,11 +33,11 @@ namespace IL.EntityStates.ChildMonster
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_OnExit>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_OnExit>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -45,28 +45,28 @@ namespace IL.EntityStates.ChildMonster
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_FixedUpdate>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_FixedUpdate>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
 		/// <summary>
-		/// The generic argument names the On hook_GetMinimumInterruptPriority delegate, which
-		/// returns InterruptPriority. The manipulated body must still leave that value on the
+		/// The target returns InterruptPriority; there is no On hook delegate for it, so Modify
+		/// and Unmodify are called without a type argument. The manipulated body must still leave that value on the
 		/// stack.
 		/// </summary>
 		public static event ILContext.Manipulator GetMinimumInterruptPriority
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace IL.EntityStates.ChildMonster
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_ctor>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ChildMonster.SparkBallCharge.hook_ctor>(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ChildMonster.SparkBallCharge).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 	}

@@ -15,10 +15,10 @@ namespace IL.EntityStates.FalseSon {
             // Adding a manipulator rewrites the IL of PreClubGroundSlam.OnEnter; the target is
             // found by reflection with an empty parameter list, so only the parameterless overload
             // is matched, public or not.
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_OnEnter>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             // Removal must be given the same delegate instance that was added, since the endpoint
             // manager finds the manipulator to undo by reference.
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_OnEnter>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     
         /// <summary>
@@ -27,16 +27,16 @@ namespace IL.EntityStates.FalseSon {
         public static event ILContext.Manipulator FixedUpdate {
             // The On hook_FixedUpdate delegate type is used only to key the endpoint; the value
             // passed in is an IL manipulator, not a hook handler.
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_FixedUpdate>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_FixedUpdate>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     
         /// <summary>
         /// MMHook generated from manipulator EntityStates.InterruptPriority EntityStates.FalseSon.PreClubGroundSlam::GetMinimumInterruptPriority()
         /// </summary>
         public static event ILContext.Manipulator GetMinimumInterruptPriority {
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     
         /// <summary>
@@ -45,16 +45,16 @@ namespace IL.EntityStates.FalseSon {
         public static event ILContext.Manipulator ModifyNextState {
             // The parameter type array must list EntityState exactly, or GetMethod returns null
             // and the manipulator has no method to attach to.
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_ModifyNextState>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::EntityStates.EntityState)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_ModifyNextState>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::EntityStates.EntityState)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::EntityStates.EntityState)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::EntityStates.EntityState)}, null), value);
         }
     
         /// <summary>
         /// MMHook generated from manipulator void EntityStates.FalseSon.PreClubGroundSlam::OnExit()
         /// </summary>
         public static event ILContext.Manipulator OnExit {
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_OnExit>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_OnExit>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     
         /// <summary>
@@ -63,8 +63,8 @@ namespace IL.EntityStates.FalseSon {
         public static event ILContext.Manipulator ctor {
             // GetConstructor with an empty type array picks the parameterless instance
             // constructor; editing it changes every new PreClubGroundSlam.
-            add => HookEndpointManager.Modify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_ctor>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.FalseSon.PreClubGroundSlam.hook_ctor>(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.FalseSon.PreClubGroundSlam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }

@@ -26,13 +26,13 @@ namespace IL.EntityStates.FalseSonBoss
                 // The On hook_OnEnter delegate type acts as the key under which this IL edit is
                 // grouped. The add and remove paths must name the same key and the same
                 // MethodBase.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Removal matches by delegate, so pass the same manipulator instance that was
                 // added. A fresh lambda with identical code will not detach the earlier one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnEnter", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -46,13 +46,13 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // If the lookup finds no matching method, GetMethod returns null, and that null is
                 // passed straight on to the endpoint manager.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // This must mirror the add lookup exactly, or the edit stays attached to the
                 // method it was applied to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -66,7 +66,7 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // The Type array must list the parameter types in declaration order, here just
                 // typeof(string).
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_FireDevastator>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FireDevastator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FireDevastator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(string)
                 }, null), value);
@@ -77,7 +77,7 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // The same rule applies as in add: one string parameter, instance binding, public
                 // or non-public.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_FireDevastator>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FireDevastator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("FireDevastator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(string)
                 }, null), value);
@@ -93,12 +93,12 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // The generated On hook_ChainEffectToPlayers type serves only as the grouping key.
                 // No On handler needs to be registered for the IL edit to apply.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ChainEffectToPlayers>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ChainEffectToPlayers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ChainEffectToPlayers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Pass the identical manipulator reference to detach it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ChainEffectToPlayers>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ChainEffectToPlayers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ChainEffectToPlayers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -113,7 +113,7 @@ namespace IL.EntityStates.FalseSonBoss
                 // The Vector3 parameter is a Unity value type, and the HurtBox comes from RoR2.
                 // Both types must match the declared ones exactly, since GetMethod does no
                 // conversion here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_CreateOrbChain>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("CreateOrbChain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("CreateOrbChain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::RoR2.HurtBox)
@@ -124,7 +124,7 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // This is the same resolution as in add, so the edit is removed from the same
                 // method body.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_CreateOrbChain>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("CreateOrbChain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("CreateOrbChain", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::RoR2.HurtBox)
@@ -141,12 +141,12 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // A manipulator added here rewrites OnExit for every instance of the state,
                 // because the edit applies to the method and not to one object.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnExit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnExit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Pass the same delegate instance that was added, or nothing is removed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnExit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("OnExit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -158,12 +158,12 @@ namespace IL.EntityStates.FalseSonBoss
             add
             {
                 // This is keyed by the On hook_DetonateAuthority delegate type.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_DetonateAuthority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("DetonateAuthority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("DetonateAuthority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // This mirrors the add lookup for removal.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_DetonateAuthority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("DetonateAuthority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("DetonateAuthority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // The Type array holds exactly typeof(string). Any other arity resolves to a
                 // different method or to null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_TriggerAnimationEvent>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("TriggerAnimationEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("TriggerAnimationEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(string)
                 }, null), value);
@@ -184,7 +184,7 @@ namespace IL.EntityStates.FalseSonBoss
             remove
             {
                 // The same single-string lookup is used as in add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_TriggerAnimationEvent>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("TriggerAnimationEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("TriggerAnimationEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(string)
                 }, null), value);
@@ -200,7 +200,7 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // Because the lookup is typeof(bool), an overload taking another type is never
                 // matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ToggleCollision>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ToggleCollision", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ToggleCollision", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -209,7 +209,7 @@ namespace IL.EntityStates.FalseSonBoss
             remove
             {
                 // This mirrors the add call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ToggleCollision>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ToggleCollision", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("ToggleCollision", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -224,12 +224,12 @@ namespace IL.EntityStates.FalseSonBoss
             add
             {
                 // An IL edit here can change the value this method returns.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Pass the same manipulator instance to detach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_GetMinimumInterruptPriority>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetMethod("GetMinimumInterruptPriority", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -243,13 +243,13 @@ namespace IL.EntityStates.FalseSonBoss
             {
                 // The empty Type array selects only the parameterless constructor. Instance
                 // binding excludes the static initializer.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             // Removal needs the same constructor lookup and delegate.
             remove
             {
                 // This mirrors the add lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.FalseSonBoss.PrimeDevastator.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::EntityStates.FalseSonBoss.PrimeDevastator).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

@@ -1,9 +1,9 @@
 namespace IL.EntityStates.GameOver
 {
 	/// <summary>
-	/// Each IL event edits the method body at load time. The generic argument is the matching On
-	/// hook delegate type, which tells the hook manager the signature of the method being edited,
-	/// even though the value passed is an ILContext.Manipulator.
+	/// Each IL event edits the method body at load time. Where an On hook delegate type
+	/// exists it is passed as the generic argument; the other events call the non-generic Modify and
+	/// Unmodify.
 	/// </summary>
 	public static class RoR2MainEndingPlayCutscene
 	{
@@ -16,13 +16,13 @@ namespace IL.EntityStates.GameOver
 				// static one. Without DeclaredOnly, a method this type does not declare itself can
 				// resolve to an inherited one, and the edit would then apply to that shared
 				// method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_FixedUpdate>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 			remove
 			{
 				// The lookup must resolve to the same MethodInfo as in add, and the same
 				// manipulator instance must be passed. Otherwise the edit stays in place.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_FixedUpdate>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 		}
 		
@@ -34,11 +34,11 @@ namespace IL.EntityStates.GameOver
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_OnExit>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_OnExit>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 		}
 		
@@ -52,11 +52,11 @@ namespace IL.EntityStates.GameOver
 			{
 				// The manipulator is stored against the constructor's MethodBase. It is applied
 				// when the hook manager regenerates that method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_ctor>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GameOver.RoR2MainEndingPlayCutscene.hook_ctor>(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.GameOver.RoR2MainEndingPlayCutscene).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {  }, null), (System.Delegate)value);
 			}
 		}
 	}

@@ -11,18 +11,17 @@ namespace IL.EntityStates.GoldGat
     public static class GoldGatFire
     {
         /// <summary>
-        /// Adding a manipulator hands it to HookEndpointManager.Modify keyed by the matching On
-        /// hook_OnEnter delegate type, so IL edits and On detours of the same method are kept
-        /// together.
+        /// Adding a manipulator hands it to HookEndpointManager.Modify for the OnEnter method; there
+        /// is no On hook_OnEnter delegate type to key it by.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
             // The lookup asks for public or non-public instance methods taking no arguments
             // (Type.EmptyTypes), so an overload with parameters is never picked; if no such method
             // exists GetMethod returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GoldGat.GoldGatFire.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
             // Removal must repeat the exact lookup and delegate type used when adding, or the
             // manager cannot match the registered manipulator.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GoldGat.GoldGatFire.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
         }
 
         /// <summary>
@@ -30,8 +29,8 @@ namespace IL.EntityStates.GoldGat
         /// rewritten through this event.
         /// </summary>
         public static event ILContext.Manipulator FireBullet {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GoldGat.GoldGatFire.hook_FireBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("FireBullet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GoldGat.GoldGatFire.hook_FireBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("FireBullet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("FireBullet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("FireBullet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
         }
 
         /// <summary>
@@ -39,16 +38,16 @@ namespace IL.EntityStates.GoldGat
         /// parameters.
         /// </summary>
         public static event ILContext.Manipulator Update {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GoldGat.GoldGatFire.hook_Update>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GoldGat.GoldGatFire.hook_Update>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
         }
 
         /// <summary>
         /// OnExit edits follow the same add and remove pairing as the other events.
         /// </summary>
         public static event ILContext.Manipulator OnExit {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GoldGat.GoldGatFire.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GoldGat.GoldGatFire.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
         }
 
         /// <summary>
@@ -58,8 +57,8 @@ namespace IL.EntityStates.GoldGat
         public static event ILContext.Manipulator ctor {
             // The manipulator is cast through object to System.Delegate because Modify takes a
             // plain delegate rather than the ILContext.Manipulator type.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.GoldGat.GoldGatFire.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.GoldGat.GoldGatFire.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.GoldGat.GoldGatFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (System.Delegate)(object)value);
         }
     }
 }

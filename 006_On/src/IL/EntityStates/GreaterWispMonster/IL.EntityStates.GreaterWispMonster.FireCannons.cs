@@ -32,22 +32,22 @@ namespace IL.EntityStates.GreaterWispMonster
             // The lookup asks for an instance method with no parameters, public or not. If the
             // game method gains a parameter or is renamed, GetMethod returns null and the hook
             // cannot attach.
-            add => HookEndpointManager.Modify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_OnEnter>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Removal repeats the same lookup and must pass the same delegate instance that was
             // added, or nothing is unmodified.
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_OnEnter>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event ILContext.Manipulator OnExit
         {
             // The type argument names the On hook delegate so the IL edit and any On hook for this
             // method share one endpoint.
-            add => HookEndpointManager.Modify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_OnExit>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_OnExit>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         public static event ILContext.Manipulator FixedUpdate
         {
-            add => HookEndpointManager.Modify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_FixedUpdate>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_FixedUpdate>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         /// <summary>
         /// GetMinimumInterruptPriority is read by the state machine to decide what may cut the
@@ -55,8 +55,8 @@ namespace IL.EntityStates.GreaterWispMonster
         /// </summary>
         public static event ILContext.Manipulator GetMinimumInterruptPriority
         {
-            add => HookEndpointManager.Modify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
         /// <summary>
         /// Targets the parameterless instance constructor. A change made here runs each time a
@@ -66,8 +66,8 @@ namespace IL.EntityStates.GreaterWispMonster
         {
             // GetConstructor, not GetMethod, because constructors are not returned by method
             // lookup.
-            add => HookEndpointManager.Modify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_ctor>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.GreaterWispMonster.FireCannons.hook_ctor>(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.GreaterWispMonster.FireCannons).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }

@@ -25,14 +25,14 @@ namespace IL.EntityStates.Headstompers
 				// The hook_FindForBody type argument names the matching detour delegate in the On
 				// namespace; it must stay paired with this method or the manager cannot line the
 				// rewrite up with the right signature.
-				HookEndpointManager.Modify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_FindForBody>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("FindForBody", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RoR2.CharacterBody) }, null), value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("FindForBody", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RoR2.CharacterBody) }, null), value);
 			}
 			remove
 			{
 				// Removal repeats the same lookup and delegate type as the add, since the manager
 				// finds the earlier registration by target method plus the passed manipulator. A
 				// different instance than the one added removes nothing.
-				HookEndpointManager.Unmodify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_FindForBody>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("FindForBody", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RoR2.CharacterBody) }, null), value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("FindForBody", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::RoR2.CharacterBody) }, null), value);
 			}
 		}
 
@@ -44,11 +44,11 @@ namespace IL.EntityStates.Headstompers
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -56,11 +56,11 @@ namespace IL.EntityStates.Headstompers
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_OnExit>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_OnExit>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace IL.EntityStates.Headstompers
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_ReturnToIdleIfGroundedAuthority>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("ReturnToIdleIfGroundedAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("ReturnToIdleIfGroundedAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_ReturnToIdleIfGroundedAuthority>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("ReturnToIdleIfGroundedAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetMethod("ReturnToIdleIfGroundedAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -88,11 +88,11 @@ namespace IL.EntityStates.Headstompers
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_ctor>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Headstompers.BaseHeadstompersState.hook_ctor>((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Headstompers.BaseHeadstompersState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
 			}
 		}
 	}

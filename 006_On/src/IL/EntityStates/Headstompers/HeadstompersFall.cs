@@ -45,20 +45,20 @@ namespace IL.EntityStates.Headstompers
         /// </summary>
         public static event ILContext.Manipulator OnEnter
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnEnter>(FindMethod("OnEnter"), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnEnter>(FindMethod("OnEnter"), value); }
+            add { HookEndpointManager.Modify(FindMethod("OnEnter"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("OnEnter"), value); }
         }
 
         public static event ILContext.Manipulator SetOnHitGroundProviderAuthority
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_SetOnHitGroundProviderAuthority>(FindMethod("SetOnHitGroundProviderAuthority", typeof(global::RoR2.CharacterMotor)), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_SetOnHitGroundProviderAuthority>(FindMethod("SetOnHitGroundProviderAuthority", typeof(global::RoR2.CharacterMotor)), value); }
+            add { HookEndpointManager.Modify(FindMethod("SetOnHitGroundProviderAuthority", typeof(global::RoR2.CharacterMotor)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("SetOnHitGroundProviderAuthority", typeof(global::RoR2.CharacterMotor)), value); }
         }
 
         public static event ILContext.Manipulator OnExit
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnExit>(FindMethod("OnExit"), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnExit>(FindMethod("OnExit"), value); }
+            add { HookEndpointManager.Modify(FindMethod("OnExit"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("OnExit"), value); }
         }
 
         /// <summary>
@@ -67,26 +67,26 @@ namespace IL.EntityStates.Headstompers
         /// </summary>
         public static event ILContext.Manipulator OnMotorHitGroundAuthority
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnMotorHitGroundAuthority>(FindMethod("OnMotorHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_OnMotorHitGroundAuthority>(FindMethod("OnMotorHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
+            add { HookEndpointManager.Modify(FindMethod("OnMotorHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("OnMotorHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
         }
 
         public static event ILContext.Manipulator FixedUpdate
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_FixedUpdate>(FindMethod("FixedUpdate"), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_FixedUpdate>(FindMethod("FixedUpdate"), value); }
+            add { HookEndpointManager.Modify(FindMethod("FixedUpdate"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("FixedUpdate"), value); }
         }
 
         public static event ILContext.Manipulator FixedUpdateAuthority
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_FixedUpdateAuthority>(FindMethod("FixedUpdateAuthority"), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_FixedUpdateAuthority>(FindMethod("FixedUpdateAuthority"), value); }
+            add { HookEndpointManager.Modify(FindMethod("FixedUpdateAuthority"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("FixedUpdateAuthority"), value); }
         }
 
         public static event ILContext.Manipulator DoStompExplosionAuthority
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_DoStompExplosionAuthority>(FindMethod("DoStompExplosionAuthority"), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_DoStompExplosionAuthority>(FindMethod("DoStompExplosionAuthority"), value); }
+            add { HookEndpointManager.Modify(FindMethod("DoStompExplosionAuthority"), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod("DoStompExplosionAuthority"), value); }
         }
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace IL.EntityStates.Headstompers
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_ctor>(FindConstructor(), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EntityStates.Headstompers.HeadstompersFall.hook_ctor>(FindConstructor(), value); }
+            add { HookEndpointManager.Modify(FindConstructor(), value); }
+            remove { HookEndpointManager.Unmodify(FindConstructor(), value); }
         }
     }
 }

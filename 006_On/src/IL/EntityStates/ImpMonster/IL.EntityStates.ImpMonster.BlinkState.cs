@@ -53,11 +53,11 @@ namespace IL.EntityStates.ImpMonster {
             add
             {
                 // Overload selection relies on the single Vector3 parameter.
-                HookEndpointManager.Modify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 
@@ -65,11 +65,11 @@ namespace IL.EntityStates.ImpMonster {
             add
             {
                 // Same name-and-Vector3 match as CreateBlinkEffect.
-                HookEndpointManager.Modify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 

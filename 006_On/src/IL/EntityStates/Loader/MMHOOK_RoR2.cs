@@ -4,7 +4,7 @@ namespace IL.EntityStates.Loader
     using System.Reflection;
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// IL counterparts of the On classes: handlers edit the compiled body of the target instead of

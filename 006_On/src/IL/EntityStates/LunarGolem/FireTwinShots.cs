@@ -22,13 +22,13 @@ namespace IL.EntityStates.LunarGolem
 				// The generic argument is the On hook delegate, so edits and detours on the same
 				// method share one endpoint. The lookup includes non-public members, so a private
 				// override is still found.
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnEnter>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
 				// Removal matches the delegate passed to add. Unsubscribing with a new lambda
 				// detaches nothing.
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnEnter>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace IL.EntityStates.LunarGolem
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnExit>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnExit>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace IL.EntityStates.LunarGolem
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_FixedUpdate>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_FixedUpdate>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace IL.EntityStates.LunarGolem
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace IL.EntityStates.LunarGolem
 			{
 				// The parameter list must match exactly: one NetworkWriter. If the game changes
 				// this signature, GetMethod finds nothing.
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnSerialize>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnSerialize>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace IL.EntityStates.LunarGolem
 				// Matches only the overload taking a single NetworkReader. Serialize and
 				// deserialize edits should stay symmetric, or the two ends of the network read
 				// different data.
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnDeserialize>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_OnDeserialize>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace IL.EntityStates.LunarGolem
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_Fire>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_Fire>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("Fire", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -121,11 +121,11 @@ namespace IL.EntityStates.LunarGolem
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_FireSingle>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FireSingle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3), typeof(bool) }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FireSingle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_FireSingle>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FireSingle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3), typeof(bool) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetMethod("FireSingle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Vector3), typeof(bool) }, null), value);
 			}
 		}
 
@@ -135,11 +135,11 @@ namespace IL.EntityStates.LunarGolem
 			{
 				// Targets the parameterless instance constructor. Edits run for every
 				// FireTwinShots object created after the edit is applied.
-				HookEndpointManager.Modify<On.EntityStates.LunarGolem.FireTwinShots.hook_ctor>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.LunarGolem.FireTwinShots.hook_ctor>(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.LunarGolem.FireTwinShots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 	}

@@ -16,13 +16,13 @@ namespace IL.EntityStates.ParentEgg
 			add
 			{
 				// The reflection lookup runs again on every add and remove; nothing is cached.
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_OnEnter>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			// Unmodify only undoes a manipulator when it gets the same delegate instance that was
 			// added. Keep a reference rather than passing a fresh lambda.
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_OnEnter>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator PlayDeathAnimation
@@ -31,14 +31,14 @@ namespace IL.EntityStates.ParentEgg
 			{
 				// The Type array picks the overload taking exactly one float. An overload with a
 				// double or extra parameters would not match.
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_PlayDeathAnimation>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathAnimation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathAnimation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_PlayDeathAnimation>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathAnimation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathAnimation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -48,22 +48,22 @@ namespace IL.EntityStates.ParentEgg
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_PlayDeathSound>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_PlayDeathSound>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("PlayDeathSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator DoHatch
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_DoHatch>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("DoHatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("DoHatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_DoHatch>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("DoHatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("DoHatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnHatchlingSpawned
@@ -72,14 +72,14 @@ namespace IL.EntityStates.ParentEgg
 			{
 				// Matches only the overload whose single parameter is SpawnCard.SpawnResult, the
 				// reason this file needs the RoR2 namespace.
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_OnHatchlingSpawned>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnHatchlingSpawned", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnHatchlingSpawned", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(SpawnCard.SpawnResult)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_OnHatchlingSpawned>(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnHatchlingSpawned", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetMethod("OnHatchlingSpawned", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(SpawnCard.SpawnResult)
 				}, null), value);
@@ -89,11 +89,11 @@ namespace IL.EntityStates.ParentEgg
 		{
 			add
 			{
-				HookEndpointManager.Modify<global::On.EntityStates.ParentEgg.Hatch.hook_ctor>(typeof(global::EntityStates.ParentEgg.Hatch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.ParentEgg.Hatch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.EntityStates.ParentEgg.Hatch.hook_ctor>(typeof(global::EntityStates.ParentEgg.Hatch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.ParentEgg.Hatch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -22,14 +22,14 @@ namespace IL.EntityStates.Scorchling
             {
                 // The generic argument names the On-side hook delegate for the same method, while
                 // the Manipulator value does the actual rewrite.
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_OnEnter>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Unmodify must be passed the very Manipulator instance given to Modify; a new
                 // delegate built from the same method group matches only by delegate equality, so
                 // a lambda written again elsewhere will not unsubscribe.
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_OnEnter>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -40,33 +40,33 @@ namespace IL.EntityStates.Scorchling
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_FixedUpdate>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_FixedUpdate>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Spit
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_Spit>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_Spit>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnExit
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_OnExit>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_OnExit>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -77,11 +77,11 @@ namespace IL.EntityStates.Scorchling
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -92,11 +92,11 @@ namespace IL.EntityStates.Scorchling
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_ctor>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Scorchling.ScorchlingLavaBomb.hook_ctor>(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Scorchling.ScorchlingLavaBomb).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -215,8 +215,8 @@ namespace On.EntityStates.Scorchling
 namespace IL.EntityStates.Scorchling
 {
     /// <summary>
-    /// IL-side hooks for Scorchling SpawnState; these pair with the On-side hook delegates above
-    /// through the generic argument on Modify and Unmodify.
+    /// IL-side hooks for Scorchling SpawnState. Where no On-side hook delegate exists, Modify and
+    /// Unmodify are called without a generic argument.
     /// </summary>
     public static class SpawnState
     {

@@ -31,13 +31,13 @@ namespace IL.EntityStates.SiphonItem
             {
                 // The generic argument names the On hook delegate type for the same member,
                 // because Modify needs a delegate signature that matches the target method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_ctor>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
                 // Unmodify must receive the same delegate instance that was added. A fresh lambda
                 // with equal code will not match, and the edit stays in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_ctor>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -52,11 +52,11 @@ namespace IL.EntityStates.SiphonItem
                 // The lookup uses both public and non-public instance flags, so the edit works
                 // whatever the method's access level is. If no such method exists, GetMethod
                 // returns null before Modify is called.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_GetItemStack>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_GetItemStack>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("GetItemStack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace IL.EntityStates.SiphonItem
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_OnEnter>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_OnEnter>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -84,11 +84,11 @@ namespace IL.EntityStates.SiphonItem
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_TurnOffHealingFX>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOffHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOffHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_TurnOffHealingFX>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOffHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOffHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -96,11 +96,11 @@ namespace IL.EntityStates.SiphonItem
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_TurnOnHealingFX>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOnHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOnHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.SiphonItem.BaseSiphonItemState.hook_TurnOnHealingFX>(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOnHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.SiphonItem.BaseSiphonItemState).GetMethod("TurnOnHealingFX", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }

@@ -30,11 +30,11 @@ namespace IL.EntityStates.TeleporterHealNovaController
                 // The target is looked up again through reflection on every add and remove.
                 // Nothing is cached, so each subscription repeats the lookup.
                 add => HookEndpointManager.Modify(
-                    typeof(global::EntityStates.TeleporterHealNovaController.TeleporterHealNovaPulse).GetNestedType("HealPulse", BindingFlags.NonPublic).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float), typeof(global::RoR2.TeamIndex) }, null),
+                    typeof(global::EntityStates.TeleporterHealNovaController.TeleporterHealNovaPulse).GetNestedType("HealPulse", BindingFlags.NonPublic).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::UnityEngine.Vector3), typeof(float), typeof(float), typeof(float), typeof(global::RoR2.TeamIndex) }, null),
                     value
                 );
                 remove => HookEndpointManager.Unmodify(
-                    typeof(global::EntityStates.TeleporterHealNovaController.TeleporterHealNovaPulse).GetNestedType("HealPulse", BindingFlags.NonPublic).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float), typeof(global::RoR2.TeamIndex) }, null),
+                    typeof(global::EntityStates.TeleporterHealNovaController.TeleporterHealNovaPulse).GetNestedType("HealPulse", BindingFlags.NonPublic).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::UnityEngine.Vector3), typeof(float), typeof(float), typeof(float), typeof(global::RoR2.TeamIndex) }, null),
                     value
                 );
             }

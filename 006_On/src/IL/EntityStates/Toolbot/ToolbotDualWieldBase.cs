@@ -20,13 +20,13 @@ namespace IL.EntityStates.Toolbot
             {
                 // The empty Type array matches only the parameterless overload, and NonPublic is
                 // included so a non-public override is still found.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnEnter>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify needs the same method lookup and the same delegate that Modify
                 // received, or the applied rewrite is not the one removed.
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnEnter>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -36,11 +36,11 @@ namespace IL.EntityStates.Toolbot
             {
                 // The generic argument is the On hook delegate for this same method; if the method
                 // is renamed, it must change along with the name string.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_FixedUpdate>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_FixedUpdate>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -48,11 +48,11 @@ namespace IL.EntityStates.Toolbot
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnExit>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnExit>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -62,11 +62,11 @@ namespace IL.EntityStates.Toolbot
             {
                 // The NetworkWriter parameter picks the serializing overload; if no method
                 // matches, GetMethod returns null.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnSerialize>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnSerialize>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkWriter) }, null), value);
             }
         }
 
@@ -76,11 +76,11 @@ namespace IL.EntityStates.Toolbot
             {
                 // The NetworkReader parameter picks the deserializing overload, mirroring
                 // OnSerialize.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnDeserialize>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OnDeserialize>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(NetworkReader) }, null), value);
             }
         }
 
@@ -90,11 +90,11 @@ namespace IL.EntityStates.Toolbot
             {
                 // An instance method with no parameters; an overload taking arguments would not
                 // match.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -105,13 +105,13 @@ namespace IL.EntityStates.Toolbot
                 // The third parameter is by reference, so MakeByRefType is required; a plain
                 // typeof(EntityStateMachine) would not match it. The lookup is also Static, unlike
                 // most others here.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OffhandStateMachineResolver>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OffhandStateMachineResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GenericSkill), typeof(SkillDef), typeof(EntityStateMachine).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OffhandStateMachineResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GenericSkill), typeof(SkillDef), typeof(EntityStateMachine).MakeByRefType() }, null), value);
             }
             remove
             {
                 // This must repeat the by-ref type and Static flag from add exactly, or removal
                 // looks up a different method than the one rewritten.
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_OffhandStateMachineResolver>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OffhandStateMachineResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GenericSkill), typeof(SkillDef), typeof(EntityStateMachine).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("OffhandStateMachineResolver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GenericSkill), typeof(SkillDef), typeof(EntityStateMachine).MakeByRefType() }, null), value);
             }
         }
 
@@ -120,11 +120,11 @@ namespace IL.EntityStates.Toolbot
             add
             {
                 // An instance method with no parameters.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_StopSkills>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("StopSkills", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("StopSkills", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_StopSkills>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("StopSkills", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetMethod("StopSkills", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -133,11 +133,11 @@ namespace IL.EntityStates.Toolbot
             add
             {
                 // With no types, this targets only the parameterless instance constructor.
-                HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_ctor>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotDualWieldBase.hook_ctor>(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotDualWieldBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -29,12 +29,12 @@ namespace IL.EntityStates.Toolbot {
             add {
                 // The hook_OnEnter type argument ties this edit to the same endpoint that On-style
                 // OnEnter hooks use on this method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotStanceB.hook_OnEnter>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
                 // Removal must pass the same manipulator instance that was added, or it has
                 // nothing to match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotStanceB.hook_OnEnter>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -44,10 +44,10 @@ namespace IL.EntityStates.Toolbot {
         /// </summary>
         public static event ILContext.Manipulator GetCurrentPrimarySkill {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotStanceB.hook_GetCurrentPrimarySkill>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("GetCurrentPrimarySkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("GetCurrentPrimarySkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotStanceB.hook_GetCurrentPrimarySkill>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("GetCurrentPrimarySkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetMethod("GetCurrentPrimarySkill", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -57,10 +57,10 @@ namespace IL.EntityStates.Toolbot {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Toolbot.ToolbotStanceB.hook_ctor>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Toolbot.ToolbotStanceB.hook_ctor>(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Toolbot.ToolbotStanceB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

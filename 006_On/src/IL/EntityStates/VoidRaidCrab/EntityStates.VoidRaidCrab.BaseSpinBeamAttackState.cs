@@ -21,10 +21,10 @@ namespace IL.EntityStates.VoidRaidCrab
             // The generic argument is the matching On-side hook delegate type, so IL edits and
             // detours on the same method are registered against one endpoint. Public and NonPublic
             // are both searched because the target may be protected or private.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             // Remove must resolve the very same MethodInfo and pass the same delegate instance
             // that was added. A fresh lambda will not unsubscribe.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace IL.EntityStates.VoidRaidCrab
         {
             // The lookup pins the single parameter to EntityState. If an overload with another
             // parameter type were added, it would not be matched here.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_ModifyNextState>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::EntityStates.EntityState) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_ModifyNextState>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::EntityStates.EntityState) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::EntityStates.EntityState) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::EntityStates.EntityState) }, null), value);
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace IL.EntityStates.VoidRaidCrab
         /// </summary>
         public static event ILContext.Manipulator OnExit
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_OnExit>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_OnExit>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -54,8 +54,8 @@ namespace IL.EntityStates.VoidRaidCrab
         {
             // Only the overload taking exactly one float is targeted. A double or int argument
             // would select nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_SetHeadYawRevolutions>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("SetHeadYawRevolutions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_SetHeadYawRevolutions>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("SetHeadYawRevolutions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("SetHeadYawRevolutions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("SetHeadYawRevolutions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace IL.EntityStates.VoidRaidCrab
         /// </summary>
         public static event ILContext.Manipulator GetBeamRay
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_GetBeamRay>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetBeamRay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_GetBeamRay>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetBeamRay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetBeamRay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetBeamRay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace IL.EntityStates.VoidRaidCrab
         /// </summary>
         public static event ILContext.Manipulator GetMinimumInterruptPriority
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace IL.EntityStates.VoidRaidCrab
         {
             // The parameter is pinned to UnityEngine.GameObject, so the prefab-taking overload is
             // the one rewritten.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_CreateBeamVFXInstance>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("CreateBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_CreateBeamVFXInstance>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("CreateBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(UnityEngine.GameObject) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("CreateBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("CreateBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::UnityEngine.GameObject) }, null), value);
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace IL.EntityStates.VoidRaidCrab
         /// </summary>
         public static event ILContext.Manipulator DestroyBeamVFXInstance
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_DestroyBeamVFXInstance>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("DestroyBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_DestroyBeamVFXInstance>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("DestroyBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("DestroyBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("DestroyBeamVFXInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -103,8 +103,8 @@ namespace IL.EntityStates.VoidRaidCrab
         {
             // This one and UpdateBeamTransforms below are separate methods with separate
             // endpoints. Editing one does not change the IL of the other.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_UpdateBeamTransformsInLateUpdate>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransformsInLateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_UpdateBeamTransformsInLateUpdate>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransformsInLateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransformsInLateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransformsInLateUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace IL.EntityStates.VoidRaidCrab
         /// </summary>
         public static event ILContext.Manipulator UpdateBeamTransforms
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_UpdateBeamTransforms>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransforms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_UpdateBeamTransforms>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransforms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransforms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetMethod("UpdateBeamTransforms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace IL.EntityStates.VoidRaidCrab
             // Constructors are looked up with GetConstructor, not GetMethod. Only the
             // parameterless instance constructor is matched, and static initializers are never
             // touched.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidRaidCrab.BaseSpinBeamAttackState.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.BaseSpinBeamAttackState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
     }
 }

@@ -18,13 +18,13 @@ namespace IL.EntityStates.VoidRaidCrab
 				// The lookup asks for an instance member, public or not, with an empty Type array,
 				// so only the parameterless OnEnter matches. If no such method exists, GetMethod
 				// returns null before the manipulator is registered.
-				HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Removal has to find the same MethodBase and pass the same delegate instance that
 				// was added, or the manipulator stays applied.
-				HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -32,11 +32,11 @@ namespace IL.EntityStates.VoidRaidCrab
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_FixedUpdate>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_FixedUpdate>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace IL.EntityStates.VoidRaidCrab
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace IL.EntityStates.VoidRaidCrab
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.WaitForLegsAvailable.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.WaitForLegsAvailable).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 

@@ -100,11 +100,11 @@ namespace IL.RoR2.Achievements
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnInstallHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnInstallHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 
@@ -127,11 +127,11 @@ namespace IL.RoR2.Achievements
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnUninstallHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnUninstallHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 
@@ -152,18 +152,18 @@ namespace IL.RoR2.Achievements
             }
 
             /// <summary>
-            /// Public counterpart keyed by OnBossGroupDefeatedServerHook, with the same
+            /// Public counterpart, passed without a hook type argument, with the same
             /// single-BossGroup signature requirement.
             /// </summary>
             public static event ILContext.Manipulator OnBossGroupDefeatedServer
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnBossGroupDefeatedServerHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnBossGroupDefeatedServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.BossGroup) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnBossGroupDefeatedServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.BossGroup) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.OnBossGroupDefeatedServerHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnBossGroupDefeatedServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.BossGroup) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetMethod("OnBossGroupDefeatedServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.BossGroup) }, null), value);
                 }
             }
 
@@ -187,11 +187,11 @@ namespace IL.RoR2.Achievements
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.CtorHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement.CtorHook>(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.KillBossQuickAchievement.KillBossQuickServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace On.RoR2.Achievements
     /// On events wrap a whole call. Each hook receives orig, the next step in the chain, and
     /// decides whether and when to call it.
     /// </summary>
-    public static class CompleteVoidEndingAchievement
+    public static partial class CompleteVoidEndingAchievement
     {
         /// <summary>
         /// Never hides the delegate type from editor completion only. Subscribers still build hooks
@@ -105,7 +105,7 @@ namespace On.RoR2.Achievements
         /// This class is nested to mirror the nesting of the target type, which is why every typeof
         /// below goes through CompleteVoidEndingAchievement.
         /// </summary>
-        public static class CompleteWave50ServerAchievement
+        public static partial class CompleteWave50ServerAchievement
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnInstall(global::RoR2.Achievements.CompleteVoidEndingAchievement.CompleteWave50ServerAchievement self);

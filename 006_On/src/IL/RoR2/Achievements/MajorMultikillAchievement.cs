@@ -63,13 +63,13 @@ namespace IL.RoR2.Achievements
             { 
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dft>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
                     // The method name, flags and parameter types here must stay identical to the
                     // add accessor above. Otherwise the removal would aim at a different method.
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dft>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             
@@ -77,11 +77,11 @@ namespace IL.RoR2.Achievements
             { 
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfv>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfv>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             
@@ -92,11 +92,11 @@ namespace IL.RoR2.Achievements
                     // Only the overload taking a single DamageReport matches. If the game's method
                     // changes its parameter list, GetMethod returns null instead of falling back
                     // to another overload.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfx>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnCharacterDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.DamageReport) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnCharacterDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.DamageReport) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfx>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnCharacterDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.DamageReport) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetMethod("OnCharacterDeath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.DamageReport) }, null), value);
                 }
             }
             
@@ -106,11 +106,11 @@ namespace IL.RoR2.Achievements
                 {
                     // This targets the nested type's own parameterless constructor, not the outer
                     // class's one patched by the ctor event above.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfz>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement.dfz>(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }

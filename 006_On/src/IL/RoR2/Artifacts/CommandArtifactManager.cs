@@ -62,12 +62,12 @@ namespace IL.RoR2.Artifacts {
 				// The target is found by this exact string, including the angle brackets, the pipe
 				// and the trailing suffix. It must match the method name character for character,
 				// or GetMethod finds nothing.
-				HookEndpointManager.Modify<global::On.RoR2.Artifacts.CommandArtifactManager.cuf>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__OffersChoice|8_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__OffersChoice|8_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 			remove {
 				// This string must stay identical to the one in add, because both sides have to
 				// resolve the same method.
-				HookEndpointManager.Unmodify<global::On.RoR2.Artifacts.CommandArtifactManager.cuf>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__OffersChoice|8_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__OffersChoice|8_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 		}
 
@@ -75,10 +75,10 @@ namespace IL.RoR2.Artifacts {
 			add {
 				// The same exact-name rule as OffersChoice applies. Only the middle name and the
 				// trailing suffix differ, and the target takes a single DirectorCard.
-				HookEndpointManager.Modify<global::On.RoR2.Artifacts.CommandArtifactManager.cuh>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__DoesNotOfferChoice|8_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__DoesNotOfferChoice|8_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.RoR2.Artifacts.CommandArtifactManager.cuh>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__DoesNotOfferChoice|8_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.CommandArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__DoesNotOfferChoice|8_1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 		}
 	}

@@ -68,12 +68,12 @@ namespace IL.RoR2.Artifacts {
 			add {
 				// The target is named by this exact string, trailing suffix included, and takes
 				// one DirectorCard. Any difference in the string makes GetMethod return null.
-				HookEndpointManager.Modify<global::On.RoR2.Artifacts.DevotionArtifactManager.cuj>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.DevotionArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|7_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.DevotionArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|7_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 			remove {
 				// Keep this string identical to the one in add so that both sides resolve the same
 				// method.
-				HookEndpointManager.Unmodify<global::On.RoR2.Artifacts.DevotionArtifactManager.cuj>((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.DevotionArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|7_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::RoR2.Artifacts.DevotionArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|7_0", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::RoR2.DirectorCard) }, null), (Delegate)value);
 			}
 		}
 	}

@@ -202,11 +202,11 @@ namespace IL.RoR2.Artifacts
         {
             add
             {
-                HookEndpointManager.Modify<global::On.RoR2.Artifacts.DoppelgangerInvasionManager.cul>((MethodBase)typeof(global::RoR2.Artifacts.DoppelgangerInvasionManager).GetMethod("<Start>b__13_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoR2.PickupDropTable) }, null), (Delegate)value);
+                HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.Artifacts.DoppelgangerInvasionManager).GetMethod("<Start>b__13_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoR2.PickupDropTable) }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.RoR2.Artifacts.DoppelgangerInvasionManager.cul>((MethodBase)typeof(global::RoR2.Artifacts.DoppelgangerInvasionManager).GetMethod("<Start>b__13_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoR2.PickupDropTable) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.Artifacts.DoppelgangerInvasionManager).GetMethod("<Start>b__13_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::RoR2.PickupDropTable) }, null), (Delegate)value);
             }
         }
     }

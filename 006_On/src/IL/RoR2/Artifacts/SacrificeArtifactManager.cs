@@ -212,7 +212,7 @@ namespace IL.RoR2.Artifacts
 			{
 				// The lookup succeeds only while the local function has exactly this name. Any
 				// other name makes GetMethod return null.
-				HookEndpointManager.Modify<On.RoR2.Artifacts.SacrificeArtifactManager.hook_IsNotChest>(typeof(global::RoR2.Artifacts.SacrificeArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::RoR2.Artifacts.SacrificeArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::RoR2.DirectorCard)
 				}, null), value);
@@ -222,7 +222,7 @@ namespace IL.RoR2.Artifacts
 			{
 				// Unmodify has to use the same mangled name and DirectorCard signature as the add
 				// accessor, or it addresses a different method.
-				HookEndpointManager.Unmodify<On.RoR2.Artifacts.SacrificeArtifactManager.hook_IsNotChest>(typeof(global::RoR2.Artifacts.SacrificeArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::RoR2.Artifacts.SacrificeArtifactManager).GetMethod("<OnGenerateInteractableCardSelection>g__IsNotChest|9_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
 				{
 					typeof(global::RoR2.DirectorCard)
 				}, null), value);

@@ -5,8 +5,8 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace IL.RoR2.Audio {
     /// <summary>
     /// Each event takes an ILContext.Manipulator that rewrites the IL body of the target method
-    /// instead of wrapping it. The On hook type in the generic argument only types the endpoint and
-    /// must match the same method.
+    /// instead of wrapping it. Where an On hook type exists, the generic argument names it; otherwise
+    /// the non-generic Modify and Unmodify are used.
     /// </summary>
     public static class LoopSoundManager {
         /// <summary>
@@ -36,7 +36,7 @@ namespace IL.RoR2.Audio {
             /// The constructor is found with GetConstructor by its single
             /// HG.ValueHeap&lt;SoundLoopNode&gt;.Ptr parameter, not by name.
             /// </summary>
-            public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<On.RoR2.Audio.LoopSoundManager.SoundLoopPtr.hook_ctor>(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(HG.ValueHeap<global::RoR2.Audio.LoopSoundManager.SoundLoopNode>.Ptr) }, null), value); remove => HookEndpointManager.Unmodify<On.RoR2.Audio.LoopSoundManager.SoundLoopPtr.hook_ctor>(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(HG.ValueHeap<global::RoR2.Audio.LoopSoundManager.SoundLoopNode>.Ptr) }, null), value); }
+            public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(HG.ValueHeap<global::RoR2.Audio.LoopSoundManager.SoundLoopNode>.Ptr) }, null), value); remove => HookEndpointManager.Unmodify(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(HG.ValueHeap<global::RoR2.Audio.LoopSoundManager.SoundLoopNode>.Ptr) }, null), value); }
 
 
             public static event ILContext.Manipulator GetValue { add => HookEndpointManager.Modify<On.RoR2.Audio.LoopSoundManager.SoundLoopPtr.hook_GetValue>(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetMethod("GetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value); remove => HookEndpointManager.Unmodify<On.RoR2.Audio.LoopSoundManager.SoundLoopPtr.hook_GetValue>(typeof(global::RoR2.Audio.LoopSoundManager.SoundLoopPtr).GetMethod("GetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value); }

@@ -170,11 +170,11 @@ namespace IL.RoR2.CameraModes {
 
       /// <summary>
       /// This targets the parameterless InstanceData constructor, the same one hookCtor reaches,
-      /// and passes ctb as the hook type argument.
+      /// and passes no hook type argument.
       /// </summary>
       public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.CameraModes.CameraModePlayer2D.InstanceData.ctb>(
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
             typeof(global::RoR2.CameraModes.CameraModePlayer2D.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
               new global::System.Type[] { }, null),
             value);
@@ -182,7 +182,7 @@ namespace IL.RoR2.CameraModes {
         // The removal uses the same type argument and constructor lookup as the add above, so both
         // address the same constructor.
         remove {
-          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.CameraModes.CameraModePlayer2D.InstanceData.ctb>(
+          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
             typeof(global::RoR2.CameraModes.CameraModePlayer2D.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
               new global::System.Type[] { }, null),
             value);

@@ -9,13 +9,13 @@ namespace IL.RoR2.ContentManagement{
 			// Public and NonPublic are both passed, so the lookup still finds the constructor if
 			// its visibility changes. The Type array must match its parameters exactly.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AddressablesLoadHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IReadOnlyList<UnityEngine.AddressableAssets.ResourceLocators.IResourceLocator>), typeof(object[]) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AddressablesLoadHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IReadOnlyList<global::UnityEngine.AddressableAssets.ResourceLocators.IResourceLocator>), typeof(object[]) }, null),
 				value
 			);
 			// Unmodify must receive the same delegate instance that was added. A second lambda
 			// with the same body is a different instance and removes nothing.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AddressablesLoadHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IReadOnlyList<UnityEngine.AddressableAssets.ResourceLocators.IResourceLocator>), typeof(object[]) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AddressablesLoadHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IReadOnlyList<global::UnityEngine.AddressableAssets.ResourceLocators.IResourceLocator>), typeof(object[]) }, null),
 				value
 			);
 		}
@@ -209,13 +209,13 @@ namespace On.RoR2.ContentManagement{
 		/// initialisation from the handles sequence.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(ref global::RoR2.ContentManagement.AsyncHandleObserver self, global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> handles);
+		public delegate void orig_ctor(ref global::RoR2.ContentManagement.AsyncHandleObserver self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> handles);
 		/// <summary>
 		/// A ctor hook that never calls orig leaves the observer without the setup the original
 		/// constructor does. Any state must then come from the hook itself.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.ContentManagement.AsyncHandleObserver self, global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> handles);
+		public delegate void hook_ctor(orig_ctor orig, ref global::RoR2.ContentManagement.AsyncHandleObserver self, global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle> handles);
 
 		/// <summary>
 		/// This resolves the constructor taking IEnumerable&lt;AsyncOperationHandle&gt;. A
@@ -223,11 +223,11 @@ namespace On.RoR2.ContentManagement{
 		/// </summary>
 		public static event hook_ctor ctor{
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
 				value
 			);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
 				value
 			);
 		}
@@ -260,11 +260,11 @@ namespace IL.RoR2.ContentManagement{
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor{
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
 				value
 			);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
-				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
+				(global::System.Reflection.MethodBase) typeof(global::RoR2.ContentManagement.AsyncHandleObserver).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IEnumerable<global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle>) }, null),
 				value
 			);
 		}

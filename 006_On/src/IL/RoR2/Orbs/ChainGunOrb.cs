@@ -61,10 +61,10 @@ namespace IL.RoR2.Orbs {
 			add {
 				// The method is found by this exact name and a single HurtBox parameter. If the
 				// name or signature differs, GetMethod returns null.
-				HookEndpointManager.Modify<On.RoR2.Orbs.ChainGunOrb.csx>(Method("<PickNextTarget>b__11_0", typeof(global::RoR2.HurtBox)), value);
+				HookEndpointManager.Modify(Method("<PickNextTarget>b__11_0", typeof(global::RoR2.HurtBox)), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.RoR2.Orbs.ChainGunOrb.csx>(Method("<PickNextTarget>b__11_0", typeof(global::RoR2.HurtBox)), value);
+				HookEndpointManager.Unmodify(Method("<PickNextTarget>b__11_0", typeof(global::RoR2.HurtBox)), value);
 			}
 		}
 	}

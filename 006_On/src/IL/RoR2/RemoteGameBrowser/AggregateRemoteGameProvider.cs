@@ -211,13 +211,13 @@ namespace IL.RoR2.RemoteGameBrowser {
                 // The helper is found by its exact metadata name, including the angle brackets,
                 // the bar and the numeric suffix. If the game's type ever carries a different name
                 // for it, GetMethod returns null and the manipulator is never tied to the helper.
-                HookEndpointManager.Modify<On.RoR2.RemoteGameBrowser.AggregateRemoteGameProvider.hook_IsBusy_IsAnyProviderBusy>(typeof(global::RoR2.RemoteGameBrowser.AggregateRemoteGameProvider).GetMethod("<IsBusy>g__IsAnyProviderBusy|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify(typeof(global::RoR2.RemoteGameBrowser.AggregateRemoteGameProvider).GetMethod("<IsBusy>g__IsAnyProviderBusy|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
                 // Removal repeats the same literal lookup, so this string must stay identical to
                 // the one in the add accessor or the manipulator cannot be matched when
                 // unsubscribing.
-                HookEndpointManager.Unmodify<On.RoR2.RemoteGameBrowser.AggregateRemoteGameProvider.hook_IsBusy_IsAnyProviderBusy>(typeof(global::RoR2.RemoteGameBrowser.AggregateRemoteGameProvider).GetMethod("<IsBusy>g__IsAnyProviderBusy|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoR2.RemoteGameBrowser.AggregateRemoteGameProvider).GetMethod("<IsBusy>g__IsAnyProviderBusy|11_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

@@ -211,11 +211,11 @@ namespace IL.RoR2.RemoteGameBrowser
 				// The target is found only by this literal name with an empty parameter list. If
 				// the game type has no instance member of exactly that name and signature,
 				// GetMethod returns null.
-				HookEndpointManager.Modify<On.RoR2.RemoteGameBrowser.PageRemoteGameProvider.cej>(typeof(global::RoR2.RemoteGameBrowser.PageRemoteGameProvider).GetMethod("<CreateTask>b__13_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::RoR2.RemoteGameBrowser.PageRemoteGameProvider).GetMethod("<CreateTask>b__13_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.RoR2.RemoteGameBrowser.PageRemoteGameProvider.cej>(typeof(global::RoR2.RemoteGameBrowser.PageRemoteGameProvider).GetMethod("<CreateTask>b__13_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::RoR2.RemoteGameBrowser.PageRemoteGameProvider).GetMethod("<CreateTask>b__13_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			}
 		}
 	}

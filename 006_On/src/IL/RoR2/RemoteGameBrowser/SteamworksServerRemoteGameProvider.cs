@@ -224,9 +224,9 @@ namespace IL.RoR2.RemoteGameBrowser
             // name, makes GetMethod return null. It must also be static and take a single
             // Facepunch.Steamworks.ServerList.Request.
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            add => HookEndpointManager.Modify<global::On.RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider.chf>((MethodBase)typeof(global::RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider).GetMethod("<RemoteGameInfoRequestRefresh>g__GetRefreshedServerInfoFromRequest|30_1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, default(Binder), new Type[] { typeof(Facepunch.Steamworks.ServerList.Request) }, default(ParameterModifier[])), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider).GetMethod("<RemoteGameInfoRequestRefresh>g__GetRefreshedServerInfoFromRequest|30_1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, default(Binder), new Type[] { typeof(Facepunch.Steamworks.ServerList.Request) }, default(ParameterModifier[])), value);
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
-            remove => HookEndpointManager.Unmodify<global::On.RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider.chf>((MethodBase)typeof(global::RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider).GetMethod("<RemoteGameInfoRequestRefresh>g__GetRefreshedServerInfoFromRequest|30_1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, default(Binder), new Type[] { typeof(Facepunch.Steamworks.ServerList.Request) }, default(ParameterModifier[])), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.RemoteGameBrowser.SteamworksServerRemoteGameProvider).GetMethod("<RemoteGameInfoRequestRefresh>g__GetRefreshedServerInfoFromRequest|30_1", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, default(Binder), new Type[] { typeof(Facepunch.Steamworks.ServerList.Request) }, default(ParameterModifier[])), value);
         }
 
         /// <summary>

@@ -100,10 +100,10 @@ namespace IL.RoR2.Skills {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    HookEndpointManager.Modify<On.RoR2.Skills.ConditionalSkillDef.InstanceData.cyn>(typeof(global::RoR2.Skills.ConditionalSkillDef.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Skills.ConditionalSkillDef.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
                 remove {
-                    HookEndpointManager.Unmodify<On.RoR2.Skills.ConditionalSkillDef.InstanceData.cyn>(typeof(global::RoR2.Skills.ConditionalSkillDef.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Skills.ConditionalSkillDef.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace On.RoR2.Skills {
     /// Inside this namespace RoR2 means On.RoR2, so every reference to the game's GroundedSkillDef
     /// goes through global::. Otherwise it would bind to this hook class.
     /// </summary>
-    public static class GroundedSkillDef {
+    public static partial class GroundedSkillDef {
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RoR2.Skills.GroundedSkillDef self);
@@ -290,7 +290,7 @@ namespace On.RoR2.Skills {
         /// backs the private event and the public pair backs the public one, so outside code can
         /// hook only through ctor.
         /// </summary>
-        public static class InstanceData {
+        public static partial class InstanceData {
             
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             internal delegate void orig_ctor(global::RoR2.Skills.GroundedSkillDef.InstanceData self);

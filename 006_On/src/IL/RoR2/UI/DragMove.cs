@@ -5,7 +5,7 @@ namespace IL.RoR2.UI
 	using MonoMod.Cil;
 	using MonoMod.RuntimeDetour;
 	using MonoMod.RuntimeDetour.HookGen;
-	using UnityEngine.EventSystems;
+	using global::UnityEngine.EventSystems;
 
 	/// <summary>
 	/// IL manipulators for the window-moving component. A manipulator rewrites the target method's

@@ -5,7 +5,7 @@ namespace IL.RoR2.UI
 	using MonoMod.Cil;
 	using MonoMod.RuntimeDetour;
 	using MonoMod.RuntimeDetour.HookGen;
-	using UnityEngine.EventSystems;
+	using global::UnityEngine.EventSystems;
 
 	/// <summary>
 	/// These are the same targets as this component's On hooks, but each manipulator edits

@@ -327,14 +327,14 @@ namespace IL.RoR2.UI
                 // method must take exactly one GameObject. If no instance method on ModelPanel
                 // matches both the name and the signature, GetMethod returns null instead of
                 // throwing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.edp>(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.edp>(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
@@ -347,14 +347,14 @@ namespace IL.RoR2.UI
                 // Differs from AwakeLambda0 only in the name string and the delegate type
                 // argument. Keeping the two names distinct is what keeps the two manipulators on
                 // separate methods.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.edr>(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.edr>(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel).GetMethod("<Awake>b__54_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
@@ -422,14 +422,14 @@ namespace IL.RoR2.UI
                 {
                     // Same constructor lookup as ctorInternal; only the delegate type argument
                     // differs.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edt>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.GameObject)
                     }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edt>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.GameObject)
                     }, null), value);
@@ -467,7 +467,7 @@ namespace IL.RoR2.UI
                 {
                     // This event must keep exactly the same lookup as FindBestEyePointInternal, so
                     // that both address one method.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edv>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestEyePoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestEyePoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
                         typeof(float).MakeByRefType()
@@ -475,7 +475,7 @@ namespace IL.RoR2.UI
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edv>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestEyePoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestEyePoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
                         typeof(float).MakeByRefType()
@@ -516,7 +516,7 @@ namespace IL.RoR2.UI
                 {
                     // The lookup is identical to FindBestHeadPointInternal and only the type
                     // argument differs. Keep the two parameter arrays in step if either is edited.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edx>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestHeadPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestHeadPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(string),
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
@@ -525,7 +525,7 @@ namespace IL.RoR2.UI
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edx>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestHeadPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestHeadPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(string),
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
@@ -585,7 +585,7 @@ namespace IL.RoR2.UI
                 {
                     // The lookup is identical to FindBestCenterOfMassInternal; only the delegate
                     // type argument differs.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edz>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestCenterOfMass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestCenterOfMass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
                         typeof(float).MakeByRefType()
@@ -593,7 +593,7 @@ namespace IL.RoR2.UI
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.edz>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestCenterOfMass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("FindBestCenterOfMass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Vector3).MakeByRefType(),
                         typeof(float).MakeByRefType()
@@ -679,7 +679,7 @@ namespace IL.RoR2.UI
                 {
                     // The lookup is identical to TryCalcBoneBoundsInternal, so both events target
                     // the same instance method.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eeb>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("TryCalcBoneBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("TryCalcBoneBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform),
                         typeof(float),
@@ -689,7 +689,7 @@ namespace IL.RoR2.UI
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eeb>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("TryCalcBoneBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("TryCalcBoneBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform),
                         typeof(float),
@@ -727,14 +727,14 @@ namespace IL.RoR2.UI
                 {
                     // The lookup is identical to GetCharacterThumbnailPositionInternal; keep the
                     // two in step.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eed>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("GetCharacterThumbnailPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("GetCharacterThumbnailPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(float)
                     }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eed>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("GetCharacterThumbnailPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("GetCharacterThumbnailPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -749,14 +749,14 @@ namespace IL.RoR2.UI
                     // looked up with Instance, but this member must be looked up with Static; with
                     // Instance in the flags it would not be found, and GetMethod returns null
                     // rather than throwing.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eef>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__FirstChoice|12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__FirstChoice|12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform)
                     }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eef>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__FirstChoice|12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__FirstChoice|12_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform)
                     }, null), value);
@@ -769,14 +769,14 @@ namespace IL.RoR2.UI
                     // Same literal, static lookup as FindBestEyePointFirstChoice, with a different
                     // name string and delegate type argument. The two events must keep distinct
                     // name strings, or both would attach to the same method.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eeh>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__SecondChoice|12_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__SecondChoice|12_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform)
                     }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.RoR2.UI.ModelPanel.CameraFramingCalculator.eeh>(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__SecondChoice|12_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::RoR2.UI.ModelPanel.CameraFramingCalculator).GetMethod("<FindBestEyePoint>g__SecondChoice|12_1", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                     {
                         typeof(global::UnityEngine.Transform)
                     }, null), value);

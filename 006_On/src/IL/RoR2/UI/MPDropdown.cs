@@ -121,8 +121,8 @@ namespace IL.RoR2.UI {
 		/// a flag.
 		/// </summary>
 		public static event ILContext.Manipulator DoStateTransition {
-			add => HookEndpointManager.Modify<On.RoR2.UI.MPDropdown.hook_DoStateTransition_SelectionState_Boolean>(Find("DoStateTransition", SelectionStateType, typeof(bool)), value);
-			remove => HookEndpointManager.Unmodify<On.RoR2.UI.MPDropdown.hook_DoStateTransition_SelectionState_Boolean>(Find("DoStateTransition", SelectionStateType, typeof(bool)), value);
+			add => HookEndpointManager.Modify(Find("DoStateTransition", SelectionStateType, typeof(bool)), value);
+			remove => HookEndpointManager.Unmodify(Find("DoStateTransition", SelectionStateType, typeof(bool)), value);
 		}
 
 		/// <summary>

@@ -81,13 +81,13 @@ namespace IL.RoR2.UI
             // OnNavItemFocused and NavItemUnfocused are both resolved by their single
             // UnityEngine.UI.Image parameter. If that parameter type changes in the game, neither
             // lookup resolves.
-            add => HookEndpointManager.Modify<On.RoR2.UI.ScoreboardStrip.hook_OnNavItemFocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("OnNavItemFocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Image) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.UI.ScoreboardStrip.hook_OnNavItemFocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("OnNavItemFocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Image) }, null), value);
+            add => HookEndpointManager.Modify<On.RoR2.UI.ScoreboardStrip.hook_OnNavItemFocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("OnNavItemFocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UI.Image) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.UI.ScoreboardStrip.hook_OnNavItemFocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("OnNavItemFocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UI.Image) }, null), value);
         }
         public static event ILContext.Manipulator NavItemUnfocused
         {
-            add => HookEndpointManager.Modify<On.RoR2.UI.ScoreboardStrip.hook_NavItemUnfocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("NavItemUnfocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Image) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.UI.ScoreboardStrip.hook_NavItemUnfocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("NavItemUnfocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Image) }, null), value);
+            add => HookEndpointManager.Modify<On.RoR2.UI.ScoreboardStrip.hook_NavItemUnfocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("NavItemUnfocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UI.Image) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.UI.ScoreboardStrip.hook_NavItemUnfocused>(typeof(global::RoR2.UI.ScoreboardStrip).GetMethod("NavItemUnfocused", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.UI.Image) }, null), value);
         }
         public static event ILContext.Manipulator ResetNavIndicators
         {

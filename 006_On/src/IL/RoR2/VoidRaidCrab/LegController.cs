@@ -4,7 +4,7 @@ namespace IL.RoR2.VoidRaidCrab
     using System.Reflection;
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine;
+    using global::UnityEngine;
 
     /// <summary>
     /// Each event forwards a manipulator for one method of the game's leg controller to
@@ -206,16 +206,16 @@ namespace IL.RoR2.VoidRaidCrab
             // The name must match exactly, angle brackets, pipe and numeric suffix included. The
             // helper is static and takes four by-ref Vector3 values. Any change to the name or
             // signature makes the lookup return null.
-            add { HookEndpointManager.Modify<On.RoR2.VoidRaidCrab.LegController.cjf>(GetTarget("<CheckForStompTarget>g__Average|92_0", StaticFlags, typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType()), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.VoidRaidCrab.LegController.cjf>(GetTarget("<CheckForStompTarget>g__Average|92_0", StaticFlags, typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType()), value); }
+            add { HookEndpointManager.Modify(GetTarget("<CheckForStompTarget>g__Average|92_0", StaticFlags, typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType()), value); }
+            remove { HookEndpointManager.Unmodify(GetTarget("<CheckForStompTarget>g__Average|92_0", StaticFlags, typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType()), value); }
         }
 
         public static event ILContext.Manipulator CheckForStompTargetMin
         {
             // This helper takes four floats by value, unlike the Average helper, so MakeByRefType
             // is not used here.
-            add { HookEndpointManager.Modify<On.RoR2.VoidRaidCrab.LegController.cjh>(GetTarget("<CheckForStompTarget>g__Min|92_1", StaticFlags, typeof(float), typeof(float), typeof(float), typeof(float)), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.VoidRaidCrab.LegController.cjh>(GetTarget("<CheckForStompTarget>g__Min|92_1", StaticFlags, typeof(float), typeof(float), typeof(float), typeof(float)), value); }
+            add { HookEndpointManager.Modify(GetTarget("<CheckForStompTarget>g__Min|92_1", StaticFlags, typeof(float), typeof(float), typeof(float), typeof(float)), value); }
+            remove { HookEndpointManager.Unmodify(GetTarget("<CheckForStompTarget>g__Min|92_1", StaticFlags, typeof(float), typeof(float), typeof(float), typeof(float)), value); }
         }
     }
 }

@@ -121,7 +121,7 @@ namespace On.EntityStates.AI
         /// <param name="dest">The hooked dest.</param>
         /// <param name="aimDirection">The hooked aimDirection.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AimInDirection(orig_AimInDirection orig, global::EntityStates.AI.BaseAIState self, ref global::RoR2.CharacterAI.BaseAI.BodyInputs dest, UnityEngine.Vector3 aimDirection);
+        public delegate void hook_AimInDirection(orig_AimInDirection orig, global::EntityStates.AI.BaseAIState self, ref global::RoR2.CharacterAI.BaseAI.BodyInputs dest, global::UnityEngine.Vector3 aimDirection);
         /// <summary>Delegate type to be used with <see cref="On.EntityStates.AI.BaseAIState.ctor"/>.</summary>
         /// <param name="orig">A delegate which can be used to call the original method, before it was hooked.</param>
         /// <param name="self">The hooked object.</param>

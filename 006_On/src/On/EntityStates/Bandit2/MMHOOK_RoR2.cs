@@ -78,49 +78,6 @@ namespace On.EntityStates.Bandit2
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for the primary firing base. Subclasses such as
-    /// Bandit2FireRifle and FireShotgun2 have their own classes of delegate types here.
-    /// </summary>
-    public static class Bandit2FirePrimaryBase
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-
-
-        /// <summary>
-        /// The signature of the original ModifyBullet. It receives the bullet attack before it
-        /// fires.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self, global::RoR2.BulletAttack bulletAttack);
-        /// <summary>
-        /// A hook may edit bulletAttack before or after calling orig. Edits made before orig can be
-        /// overwritten by the original, while edits made after it win.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self, global::RoR2.BulletAttack bulletAttack);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.Bandit2FirePrimaryBase self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
@@ -209,209 +166,18 @@ namespace On.EntityStates.Bandit2.Weapon
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for the shared revolver firing state. The reset and
-    /// skull variants have their own ModifyBullet types.
-    /// </summary>
-    public static class BaseFireSidearmRevolverState
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-
-
-        /// <summary>
-        /// The signature of the original ModifyBullet for the shared revolver firing base.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self, global::RoR2.BulletAttack bulletAttack);
-        /// <summary>
-        /// The ordering of edits to bulletAttack relative to the orig call decides which values
-        /// stick.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self, global::RoR2.BulletAttack bulletAttack);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-
-
-        /// <summary>
-        /// The signature of the original OnExit for the revolver firing base.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-        /// <summary>
-        /// Skipping orig also skips the original's exit logic.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.BaseFireSidearmRevolverState self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for the shared prep state. The variants add
-    /// GetNextState.
-    /// </summary>
-    public static class BasePrepSidearmRevolverState
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-
-
-        /// <summary>
-        /// The signature of the original OnExit for the prep state.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-        /// <summary>
-        /// Skipping orig also skips the original's exit logic.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.BasePrepSidearmRevolverState self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class has no static-constructor pair, unlike its neighbours.
-    /// </summary>
-    public static class BaseSidearmState
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-
-
-        /// <summary>
-        /// The signature of the original OnExit for BaseSidearmState.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-        /// <summary>
-        /// Skipping orig also skips the original's exit logic.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.BaseSidearmState self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for EnterReload.
-    /// </summary>
-    public static class EnterReload
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.EnterReload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.EnterReload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.EnterReload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.EnterReload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.EnterReload self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for ExitSidearmRevolver.
-    /// </summary>
-    public static class ExitSidearmRevolver
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.ExitSidearmRevolver self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
@@ -455,157 +221,16 @@ namespace On.EntityStates.Bandit2.Weapon
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    public static class FireSidearmResetRevolver
-    {
-        /// <summary>
-        /// The signature of the original ModifyBullet for the reset revolver shot.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.FireSidearmResetRevolver self, global::RoR2.BulletAttack bulletAttack);
-        /// <summary>
-        /// Edits to bulletAttack made after calling orig override what the original sets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.FireSidearmResetRevolver self, global::RoR2.BulletAttack bulletAttack);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.FireSidearmResetRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.FireSidearmResetRevolver self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    public static class FireSidearmSkullRevolver
-    {
-        /// <summary>
-        /// The signature of the original ModifyBullet for the skull revolver shot.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyBullet(global::EntityStates.Bandit2.Weapon.FireSidearmSkullRevolver self, global::RoR2.BulletAttack bulletAttack);
-        /// <summary>
-        /// Edits to bulletAttack made after calling orig override what the original sets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyBullet(orig_ModifyBullet orig, global::EntityStates.Bandit2.Weapon.FireSidearmSkullRevolver self, global::RoR2.BulletAttack bulletAttack);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.FireSidearmSkullRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.FireSidearmSkullRevolver self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    public static class PrepSidearmResetRevolver
-    {
-        /// <summary>
-        /// The signature of the original GetNextState. Its result is the state that follows this
-        /// prep step. A hook for this method gets the original's result only by calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.EntityState orig_GetNextState(global::EntityStates.Bandit2.Weapon.PrepSidearmResetRevolver self);
-        /// <summary>
-        /// The value this hook returns replaces the original's result, so returning a different
-        /// state changes what follows the prep step. The hook must return a usable state even if it
-        /// skips orig, because the return type leaves it no way to decline.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.EntityState hook_GetNextState(orig_GetNextState orig, global::EntityStates.Bandit2.Weapon.PrepSidearmResetRevolver self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.PrepSidearmResetRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.PrepSidearmResetRevolver self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    public static class PrepSidearmSkullRevolver
-    {
-        /// <summary>
-        /// The signature of the original GetNextState for the skull variant. It has the same shape
-        /// as the reset variant's, but the delegate types are distinct and cannot be mixed between
-        /// the two classes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.EntityState orig_GetNextState(global::EntityStates.Bandit2.Weapon.PrepSidearmSkullRevolver self);
-        /// <summary>
-        /// The value returned here becomes the next state. The same rules apply as for the reset
-        /// variant: either call orig or build a state yourself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.EntityState hook_GetNextState(orig_GetNextState orig, global::EntityStates.Bandit2.Weapon.PrepSidearmSkullRevolver self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.PrepSidearmSkullRevolver self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.PrepSidearmSkullRevolver self);
-    }
 }
 namespace On.EntityStates.Bandit2.Weapon
 {
-    /// <summary>
-    /// This class holds the signature pairs for Reload, including GiveStock.
-    /// </summary>
-    public static class Reload
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::EntityStates.Bandit2.Weapon.Reload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::EntityStates.Bandit2.Weapon.Reload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.Reload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.Reload self);
-
-
-        /// <summary>
-        /// The signature of the original GiveStock. It takes only the instance and returns nothing.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GiveStock(global::EntityStates.Bandit2.Weapon.Reload self);
-        /// <summary>
-        /// If the hook never calls orig, the original stock-granting step does not run for that
-        /// call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GiveStock(orig_GiveStock orig, global::EntityStates.Bandit2.Weapon.Reload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.Reload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.Reload self);
-
-
-        /// <summary>
-        /// The signature of the original OnExit for Reload.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.Reload self);
-        /// <summary>
-        /// Skipping orig also skips the original's exit logic.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bandit2.Weapon.Reload self);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.Reload self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.Reload self);
-    }
 }

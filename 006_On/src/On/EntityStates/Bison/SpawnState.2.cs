@@ -97,40 +97,6 @@ namespace On.EntityStates.Bison {
 }
 
 namespace IL.EntityStates.Bison {
-    /// <summary>
-    /// Instruction-rewriting events for SpawnState. Each is keyed by the On hook delegate type of
-    /// the same target.
-    /// </summary>
-    public static class SpawnState {
-
         #nullable enable
-        /// <summary>
-        /// Allows you to rewrite the instructions of <see cref="global::EntityStates.Bison.SpawnState.OnEnter"/>.
-        /// </summary>
-        public static event ILContext.Manipulator? OnEnter {
-            // The hook_OnEnter type argument gives the shape (orig, self) of the method being
-            // edited.
-            add => HookEndpointManager.Modify<global::On.EntityStates.Bison.SpawnState.hook_OnEnter>(typeof(global::EntityStates.Bison.SpawnState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            // Type argument and method must match those used in Modify.
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.Bison.SpawnState.hook_OnEnter>(typeof(global::EntityStates.Bison.SpawnState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        }
-
-        /// <summary>
-        /// Allows you to rewrite the instructions of <see cref="global::EntityStates.Bison.SpawnState.FixedUpdate"/>.
-        /// </summary>
-        public static event ILContext.Manipulator? FixedUpdate {
-            add => HookEndpointManager.Modify<global::On.EntityStates.Bison.SpawnState.hook_FixedUpdate>(typeof(global::EntityStates.Bison.SpawnState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.Bison.SpawnState.hook_FixedUpdate>(typeof(global::EntityStates.Bison.SpawnState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        }
-
-        /// <summary>
-        /// Allows you to rewrite the instructions of the <see cref="global::EntityStates.Bison.SpawnState"/> constructor.
-        /// </summary>
-        public static event ILContext.Manipulator? ctor {
-            // Edits only the parameterless instance constructor, not the static constructor.
-            add => HookEndpointManager.Modify<global::On.EntityStates.Bison.SpawnState.hook_ctor>(typeof(global::EntityStates.Bison.SpawnState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.Bison.SpawnState.hook_ctor>(typeof(global::EntityStates.Bison.SpawnState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        }
         #nullable disable
-    }
 }

@@ -190,22 +190,22 @@ namespace On.EntityStates.FalseSonBoss
         /// appears, or skip orig to suppress it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SpawnRainWarning(global::EntityStates.FalseSonBoss.LunarRain self, UnityEngine.Vector3 fissureLocation);
+        public delegate void orig_SpawnRainWarning(global::EntityStates.FalseSonBoss.LunarRain self, global::UnityEngine.Vector3 fissureLocation);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SpawnRainWarning(orig_SpawnRainWarning orig, global::EntityStates.FalseSonBoss.LunarRain self, UnityEngine.Vector3 fissureLocation);
+        public delegate void hook_SpawnRainWarning(orig_SpawnRainWarning orig, global::EntityStates.FalseSonBoss.LunarRain self, global::UnityEngine.Vector3 fissureLocation);
         public static event hook_SpawnRainWarning SpawnRainWarning
         {
             add
             {
                 HookEndpointManager.Add<hook_SpawnRainWarning>(
-                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("SpawnRainWarning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null),
+                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("SpawnRainWarning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null),
                     value);
             }
 
             remove
             {
                 HookEndpointManager.Remove<hook_SpawnRainWarning>(
-                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("SpawnRainWarning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null),
+                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("SpawnRainWarning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null),
                     value);
             }
         }
@@ -215,22 +215,22 @@ namespace On.EntityStates.FalseSonBoss
         /// nodePosition.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FireRain(global::EntityStates.FalseSonBoss.LunarRain self, UnityEngine.Vector3 nodePosition);
+        public delegate void orig_FireRain(global::EntityStates.FalseSonBoss.LunarRain self, global::UnityEngine.Vector3 nodePosition);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FireRain(orig_FireRain orig, global::EntityStates.FalseSonBoss.LunarRain self, UnityEngine.Vector3 nodePosition);
+        public delegate void hook_FireRain(orig_FireRain orig, global::EntityStates.FalseSonBoss.LunarRain self, global::UnityEngine.Vector3 nodePosition);
         public static event hook_FireRain FireRain
         {
             add
             {
                 HookEndpointManager.Add<hook_FireRain>(
-                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("FireRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null),
+                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("FireRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null),
                     value);
             }
 
             remove
             {
                 HookEndpointManager.Remove<hook_FireRain>(
-                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("FireRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null),
+                    typeof(global::EntityStates.FalseSonBoss.LunarRain).GetMethod("FireRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null),
                     value);
             }
         }

@@ -267,11 +267,11 @@ namespace IL.EntityStates.ImpBossMonster
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_Reset>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_Reset>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -279,11 +279,11 @@ namespace IL.EntityStates.ImpBossMonster
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_OnEnter>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_OnEnter>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -293,11 +293,11 @@ namespace IL.EntityStates.ImpBossMonster
             {
                 // CalculateBlinkDestination is matched as the parameterless overload. An overload
                 // with parameters is never selected by this lookup.
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_CalculateBlinkDestination>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CalculateBlinkDestination", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CalculateBlinkDestination", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_CalculateBlinkDestination>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CalculateBlinkDestination", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CalculateBlinkDestination", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -308,11 +308,11 @@ namespace IL.EntityStates.ImpBossMonster
                 // The parameter list { Vector3 } selects only the overload taking exactly one
                 // UnityEngine.Vector3. If the parameter list differs, that overload is not
                 // matched.
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(UnityEngine.Vector3) }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(UnityEngine.Vector3) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value);
             }
         }
 
@@ -323,11 +323,11 @@ namespace IL.EntityStates.ImpBossMonster
                 // The same single-Vector3 overload rule applies here. The add and remove accessors
                 // must keep identical type arrays, or a handler would be removed from a different
                 // method than the one it was added to.
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_SetPosition>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(UnityEngine.Vector3) }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_SetPosition>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(UnityEngine.Vector3) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::UnityEngine.Vector3) }, null), (Delegate)value);
             }
         }
 
@@ -335,11 +335,11 @@ namespace IL.EntityStates.ImpBossMonster
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_FixedUpdate>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_FixedUpdate>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -349,11 +349,11 @@ namespace IL.EntityStates.ImpBossMonster
             {
                 // ExitCleanup is looked up with the same flags as OnExit. It can therefore be
                 // private and still receive IL edits.
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_ExitCleanup>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("ExitCleanup", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("ExitCleanup", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_ExitCleanup>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("ExitCleanup", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("ExitCleanup", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -361,11 +361,11 @@ namespace IL.EntityStates.ImpBossMonster
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_OnExit>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_OnExit>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 
@@ -376,11 +376,11 @@ namespace IL.EntityStates.ImpBossMonster
                 // Only the parameterless instance constructor receives IL edits. Field
                 // initialisers compiled into that constructor are part of the body that the
                 // Manipulator sees.
-                HookEndpointManager.Modify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_ctor>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.ImpBossMonster.BlinkState.hook_ctor>(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.ImpBossMonster.BlinkState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
             }
         }
 

@@ -81,19 +81,19 @@ namespace On.EntityStates.ImpMonster {
         /// move the effect.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CreateBlinkEffect(global::EntityStates.ImpMonster.BlinkState self, UnityEngine.Vector3 origin);
+        public delegate void orig_CreateBlinkEffect(global::EntityStates.ImpMonster.BlinkState self, global::UnityEngine.Vector3 origin);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CreateBlinkEffect(orig_CreateBlinkEffect orig, global::EntityStates.ImpMonster.BlinkState self, UnityEngine.Vector3 origin);
+        public delegate void hook_CreateBlinkEffect(orig_CreateBlinkEffect orig, global::EntityStates.ImpMonster.BlinkState self, global::UnityEngine.Vector3 origin);
         public static event hook_CreateBlinkEffect CreateBlinkEffect {
             add
             {
                 // Matched by name plus the single Vector3 parameter. If the target's signature
                 // changes, this lookup no longer resolves to it.
-                HookEndpointManager.Add<hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Add<hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Remove<hook_CreateBlinkEffect>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("CreateBlinkEffect", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 
@@ -102,18 +102,18 @@ namespace On.EntityStates.ImpMonster {
         /// orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetPosition(global::EntityStates.ImpMonster.BlinkState self, UnityEngine.Vector3 newPosition);
+        public delegate void orig_SetPosition(global::EntityStates.ImpMonster.BlinkState self, global::UnityEngine.Vector3 newPosition);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetPosition(orig_SetPosition orig, global::EntityStates.ImpMonster.BlinkState self, UnityEngine.Vector3 newPosition);
+        public delegate void hook_SetPosition(orig_SetPosition orig, global::EntityStates.ImpMonster.BlinkState self, global::UnityEngine.Vector3 newPosition);
         public static event hook_SetPosition SetPosition {
             add
             {
                 // Same lookup shape as CreateBlinkEffect: the name and one Vector3 parameter.
-                HookEndpointManager.Add<hook_SetPosition>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Add<hook_SetPosition>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetPosition>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(UnityEngine.Vector3) }, null), value);
+                HookEndpointManager.Remove<hook_SetPosition>(typeof(global::EntityStates.ImpMonster.BlinkState).GetMethod("SetPosition", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[]{ typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 

@@ -119,35 +119,35 @@ namespace On.EntityStates.Merc {
 		
 		/// <summary>Hook for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleHit"/>.</summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_HandleHit(UnityEngine.GameObject attackerObject, global::RoR2.HurtBox victimHurtBox, float damageValue, float procCoefficient, bool isCrit, float delay, UnityEngine.GameObject orbEffectPrefab, UnityEngine.GameObject orbImpactEffectPrefab);
+		public delegate void orig_HandleHit(global::UnityEngine.GameObject attackerObject, global::RoR2.HurtBox victimHurtBox, float damageValue, float procCoefficient, bool isCrit, float delay, global::UnityEngine.GameObject orbEffectPrefab, global::UnityEngine.GameObject orbImpactEffectPrefab);
 		/// <summary>Hook for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleHit"/>.</summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_HandleHit(orig_HandleHit orig, UnityEngine.GameObject attackerObject, global::RoR2.HurtBox victimHurtBox, float damageValue, float procCoefficient, bool isCrit, float delay, UnityEngine.GameObject orbEffectPrefab, UnityEngine.GameObject orbImpactEffectPrefab);
+		public delegate void hook_HandleHit(orig_HandleHit orig, global::UnityEngine.GameObject attackerObject, global::RoR2.HurtBox victimHurtBox, float damageValue, float procCoefficient, bool isCrit, float delay, global::UnityEngine.GameObject orbEffectPrefab, global::UnityEngine.GameObject orbImpactEffectPrefab);
 		/// <summary>Event for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleHit"/>.</summary>
 		public static event hook_HandleHit HandleHit {
 			// HandleHit is looked up with Static binding, which is why orig_HandleHit and
 			// hook_HandleHit take no self argument. The eight types must stay in declaration
 			// order: two GameObjects, a HurtBox, three floats and a bool, in the positions the
 			// method declares them.
-			add => HookEndpointManager.Add<hook_HandleHit>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.GameObject), typeof(global::RoR2.HurtBox), typeof(float), typeof(float), typeof(bool), typeof(float), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject)}, null), value);
+			add => HookEndpointManager.Add<hook_HandleHit>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::RoR2.HurtBox), typeof(float), typeof(float), typeof(bool), typeof(float), typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject)}, null), value);
 			// The type list is repeated here; changing one copy without the other makes removal
 			// miss the hooked method.
-			remove => HookEndpointManager.Remove<hook_HandleHit>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.GameObject), typeof(global::RoR2.HurtBox), typeof(float), typeof(float), typeof(bool), typeof(float), typeof(UnityEngine.GameObject), typeof(UnityEngine.GameObject)}, null), value);
+			remove => HookEndpointManager.Remove<hook_HandleHit>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.GameObject), typeof(global::RoR2.HurtBox), typeof(float), typeof(float), typeof(bool), typeof(float), typeof(global::UnityEngine.GameObject), typeof(global::UnityEngine.GameObject)}, null), value);
 		}
 		
 		/// <summary>Hook for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleReportMercFocusedAssaultHitReplaceMeLater"/>.</summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_HandleReportMercFocusedAssaultHitReplaceMeLater(UnityEngine.Networking.NetworkMessage netMsg);
+		public delegate void orig_HandleReportMercFocusedAssaultHitReplaceMeLater(global::UnityEngine.Networking.NetworkMessage netMsg);
 		/// <summary>Hook for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleReportMercFocusedAssaultHitReplaceMeLater"/>.</summary>
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_HandleReportMercFocusedAssaultHitReplaceMeLater(orig_HandleReportMercFocusedAssaultHitReplaceMeLater orig, UnityEngine.Networking.NetworkMessage netMsg);
+		public delegate void hook_HandleReportMercFocusedAssaultHitReplaceMeLater(orig_HandleReportMercFocusedAssaultHitReplaceMeLater orig, global::UnityEngine.Networking.NetworkMessage netMsg);
 		/// <summary>Event for <see cref="global::EntityStates.Merc.FocusedAssaultDash.HandleReportMercFocusedAssaultHitReplaceMeLater"/>.</summary>
 		public static event hook_HandleReportMercFocusedAssaultHitReplaceMeLater HandleReportMercFocusedAssaultHitReplaceMeLater {
 			// Static lookup with a single NetworkMessage parameter; handlers receive the raw
 			// message, with no state instance.
-			add => HookEndpointManager.Add<hook_HandleReportMercFocusedAssaultHitReplaceMeLater>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleReportMercFocusedAssaultHitReplaceMeLater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Networking.NetworkMessage)}, null), value);
+			add => HookEndpointManager.Add<hook_HandleReportMercFocusedAssaultHitReplaceMeLater>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleReportMercFocusedAssaultHitReplaceMeLater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Networking.NetworkMessage)}, null), value);
 			// Detach mirrors the static lookup used by add.
-			remove => HookEndpointManager.Remove<hook_HandleReportMercFocusedAssaultHitReplaceMeLater>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleReportMercFocusedAssaultHitReplaceMeLater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(UnityEngine.Networking.NetworkMessage)}, null), value);
+			remove => HookEndpointManager.Remove<hook_HandleReportMercFocusedAssaultHitReplaceMeLater>(typeof(global::EntityStates.Merc.FocusedAssaultDash).GetMethod("HandleReportMercFocusedAssaultHitReplaceMeLater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::UnityEngine.Networking.NetworkMessage)}, null), value);
 		}
 		
 		/// <summary>Hook for the constructor of <see cref="global::EntityStates.Merc.FocusedAssaultDash"/>.</summary>

@@ -311,18 +311,18 @@ namespace IL.EntityStates.PrimeMeridian {
 }
 namespace IL.EntityStates.PrimeMeridian {
     /// <summary>
-    /// IL manipulators for the idle state's OnEnter, FixedUpdate, OnExit and constructor. Each one
-    /// is keyed by the matching hook delegate type of the idle state.
+    /// IL manipulators for the idle state's OnEnter, FixedUpdate, OnExit and constructor. There is no On
+    /// hook class for the idle state, so each one calls the non-generic Modify and Unmodify.
     /// </summary>
     public static class Idle {
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
                 // Same lookup as elsewhere. The parameterless instance OnEnter is resolved on
                 // every add and on every remove.
-                HookEndpointManager.Modify<On.EntityStates.PrimeMeridian.Idle.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.PrimeMeridian.Idle.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
         }
 
@@ -332,19 +332,19 @@ namespace IL.EntityStates.PrimeMeridian {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate {
             add {
-                HookEndpointManager.Modify<On.EntityStates.PrimeMeridian.Idle.hook_FixedUpdate>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.PrimeMeridian.Idle.hook_FixedUpdate>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnExit {
             add {
-                HookEndpointManager.Modify<On.EntityStates.PrimeMeridian.Idle.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.PrimeMeridian.Idle.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
         }
 
@@ -354,10 +354,10 @@ namespace IL.EntityStates.PrimeMeridian {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.EntityStates.PrimeMeridian.Idle.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.PrimeMeridian.Idle.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.PrimeMeridian.Idle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
             }
         }
     }

@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour;
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using UnityEngine.Networking;
+using global::UnityEngine.Networking;
 
 /// <summary>
 /// Detour hooks for GrantItem: each handler wraps the original method and receives it as a

@@ -301,41 +301,5 @@ namespace On.EntityStates.VagrantNovaItem
 
 namespace IL.EntityStates.VagrantNovaItem
 {
-    /// <summary>
-    /// The IL events for ReadyState, covering the same five members as the On class above in a
-    /// different order. Order carries no meaning here.
-    /// </summary>
-    public static class ReadyState
-    {
-        public static event ILContext.Manipulator FixedUpdate
-        {
-            add => HookEndpointManager.Modify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_FixedUpdate>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_FixedUpdate>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-        }
-
-        public static event ILContext.Manipulator OnEnter
-        {
-            add => HookEndpointManager.Modify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnEnter>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnEnter>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-        }
-
-        public static event ILContext.Manipulator OnExit
-        {
-            add => HookEndpointManager.Modify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnExit>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnExit>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-        }
-
-        public static event ILContext.Manipulator OnDamaged
-        {
-            add => HookEndpointManager.Modify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnDamaged>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(DamageReport) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_OnDamaged>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetMethod("OnDamaged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(DamageReport) }, null), value);
-        }
-
-        public static event ILContext.Manipulator ctor
-        {
-            add => HookEndpointManager.Modify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_ctor>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.EntityStates.VagrantNovaItem.ReadyState.hook_ctor>(typeof(global::EntityStates.VagrantNovaItem.ReadyState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-        }
-    }
 }
 #endregion

@@ -77,10 +77,10 @@ namespace IL.EntityStates.VoidInfestor
     using RoR2;
     using UnityEngine;
     using Decalicious;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
     using System;
     using System.Collections.Generic;
-    using UnityEngine.SceneManagement;
+    using global::UnityEngine.SceneManagement;
     using System.Runtime.CompilerServices;
     using On;
     using RoR2.CharacterAI;
@@ -89,7 +89,7 @@ namespace IL.EntityStates.VoidInfestor
     using RoR2.Stats;
     using RoR2.Orbs;
     using EntityStates;
-    using UnityEngine.AddressableAssets;
+    using global::UnityEngine.AddressableAssets;
     using UnityEngine.Rendering.PostProcessing;
 
 

@@ -3,12 +3,12 @@ namespace On.RoR2.Achievements {
     /// Groups the hook points for the achievement and its server-side part under one name that
     /// mirrors the game type.
     /// </summary>
-    public static class CompleteThreeStagesWithoutHealingsAchievement {
+    public static partial class CompleteThreeStagesWithoutHealingsAchievement {
         /// <summary>
         /// Hooks on the server-side nested type are separate from the hooks on the outer
         /// achievement type below. Attaching to one never affects the other.
         /// </summary>
-        public static class CompleteThreeStagesWithoutHealingServerAchievement {
+        public static partial class CompleteThreeStagesWithoutHealingServerAchievement {
             /// <summary>
             /// Hidden from editor completion so callers see the events, not the delegate types they
             /// depend on.

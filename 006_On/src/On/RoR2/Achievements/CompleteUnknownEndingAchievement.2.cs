@@ -4,7 +4,7 @@ namespace On.RoR2.Achievements {
   /// once, not per object. A handler therefore fires for all achievements of this type from the
   /// moment it is added.
   /// </summary>
-  public static class CompleteUnknownEndingAchievement {
+  public static partial class CompleteUnknownEndingAchievement {
     /// <summary>
     /// These delegate types are hidden from editor completion but must stay public, because the
     /// events and the orig parameters expose them.
@@ -85,7 +85,7 @@ namespace On.RoR2.Achievements {
     /// These events target the nested server-side tracker type, not the outer achievement. Handlers
     /// on the outer class's OnInstall or OnUninstall are separate detours on different methods.
     /// </summary>
-    public static class CompleteUnknownEndingServerAchievement {
+    public static partial class CompleteUnknownEndingServerAchievement {
       [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_OnInstall(global::RoR2.Achievements.CompleteUnknownEndingAchievement.CompleteUnknownEndingServerAchievement self);
       [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.RoR2.Achievements {
     /// <summary>
     /// Patch class for <see cref="global::RoR2.Achievements.DefeatFalseSonAchievement"/>.
     /// </summary>
-    public static class DefeatFalseSonAchievement {
+    public static partial class DefeatFalseSonAchievement {
 
         /// <summary>
         /// EditorBrowsable Never only hides these delegate types from editor completion. They stay
@@ -36,7 +36,7 @@ namespace On.RoR2.Achievements {
         /// <summary>
         /// Patch class for <see cref="global::RoR2.Achievements.DefeatFalseSonAchievement.DefeatFalseSonServerAchievement"/>.
         /// </summary>
-        public static class DefeatFalseSonServerAchievement {
+        public static partial class DefeatFalseSonServerAchievement {
 
             /// <summary>
             /// Each orig_ delegate takes the instance as its only argument because every target is

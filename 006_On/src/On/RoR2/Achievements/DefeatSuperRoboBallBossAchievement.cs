@@ -3,21 +3,8 @@ namespace On.RoR2.Achievements {
     /// The nesting mirrors the game types. The server companion's hooks live in the inner class,
     /// and the outer achievement's hooks follow it.
     /// </summary>
-    public static class DefeatSuperRoboBallBossAchievement {
-        public static class DefeatSuperRoboBallBossServerAchievement {
-            /// <summary>
-            /// EditorBrowsable Never hides the delegate from code completion. It stays public
-            /// because hook handlers receive it as their first argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnCharacterDeathGlobal(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self, global::RoR2.DamageReport damageReport);
-            /// <summary>
-            /// A handler receives orig plus the original arguments. Calling orig continues to the
-            /// original method, while not calling it replaces that method's behaviour for this
-            /// call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnCharacterDeathGlobal(global::On.RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement.orig_OnCharacterDeathGlobal orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self, global::RoR2.DamageReport damageReport);
+    public static partial class DefeatSuperRoboBallBossAchievement {
+        public static partial class DefeatSuperRoboBallBossServerAchievement {
             /// <summary>
             /// The accessors attach or detach a detour at runtime instead of storing the delegate
             /// in a field, so this event cannot be raised from here.
@@ -41,16 +28,6 @@ namespace On.RoR2.Achievements {
                         value);
                 }
             }
-
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
-            /// <summary>
-            /// The orig_OnInstall named here is the nested class's own delegate, distinct from the
-            /// outer class's delegate of the same name.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(global::On.RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement.orig_OnInstall orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
             public static event hook_OnInstall OnInstall {
                 add {
                     // An empty Type array selects only the parameterless OnInstall. NonPublic is
@@ -66,12 +43,6 @@ namespace On.RoR2.Achievements {
                         value);
                 }
             }
-
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(global::On.RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement.orig_OnUninstall orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
             public static event hook_OnUninstall OnUninstall {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(
@@ -85,17 +56,6 @@ namespace On.RoR2.Achievements {
                         value);
                 }
             }
-
-
-            /// <summary>
-            /// Self is already allocated when a ctor handler runs. Until orig is called, fields
-            /// still hold their default values, because field initializers run as part of the
-            /// constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement.orig_ctor orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
             public static event hook_ctor ctor {
                 add {
                     // An empty array with the Instance flag picks the parameterless instance

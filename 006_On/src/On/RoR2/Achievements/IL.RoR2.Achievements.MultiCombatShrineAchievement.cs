@@ -11,7 +11,7 @@ namespace On.RoR2.Achievements
     /// RoR2.Achievements.MultiCombatShrineAchievement. The hook receives the original as orig and
     /// the instance as self.
     /// </summary>
-    public static class MultiCombatShrineAchievement
+    public static partial class MultiCombatShrineAchievement
     {
         /// <summary>
         /// hook_OnInstall resolves to this class's own delegate, not the nested one brought in by
@@ -62,7 +62,7 @@ namespace On.RoR2.Achievements
         /// MultiCombatShrineServerAchievement. Deleting a nested delegate would quietly bind its
         /// event to the outer delegate of the same name, whose self type differs.
         /// </summary>
-        public static class MultiCombatShrineServerAchievement
+        public static partial class MultiCombatShrineServerAchievement
         {
             /// <summary>
             /// EditorBrowsable only hides the type from IntelliSense; it stays public. A hook runs

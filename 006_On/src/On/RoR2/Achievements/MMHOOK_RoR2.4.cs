@@ -3,7 +3,7 @@ using global::System.Collections.Generic;
 using global::System.Runtime.CompilerServices;
 
 namespace On.RoR2.Achievements {
-    public static class BeatArenaAchievement {
+    public static partial class BeatArenaAchievement {
         /// <summary>
         /// Subscribing with += detours BeatArenaAchievement.OnInstall itself, so the handler runs
         /// for every instance. It gets each instance as self and must decide per call what to do.
@@ -66,7 +66,7 @@ namespace On.RoR2.Achievements {
         /// This class mirrors the nested BeatArenaServerAchievement type. Its events detour that
         /// type's methods, not the outer achievement's, even where the names match.
         /// </summary>
-        public static class BeatArenaServerAchievement {
+        public static partial class BeatArenaServerAchievement {
             public static event BeatArenaAchievement.BeatArenaServerAchievement.hook_OnInstall OnInstall {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<BeatArenaAchievement.BeatArenaServerAchievement.hook_OnInstall>((typeof(global::RoR2.Achievements.BeatArenaAchievement.BeatArenaServerAchievement).GetMethod("OnInstall", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {  }, null)), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<BeatArenaAchievement.BeatArenaServerAchievement.hook_OnInstall>((typeof(global::RoR2.Achievements.BeatArenaAchievement.BeatArenaServerAchievement).GetMethod("OnInstall", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {  }, null)), value);

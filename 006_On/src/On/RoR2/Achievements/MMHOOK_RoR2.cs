@@ -6,9 +6,9 @@ namespace On.RoR2.Achievements
     /// The outer class holds the hooks for the achievement itself. Its nested class holds the hooks
     /// for the server-side part, and each class's delegates refer only to its own self type.
     /// </summary>
-    public static class DefeatSuperRoboBallBossAchievement
+    public static partial class DefeatSuperRoboBallBossAchievement
     {
-        public static class DefeatSuperRoboBallBossServerAchievement
+        public static partial class DefeatSuperRoboBallBossServerAchievement
         {
             /// <summary>
             /// The first parameter is the continuation into the wrapped routine. A handler that
@@ -65,122 +65,6 @@ namespace On.RoR2.Achievements
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement.DefeatSuperRoboBallBossServerAchievement self);
         }
-
-        /// <summary>
-        /// OnInstall and OnUninstall come as a pair. A handler that changes what OnInstall sets up
-        /// should make the matching change in OnUninstall so the two stay symmetric.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(DefeatSuperRoboBallBossAchievement.orig_OnInstall orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(DefeatSuperRoboBallBossAchievement.orig_OnUninstall orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-
-        /// <summary>
-        /// Skipping orig here means the original constructor body does not run for this instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(DefeatSuperRoboBallBossAchievement.orig_ctor orig, global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-
-        /// <summary>
-        /// EditorBrowsableState.Never hides this type from editor completion lists only. It stays
-        /// public and callable from code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.DefeatSuperRoboBallBossAchievement self);
-    }
-
-    /// <summary>
-    /// Only the constructor can be hooked here. No other routine of this type has a delegate pair
-    /// in this class.
-    /// </summary>
-    public static class Die20TimesAchievement
-    {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Die20TimesAchievement.orig_ctor orig, global::RoR2.Achievements.Die20TimesAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.Die20TimesAchievement self);
-    }
-
-    /// <summary>
-    /// As with Die20TimesAchievement, only the constructor has a hook here.
-    /// </summary>
-    public static class Die5TimesAchievement
-    {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Die5TimesAchievement.orig_ctor orig, global::RoR2.Achievements.Die5TimesAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.Die5TimesAchievement self);
-    }
-
-    public static class Discover10UniqueTier1Achievement
-    {
-        /// <summary>
-        /// Check returns nothing, so a handler changes its outcome only by whether and when it
-        /// calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Check(Discover10UniqueTier1Achievement.orig_Check orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(Discover10UniqueTier1Achievement.orig_OnInstall orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        /// <summary>
-        /// The PickupIndex is handed to the handler before the original sees it. A handler can
-        /// replace it or drop the call entirely by not invoking orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnPickupDiscovered(Discover10UniqueTier1Achievement.orig_OnPickupDiscovered orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self, global::RoR2.PickupIndex pickupIndex);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(Discover10UniqueTier1Achievement.orig_OnUninstall orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        /// <summary>
-        /// The returned float replaces the original's result. A handler that only observes should
-        /// return what orig returns. Otherwise the reported progress is whatever value the handler
-        /// produces.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_ProgressForAchievement(Discover10UniqueTier1Achievement.orig_ProgressForAchievement orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        /// <summary>
-        /// The int returned here replaces the count the original would produce. A handler can read
-        /// orig's value and adjust it. Returning it unchanged keeps the original behaviour.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_UniqueTier1Discovered(Discover10UniqueTier1Achievement.orig_UniqueTier1Discovered orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Discover10UniqueTier1Achievement.orig_ctor orig, global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Check(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnPickupDiscovered(global::RoR2.Achievements.Discover10UniqueTier1Achievement self, global::RoR2.PickupIndex pickupIndex);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_ProgressForAchievement(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_UniqueTier1Discovered(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.Discover10UniqueTier1Achievement self);
     }
 
     public static class Discover5EquipmentAchievement
@@ -417,70 +301,5 @@ namespace On.RoR2.Achievements
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Achievements.FindTimedChestAchievement.FindTimedChestServerAchievement self);
         }
-    }
-
-    public static class FindUniqueNewtStatues
-    {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Check(FindUniqueNewtStatues.orig_Check orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        /// <summary>
-        /// The hook and its orig_IsUnlockableNewtStatue take no self argument, only the
-        /// UnlockableDef, because the routine they stand for is static. A handler for it gets no
-        /// achievement instance and must return a bool. The value it returns is what the caller
-        /// sees, whether or not it calls orig first.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsUnlockableNewtStatue(FindUniqueNewtStatues.orig_IsUnlockableNewtStatue orig, global::RoR2.UnlockableDef unlockableDef);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(FindUniqueNewtStatues.orig_OnInstall orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(FindUniqueNewtStatues.orig_OnUninstall orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        /// <summary>
-        /// Both the UserProfile and the UnlockableDef pass through the handler before the original
-        /// receives them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUnlockCheck(FindUniqueNewtStatues.orig_OnUnlockCheck orig, global::RoR2.Achievements.FindUniqueNewtStatues self, global::RoR2.UserProfile userProfile, global::RoR2.UnlockableDef unlockableDef);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_ProgressForAchievement(FindUniqueNewtStatues.orig_ProgressForAchievement orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        /// <summary>
-        /// The returned count replaces the original's. Pass orig's value through unless the count
-        /// is meant to change.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_UniqueNewtStatueCount(FindUniqueNewtStatues.orig_UniqueNewtStatueCount orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(FindUniqueNewtStatues.orig_ctor orig, global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Check(global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsUnlockableNewtStatue(global::RoR2.UnlockableDef unlockableDef);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUnlockCheck(global::RoR2.Achievements.FindUniqueNewtStatues self, global::RoR2.UserProfile userProfile, global::RoR2.UnlockableDef unlockableDef);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_ProgressForAchievement(global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_UniqueNewtStatueCount(global::RoR2.Achievements.FindUniqueNewtStatues self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.FindUniqueNewtStatues self);
     }
 }

@@ -7,7 +7,7 @@ namespace On.RoR2.Achievements {
 	    /// Each event here stands for one method of the achievement class. Subscribing installs a
 	    /// detour on that method and unsubscribing removes it.
 	    /// </summary>
-	    public static class MajorMultikillAchievement {
+	    public static partial class MajorMultikillAchievement {
 	        /// <summary>
 	        /// This hides the type from editor completion only. It stays public and usable in
 	        /// handler signatures.
@@ -66,7 +66,7 @@ namespace On.RoR2.Achievements {
 	        /// This mirrors the nested server type. Its hooks attach to that type's methods, not to
 	        /// the outer achievement's methods of the same name.
 	        /// </summary>
-	        public static class MajorMultikillServerAchievement {
+	        public static partial class MajorMultikillServerAchievement {
 	            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	            public delegate void orig_OnCharacterDeath(global::RoR2.Achievements.MajorMultikillAchievement.MajorMultikillServerAchievement self, global::RoR2.DamageReport damageReport);
 	            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -4,18 +4,12 @@ namespace On.RoR2.Achievements {
     /// <summary>
     /// Hook delegates for the healing shrine achievement and its nested server achievement.
     /// </summary>
-    public static class MaxHealingShrineAchievement {
+    public static partial class MaxHealingShrineAchievement {
         /// <summary>
         /// Nested server type with private originals; each is mirrored by a public_orig_ delegate
         /// that hooks receive as orig.
         /// </summary>
-        public static class MaxHealingShrineServerAchievement {
-            /// <summary>
-            /// Private form of the shrine handler matching the private original; it is not used in
-            /// hook signatures.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnHealingShrineActivated(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self, global::RoR2.ShrineHealingBehavior shrine, global::RoR2.Interactor activator);
+        public static partial class MaxHealingShrineServerAchievement {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void public_orig_OnHealingShrineActivated(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self, global::RoR2.ShrineHealingBehavior shrine, global::RoR2.Interactor activator);
             /// <summary>
@@ -24,50 +18,18 @@ namespace On.RoR2.Achievements {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_OnHealingShrineActivated(public_orig_OnHealingShrineActivated orig, global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self, global::RoR2.ShrineHealingBehavior shrine, global::RoR2.Interactor activator);
-
-            /// <summary>
-            /// Install, uninstall and constructor use the same private and public pairing as the
-            /// shrine handler.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnInstall(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void public_orig_OnInstall(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_OnInstall(public_orig_OnInstall orig, global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnUninstall(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void public_orig_OnUninstall(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_OnUninstall(public_orig_OnUninstall orig, global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void public_orig_ctor(global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(public_orig_ctor orig, global::RoR2.Achievements.MaxHealingShrineAchievement.MaxHealingShrineServerAchievement self);
         }
-
-        /// <summary>
-        /// Outer achievement install and uninstall are hooked separately from the nested server
-        /// type's own install and uninstall.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInstall(global::RoR2.Achievements.MaxHealingShrineAchievement self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.MaxHealingShrineAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUninstall(global::RoR2.Achievements.MaxHealingShrineAchievement self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.MaxHealingShrineAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.MaxHealingShrineAchievement self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.MaxHealingShrineAchievement self);
     }
 }

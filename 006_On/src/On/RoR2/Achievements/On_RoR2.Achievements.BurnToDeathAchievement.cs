@@ -19,8 +19,8 @@ namespace On.RoR2.Achievements {
         /// orig returns void and initialises the given instance.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(RoR2.Achievements.BurnToDeathAchievement self);
+        public delegate void orig_ctor(global::RoR2.Achievements.BurnToDeathAchievement self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, RoR2.Achievements.BurnToDeathAchievement self);
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.BurnToDeathAchievement self);
     }
 }

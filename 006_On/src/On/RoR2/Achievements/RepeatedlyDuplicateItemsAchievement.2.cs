@@ -12,7 +12,7 @@ namespace On.RoR2.Achievements
     /// Exposes hooks on the achievement's methods as static events. Adding a handler wraps the
     /// original method, and removing it detaches that wrapper.
     /// </summary>
-    public static class RepeatedlyDuplicateItemsAchievement
+    public static partial class RepeatedlyDuplicateItemsAchievement
     {
         /// <summary>
         /// Signature of the original method as seen by a handler: the instance only, with no return
@@ -93,7 +93,7 @@ namespace On.RoR2.Achievements
         /// Mirrors the nested server-side type. Hooks here are separate from the outer class, so
         /// hooking the outer OnInstall does not reach this type's OnInstall.
         /// </summary>
-        public static class RepeatedlyDuplicateItemsServerAchievement
+        public static partial class RepeatedlyDuplicateItemsServerAchievement
         {
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public delegate void orig_OnInstall(global::RoR2.Achievements.RepeatedlyDuplicateItemsAchievement.RepeatedlyDuplicateItemsServerAchievement self);

@@ -10,13 +10,13 @@ namespace On.RoR2.Achievements
     /// Events at this level hook the outer achievement. They are independent of the server-side
     /// hooks, so wrapping both install steps needs a handler on each.
     /// </summary>
-    public static class CompleteMultiBossShrineAchievement
+    public static partial class CompleteMultiBossShrineAchievement
     {
         /// <summary>
         /// Hooks here act on the nested server-side type. Their self parameter is that type and not
         /// the outer achievement, so handlers for one level cannot be attached to the other.
         /// </summary>
-        public static class CompleteMultiBossShrineServerAchievement
+        public static partial class CompleteMultiBossShrineServerAchievement
         {
             /// <summary>
             /// EditorBrowsable Never only hides the orig_ and hook_ delegate types from code

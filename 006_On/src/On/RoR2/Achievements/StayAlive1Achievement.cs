@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace On.RoR2.Achievements {
 	/// <summary>Helper methods for detour hooking.</summary>
-	public static class StayAlive1Achievement{
+	public static partial class StayAlive1Achievement{
 		/// <summary>Delegate type for the <see cref="RoR2.Achievements.StayAlive1Achievement.OnInstall"/> hook.</summary>
 		/// <param name="orig">The original method being detoured.</param>
 		/// <param name="self">The instance of `RoR2.Achievements.StayAlive1Achievement` calling the method.</param>

@@ -9,7 +9,7 @@ namespace On.RoR2.Achievements {
     /// Each event mirrors one method of the achievement type by name. Adding a handler attaches it
     /// to that method, and removing it detaches it again.
     /// </summary>
-    public static class SuicideHermitCrabsAchievement {
+    public static partial class SuicideHermitCrabsAchievement {
         /// <summary>
         /// Hidden from editor completion so only the events show up. The delegate stays public
         /// because the event signatures expose it.
@@ -102,12 +102,10 @@ namespace On.RoR2.Achievements {
         /// Nested under the same path as the server-side tracker type, so its handlers are reached
         /// through the matching nested name.
         /// </summary>
-        public static class SuicideHermitCrabsServerAchievement {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
+        public static partial class SuicideHermitCrabsServerAchievement {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
+            public delegate void hook_OnInstall(OrigOnInstall orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
             public static event hook_OnInstall OnInstall {
                 add {
                     // Lookup is by the string name, so renaming the target method breaks this
@@ -120,10 +118,7 @@ namespace On.RoR2.Achievements {
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
+            public delegate void hook_OnUninstall(OrigOnUninstall orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
             public static event hook_OnUninstall OnUninstall {
                 add {
                     HookEndpointManager.Add<hook_OnUninstall>(typeof(global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
@@ -133,15 +128,12 @@ namespace On.RoR2.Achievements {
                 }
             }
             
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnCharacterDeath(global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self, global::RoR2.DamageReport damageReport);
-            
             /// <summary>
             /// The handler may pass a different damageReport to orig than the one it received. The
             /// original then sees only what the handler passes.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnCharacterDeath(orig_OnCharacterDeath orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self, global::RoR2.DamageReport damageReport);
+            public delegate void hook_OnCharacterDeath(OrigOnCharacterDeath orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self, global::RoR2.DamageReport damageReport);
             public static event hook_OnCharacterDeath OnCharacterDeath {
                 add {
                     // The single-element type array matches only an OnCharacterDeath overload
@@ -155,10 +147,7 @@ namespace On.RoR2.Achievements {
             }
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
+            public delegate void hook_ctor(OrigCtor orig, global::RoR2.Achievements.SuicideHermitCrabsAchievement.SuicideHermitCrabsServerAchievement self);
             /// <summary>
             /// Same rule as the outer ctor event. Skipping orig here leaves the tracker without its
             /// constructor's setup.

@@ -10,7 +10,7 @@ namespace On.RoR2.Artifacts
     /// manager. Adding a handler registers it with HookEndpointManager, and removing the handler
     /// takes it off again.
     /// </summary>
-    public static class BombArtifactManager
+    public static partial class BombArtifactManager
     {
         /// <summary>
         /// A hook receives the original as its first argument, followed by the target's own

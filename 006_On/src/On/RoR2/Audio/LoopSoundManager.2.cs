@@ -2,9 +2,9 @@ using System;
 
 namespace On.RoR2.Audio
 {
-	public static class LoopSoundManager
+	public static partial class LoopSoundManager
 	{
-		public static class SoundLoopPtr
+		public static partial class SoundLoopPtr
 		{
 			/// <summary>
 			/// Hidden from IDE completion to keep listings short. The type stays public and is used

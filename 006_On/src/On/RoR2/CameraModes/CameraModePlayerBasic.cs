@@ -12,7 +12,7 @@ namespace On.RoR2.CameraModes
     /// handler attaches a detour to the member found by reflection, and removing it detaches that
     /// detour. Each handler receives orig and decides whether to call the original or replace it.
     /// </summary>
-    public static class CameraModePlayerBasic
+    public static partial class CameraModePlayerBasic
     {
         #region Constructors/Static
         /// <summary>
@@ -387,14 +387,9 @@ namespace On.RoR2.CameraModes
         /// Mirrors the nested InstanceData type. Its events target members of that type, so self is
         /// an InstanceData rather than the camera mode.
         /// </summary>
-        public static class InstanceData
+        public static partial class InstanceData
         {
             #region Constructors/Static
-            
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.CameraModes.CameraModePlayerBasic.InstanceData self);
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.CameraModes.CameraModePlayerBasic.InstanceData self);
             public static event hook_ctor ctor
             {
                 add
@@ -411,14 +406,8 @@ namespace On.RoR2.CameraModes
                         BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
-
             #endregion
-
             #region Methods
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void orig_SetPitchYawFromLookVector(global::RoR2.CameraModes.CameraModePlayerBasic.InstanceData self, Vector3 lookVector);
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public delegate void hook_SetPitchYawFromLookVector(orig_SetPitchYawFromLookVector orig, global::RoR2.CameraModes.CameraModePlayerBasic.InstanceData self, Vector3 lookVector);
             /// <summary>
             /// lookVector is passed by value, so the type array holds a plain typeof(Vector3).
             /// </summary>

@@ -17,7 +17,7 @@ namespace On.RoR2.CameraModes
     /// delegate followed by the target's own arguments. While it is attached, it runs in place of
     /// the method, and the original body runs only if the handler calls orig.
     /// </summary>
-    public static class CameraModePlayer2D
+    public static partial class CameraModePlayer2D
     {
         /// <summary>
         /// The handler's bool is what callers of IsSpectating receive. If it returns without
@@ -192,7 +192,7 @@ namespace On.RoR2.CameraModes
         /// This mirrors the game's nested CameraModePlayer2D.InstanceData. It is a class of its own
         /// so its ctor event and delegates do not clash with the outer type's ctor members.
         /// </summary>
-        public static class InstanceData
+        public static partial class InstanceData
         {
             public static event CameraModePlayer2D.InstanceData.hook_ctor ctor
             {

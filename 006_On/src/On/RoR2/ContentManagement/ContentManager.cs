@@ -5,7 +5,7 @@ namespace On.RoR2.ContentManagement {
 /// that orig first, followed by the same arguments. A handler that never calls orig replaces the
 /// target outright.
 /// </summary>
-public static class ContentManager {
+public static partial class ContentManager {
 	/// <summary>
 	/// EditorBrowsable(Never) only hides these delegate types from editor completion. They stay
 	/// public because handler signatures are written against them.
@@ -230,24 +230,7 @@ public static class ContentManager {
 	/// self after orig. Its coroutine steps all return IEnumerator and report through an
 	/// IProgress&lt;float&gt;.
 	/// </summary>
-	public static class ContentPackLoader {
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_DoPerContentPackProviderCoroutine(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction action);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_InitialLoad(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.IProgress<float> progressReceiver);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_LoadContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.IProgress<float> progressReceiver);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_RunCleanup(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.IProgress<float> progressReceiver);
-		/// <summary>
-		/// StepGenerateContentPacks takes two receivers: a float one for progress and a bool one
-		/// for completion. retriesRemaining is handed to orig as given, so a handler that changes
-		/// it changes what the original receives.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_StepGenerateContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.IProgress<float> progressReceiver, System.IProgress<bool> completionReceiver, int retriesRemaining);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, System.Collections.Generic.List<global::RoR2.ContentManagement.IContentPackProvider> contentPackProviders);
+	public static partial class ContentPackLoader {
 		/// <summary>
 		/// orig_StartLoadCoroutine takes loadInfo first and no loader instance, matching its static
 		/// target. A handler calls it with only the three arguments.
@@ -395,15 +378,7 @@ public static class ContentManager {
 		/// Invoke sees calls through any instance of that type, not only those made by
 		/// DoPerContentPackProviderCoroutine; self identifies which instance is being called.
 		/// </summary>
-		public static class PerContentPackAction {
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, System.IProgress<float> progressReceiver, System.AsyncCallback callback, object @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.Collections.IEnumerator orig_EndInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.Collections.IEnumerator orig_Invoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, System.IProgress<float> progressReceiver);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, object @object, nint method);
+		public static partial class PerContentPackAction {
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate System.IAsyncResult hook_BeginInvoke(On.RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction.orig_BeginInvoke orig, global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, System.IProgress<float> progressReceiver, System.AsyncCallback callback, object @object);
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

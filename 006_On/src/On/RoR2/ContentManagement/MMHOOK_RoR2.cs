@@ -4,89 +4,21 @@ namespace On.RoR2.ContentManagement
     /// Hook and orig delegate types for ContentManager. Every type carries EditorBrowsable Never,
     /// which hides it from editor completion without changing what compiles.
     /// </summary>
-    public static class ContentManager
+    public static partial class ContentManager
     {
-        /// <summary>
-        /// Hook signatures for AddContentPackProviderDelegate itself, covering construction, Invoke
-        /// and the async Begin and End pair.
-        /// </summary>
-        public static class AddContentPackProviderDelegate
-        {
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_Invoke(global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::RoR2.ContentManagement.IContentPackProvider contentPackProvider);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::RoR2.ContentManagement.IContentPackProvider contentPackProvider, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_EndInvoke(global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_ctor(global::On.RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate.orig_ctor orig, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, object @object, global::System.IntPtr method);
-
-            /// <summary>
-            /// hook_Invoke sees each provider as it is added. Not calling orig drops that provider.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_Invoke(global::On.RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate.orig_Invoke orig, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::RoR2.ContentManagement.IContentPackProvider contentPackProvider);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate.orig_BeginInvoke orig, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::RoR2.ContentManagement.IContentPackProvider contentPackProvider, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_EndInvoke(global::On.RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate.orig_EndInvoke orig, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate self, global::System.IAsyncResult result);
-        }
-
-        /// <summary>
-        /// Hook signatures for CollectContentPackProvidersDelegate. Its Invoke receives the add
-        /// callback that providers are registered through.
-        /// </summary>
-        public static class CollectContentPackProvidersDelegate
-        {
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, object @object, global::System.IntPtr method);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_Invoke(global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void orig_EndInvoke(global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_ctor(global::On.RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate.orig_ctor orig, global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, object @object, global::System.IntPtr method);
-
-            /// <summary>
-            /// A hook can wrap the addContentPackProvider argument before passing it on, and so
-            /// observe or filter every registration.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_Invoke(global::On.RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate.orig_Invoke orig, global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate.orig_BeginInvoke orig, global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::RoR2.ContentManagement.ContentManager.AddContentPackProviderDelegate addContentPackProvider, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            public delegate void hook_EndInvoke(global::On.RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate.orig_EndInvoke orig, global::RoR2.ContentManagement.ContentManager.CollectContentPackProvidersDelegate self, global::System.IAsyncResult result);
-        }
 
         /// <summary>
         /// Hook signatures for ContentPackLoader. Every loader routine returns an IEnumerator, so a
         /// hook must return an enumerator too. Calling orig only creates the enumerator, and
         /// nothing runs until it is stepped.
         /// </summary>
-        public static class ContentPackLoader
+        public static partial class ContentPackLoader
         {
             /// <summary>
             /// Hook signatures for the PerContentPackAction delegate type. The orig forms use short
             /// names here, and each public hook takes the matching orig as its first parameter.
             /// </summary>
-            public static class PerContentPackAction
+            public static partial class PerContentPackAction
             {
                 /// <summary>
                 /// cso mirrors a delegate constructor. The target object may be null for a static
@@ -120,16 +52,16 @@ namespace On.RoR2.ContentManagement
                 public delegate global::System.Collections.IEnumerator csu(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-                private delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, object @object, global::System.IntPtr method);
+                public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, object @object, global::System.IntPtr method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-                private delegate global::System.Collections.IEnumerator orig_Invoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> progressReceiver);
+                public delegate global::System.Collections.IEnumerator orig_Invoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> progressReceiver);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-                private delegate global::System.IAsyncResult orig_BeginInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> progressReceiver, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> progressReceiver, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-                private delegate global::System.Collections.IEnumerator orig_EndInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, global::System.IAsyncResult result);
+                public delegate global::System.Collections.IEnumerator orig_EndInvoke(global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction self, ref global::RoR2.ContentManagement.ContentPackLoadInfo contentPackLoadInfo, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// csp wraps cso, the delegate constructor form. object and IntPtr are the target
@@ -171,7 +103,7 @@ namespace On.RoR2.ContentManagement
             public delegate global::System.Collections.IEnumerator csi(ref global::RoR2.ContentManagement.ContentPackLoadInfo loadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> providedProgressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate global::System.Collections.IEnumerator orig_DoPerContentPackProviderCoroutine(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction action);
+            public delegate global::System.Collections.IEnumerator orig_DoPerContentPackProviderCoroutine(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction action);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate global::System.Collections.IEnumerator cry(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentManager.ContentPackLoader.PerContentPackAction action);
@@ -188,25 +120,25 @@ namespace On.RoR2.ContentManagement
             public delegate global::System.Collections.IEnumerator csl(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, ref global::RoR2.ContentManagement.ContentPackLoadInfo loadInfo, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> readOnlyPeers, global::System.IProgress<float> providedProgressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate global::System.Collections.IEnumerator orig_InitialLoad(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
+            public delegate global::System.Collections.IEnumerator orig_InitialLoad(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate global::System.Collections.IEnumerator csa(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate global::System.Collections.IEnumerator orig_LoadContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
+            public delegate global::System.Collections.IEnumerator orig_LoadContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate global::System.Collections.IEnumerator cse(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate global::System.Collections.IEnumerator orig_RunCleanup(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
+            public delegate global::System.Collections.IEnumerator orig_RunCleanup(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate global::System.Collections.IEnumerator csg(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate global::System.Collections.IEnumerator orig_StepGenerateContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::System.IProgress<bool> completionReceiver, int retriesRemaining);
+            public delegate global::System.Collections.IEnumerator orig_StepGenerateContentPacks(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::System.IProgress<bool> completionReceiver, int retriesRemaining);
 
             /// <summary>
             /// csc carries retriesRemaining as a plain int. A hook that lowers it before calling
@@ -217,7 +149,7 @@ namespace On.RoR2.ContentManagement
             public delegate global::System.Collections.IEnumerator csc(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.IProgress<float> progressReceiver, global::System.IProgress<bool> completionReceiver, int retriesRemaining);
 
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-            private delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.Collections.Generic.List<global::RoR2.ContentManagement.IContentPackProvider> contentPackProviders);
+            public delegate void orig_ctor(global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.Collections.Generic.List<global::RoR2.ContentManagement.IContentPackProvider> contentPackProviders);
 
             /// <summary>
             /// crw takes the provider list by reference, so the loader and the caller can share the
@@ -289,50 +221,6 @@ namespace On.RoR2.ContentManagement
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
             public delegate void crx(global::On.RoR2.ContentManagement.ContentManager.ContentPackLoader.crw orig, global::RoR2.ContentManagement.ContentManager.ContentPackLoader self, global::System.Collections.Generic.List<global::RoR2.ContentManagement.IContentPackProvider> contentPackProviders);
         }
-
-        /// <summary>
-        /// The lookup is by string identifier and returns a ReadOnlyContentPack wrapped in
-        /// Nullable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Nullable<global::RoR2.ContentManagement.ReadOnlyContentPack> orig_FindContentPack(string contentPackIdentifier);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Collections.IEnumerator orig_LoadContentPacks(global::System.IProgress<float> progressReceiver);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Collections.IEnumerator orig_SetContentPacks(global::System.Collections.Generic.List<global::RoR2.ContentManagement.ReadOnlyContentPack> newContentPacks);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// hook_FindContentPack returns a Nullable, so null is the result for an identifier with no
-        /// match. A hook can return null to hide a pack.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Nullable<global::RoR2.ContentManagement.ReadOnlyContentPack> hook_FindContentPack(global::On.RoR2.ContentManagement.ContentManager.orig_FindContentPack orig, string contentPackIdentifier);
-
-        /// <summary>
-        /// hook_LoadContentPacks returns the enumerator that drives loading. It has to be stepped
-        /// for loading to progress.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Collections.IEnumerator hook_LoadContentPacks(global::On.RoR2.ContentManagement.ContentManager.orig_LoadContentPacks orig, global::System.IProgress<float> progressReceiver);
-
-        /// <summary>
-        /// hook_SetContentPacks receives the list that is about to be installed. Changes a hook
-        /// makes before calling orig affect what gets set.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate global::System.Collections.IEnumerator hook_SetContentPacks(global::On.RoR2.ContentManagement.ContentManager.orig_SetContentPacks orig, global::System.Collections.Generic.List<global::RoR2.ContentManagement.ReadOnlyContentPack> newContentPacks);
-
-        /// <summary>
-        /// A static constructor hook runs once per type. Skipping orig leaves the type's static
-        /// state uninitialized.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_cctor(global::On.RoR2.ContentManagement.ContentManager.orig_cctor orig);
     }
 
     public static class ContentPack
@@ -402,128 +290,5 @@ namespace On.RoR2.ContentManagement
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
         public delegate void hook_cctor(global::On.RoR2.ContentManagement.ContentPack.orig_cctor orig);
-    }
-
-    public static class FinalizeAsyncArgs
-    {
-        /// <summary>
-        /// progress is a float. The range is whatever the wrapped IProgress receiver expects.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ReportProgress(global::RoR2.ContentManagement.FinalizeAsyncArgs self, float progress);
-
-        /// <summary>
-        /// finalContentPack is the read-only result that the finalize step receives, alongside the
-        /// peer load infos.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.ContentManagement.FinalizeAsyncArgs self, global::System.IProgress<float> progressReceiver, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos, global::RoR2.ContentManagement.ReadOnlyContentPack finalContentPack);
-
-        /// <summary>
-        /// hook_ReportProgress can rescale or drop progress before it reaches orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ReportProgress(global::On.RoR2.ContentManagement.FinalizeAsyncArgs.orig_ReportProgress orig, global::RoR2.ContentManagement.FinalizeAsyncArgs self, float progress);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(global::On.RoR2.ContentManagement.FinalizeAsyncArgs.orig_ctor orig, global::RoR2.ContentManagement.FinalizeAsyncArgs self, global::System.IProgress<float> progressReceiver, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos, global::RoR2.ContentManagement.ReadOnlyContentPack finalContentPack);
-    }
-
-    public static class GetContentPackAsyncArgs
-    {
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ReportProgress(global::RoR2.ContentManagement.GetContentPackAsyncArgs self, float progress);
-
-        /// <summary>
-        /// retriesRemaining is stored with the args. output is the ContentPack the generation step
-        /// fills in.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.ContentManagement.GetContentPackAsyncArgs self, global::System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentPack output, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos, int retriesRemaining);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ReportProgress(global::On.RoR2.ContentManagement.GetContentPackAsyncArgs.orig_ReportProgress orig, global::RoR2.ContentManagement.GetContentPackAsyncArgs self, float progress);
-
-        /// <summary>
-        /// hook_ctor for GetContentPackAsyncArgs can swap output or the peer array before orig
-        /// stores them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(global::On.RoR2.ContentManagement.GetContentPackAsyncArgs.orig_ctor orig, global::RoR2.ContentManagement.GetContentPackAsyncArgs self, global::System.IProgress<float> progressReceiver, global::RoR2.ContentManagement.ContentPack output, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos, int retriesRemaining);
-    }
-
-    public static class LoadStaticContentAsyncArgs
-    {
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ReportProgress(global::RoR2.ContentManagement.LoadStaticContentAsyncArgs self, float progress);
-
-        /// <summary>
-        /// These args carry only a progress receiver and the peer load infos.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.ContentManagement.LoadStaticContentAsyncArgs self, global::System.IProgress<float> progressReceiver, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ReportProgress(global::On.RoR2.ContentManagement.LoadStaticContentAsyncArgs.orig_ReportProgress orig, global::RoR2.ContentManagement.LoadStaticContentAsyncArgs self, float progress);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(global::On.RoR2.ContentManagement.LoadStaticContentAsyncArgs.orig_ctor orig, global::RoR2.ContentManagement.LoadStaticContentAsyncArgs self, global::System.IProgress<float> progressReceiver, HG.ReadOnlyArray<global::RoR2.ContentManagement.ContentPackLoadInfo> peerLoadInfos);
-    }
-
-    public static class NamedAssetCollection
-    {
-        /// <summary>
-        /// NamedAssetCollection exposes only a constructor hook here.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(global::RoR2.ContentManagement.NamedAssetCollection self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(global::On.RoR2.ContentManagement.NamedAssetCollection.orig_ctor orig, global::RoR2.ContentManagement.NamedAssetCollection self);
-    }
-
-    public static class ReadOnlyContentPack
-    {
-        /// <summary>
-        /// ReadOnlyContentPack is a struct, so its constructor form takes self by ref. The instance
-        /// being built is the caller's storage.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void orig_ctor(ref global::RoR2.ContentManagement.ReadOnlyContentPack self, global::RoR2.ContentManagement.ContentPack src);
-
-        /// <summary>
-        /// result is an out parameter, so every path through orig must assign it, including the
-        /// path that returns false.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_FindAsset(ref global::RoR2.ContentManagement.ReadOnlyContentPack self, string collectionName, string assetName, out object result);
-
-        /// <summary>
-        /// other is passed as an in ref, so the struct is not copied. A hook must not write through
-        /// it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool orig_ValueEquals(ref global::RoR2.ContentManagement.ReadOnlyContentPack self, [global::System.Runtime.InteropServices.InAttribute] ref global::RoR2.ContentManagement.ReadOnlyContentPack other);
-
-        /// <summary>
-        /// A hook on the struct constructor must call orig with the same ref self, or the caller's
-        /// value is left as it was before construction.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate void hook_ctor(global::On.RoR2.ContentManagement.ReadOnlyContentPack.orig_ctor orig, ref global::RoR2.ContentManagement.ReadOnlyContentPack self, global::RoR2.ContentManagement.ContentPack src);
-
-        /// <summary>
-        /// A hook that returns without calling orig still has to assign result, because the out
-        /// parameter requires it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_FindAsset(global::On.RoR2.ContentManagement.ReadOnlyContentPack.orig_FindAsset orig, ref global::RoR2.ContentManagement.ReadOnlyContentPack self, string collectionName, string assetName, out object result);
-
-        /// <summary>
-        /// hook_ValueEquals receives self and other by ref. Passing both straight to orig avoids
-        /// copying the ReadOnlyContentPack structs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
-        public delegate bool hook_ValueEquals(global::On.RoR2.ContentManagement.ReadOnlyContentPack.orig_ValueEquals orig, ref global::RoR2.ContentManagement.ReadOnlyContentPack self, [global::System.Runtime.InteropServices.InAttribute] ref global::RoR2.ContentManagement.ReadOnlyContentPack other);
     }
 }

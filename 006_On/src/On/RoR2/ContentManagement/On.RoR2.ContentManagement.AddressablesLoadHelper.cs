@@ -1,7 +1,7 @@
 namespace On.RoR2.ContentManagement {
     #pragma warning disable
     // Usage: `using static On.RoR2.ContentManagement.AddressablesLoadHelper;`
-    public static class AddressablesLoadHelper
+    public static partial class AddressablesLoadHelper
     {
         #region hooks
         /// <summary>
@@ -156,7 +156,7 @@ namespace On.RoR2.ContentManagement {
         /// Mirrors the nested type AddressablesLoadHelper.Operation, so hook names follow the
         /// nesting of the target type.
         /// </summary>
-        public static class Operation
+        public static partial class Operation
         {
             #region hooks
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

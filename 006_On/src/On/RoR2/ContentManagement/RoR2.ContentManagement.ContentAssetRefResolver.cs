@@ -8,7 +8,7 @@ namespace On.RoR2.ContentManagement
     /// Each event here attaches to the game's resolver method of the same name. The nested orig_
     /// and hook_ delegates give the signatures a handler must match.
     /// </summary>
-    public static class ContentAssetRefResolver
+    public static partial class ContentAssetRefResolver
     {
         /// <summary>
         /// This is the signature of the next step in the chain, which is the original method when

@@ -15,9 +15,9 @@ namespace On.RoR2.DispatachableEffects
         /// calling orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyOverlay(global::RoR2.DispatachableEffects.AddOverlayToReferencedObject self, UnityEngine.GameObject targetObject, float duration);
+        public delegate void orig_ApplyOverlay(global::RoR2.DispatachableEffects.AddOverlayToReferencedObject self, global::UnityEngine.GameObject targetObject, float duration);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyOverlay(orig_ApplyOverlay orig, global::RoR2.DispatachableEffects.AddOverlayToReferencedObject self, UnityEngine.GameObject targetObject, float duration);
+        public delegate void hook_ApplyOverlay(orig_ApplyOverlay orig, global::RoR2.DispatachableEffects.AddOverlayToReferencedObject self, global::UnityEngine.GameObject targetObject, float duration);
         /// <summary>
         /// Start is invoked by Unity rather than by game code, so hooking it is the way to act when
         /// the component first runs.

@@ -35,38 +35,38 @@ namespace On.RoR2.Hologram {
         public delegate void orig_Awake(global::RoR2.Hologram.HologramProjector self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Transform hook_FindViewer(orig_FindViewer orig, global::RoR2.Hologram.HologramProjector self, UnityEngine.Vector3 position);
+        public delegate global::UnityEngine.Transform hook_FindViewer(orig_FindViewer orig, global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Vector3 position);
         public static event hook_FindViewer FindViewer {
             // The explicit parameter array selects the FindViewer overload taking one Vector3. If
             // the game's parameter list differs, GetMethod returns null and no method is bound.
-            add => HookEndpointManager.Add<hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3)}, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3)}, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Transform orig_FindViewer(global::RoR2.Hologram.HologramProjector self, UnityEngine.Vector3 position);
+        public delegate global::UnityEngine.Transform orig_FindViewer(global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Vector3 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CacheViewerBody(orig_CacheViewerBody orig, global::RoR2.Hologram.HologramProjector self, UnityEngine.Transform _viewer);
+        public delegate void hook_CacheViewerBody(orig_CacheViewerBody orig, global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Transform _viewer);
         public static event hook_CacheViewerBody CacheViewerBody {
             // _viewer is forwarded to orig exactly as the hook passes it. A hook may substitute
             // another Transform before calling orig.
-            add => HookEndpointManager.Add<hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform)}, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform)}, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform)}, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform)}, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CacheViewerBody(global::RoR2.Hologram.HologramProjector self, UnityEngine.Transform _viewer);
+        public delegate void orig_CacheViewerBody(global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Transform _viewer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 hook_GetHologramPivotPosition(orig_GetHologramPivotPosition orig, global::RoR2.Hologram.HologramProjector self);
+        public delegate global::UnityEngine.Vector3 hook_GetHologramPivotPosition(orig_GetHologramPivotPosition orig, global::RoR2.Hologram.HologramProjector self);
         public static event hook_GetHologramPivotPosition GetHologramPivotPosition {
             add => HookEndpointManager.Add<hook_GetHologramPivotPosition>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("GetHologramPivotPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
             remove => HookEndpointManager.Remove<hook_GetHologramPivotPosition>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("GetHologramPivotPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Vector3 orig_GetHologramPivotPosition(global::RoR2.Hologram.HologramProjector self);
+        public delegate global::UnityEngine.Vector3 orig_GetHologramPivotPosition(global::RoR2.Hologram.HologramProjector self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::RoR2.CharacterBody hook_GetCachedViewerBody(orig_GetCachedViewerBody orig, global::RoR2.Hologram.HologramProjector self);
@@ -83,10 +83,10 @@ namespace On.RoR2.Hologram {
         /// which delegate types are declared has no effect on behaviour.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Networking.NetworkInstanceId orig_GetCachedViewerObjectId(global::RoR2.Hologram.HologramProjector self);
+        public delegate global::UnityEngine.Networking.NetworkInstanceId orig_GetCachedViewerObjectId(global::RoR2.Hologram.HologramProjector self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Networking.NetworkInstanceId hook_GetCachedViewerObjectId(orig_GetCachedViewerObjectId orig, global::RoR2.Hologram.HologramProjector self);
+        public delegate global::UnityEngine.Networking.NetworkInstanceId hook_GetCachedViewerObjectId(orig_GetCachedViewerObjectId orig, global::RoR2.Hologram.HologramProjector self);
         /// <summary>
         /// The NetworkInstanceId returned from the hook is passed back to the caller unchanged by
         /// this wrapper.
@@ -97,14 +97,14 @@ namespace On.RoR2.Hologram {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateForViewer(orig_UpdateForViewer orig, global::RoR2.Hologram.HologramProjector self, UnityEngine.Transform viewer, UnityEngine.Vector3 pivotPosition);
+        public delegate void hook_UpdateForViewer(orig_UpdateForViewer orig, global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Transform viewer, global::UnityEngine.Vector3 pivotPosition);
         public static event hook_UpdateForViewer UpdateForViewer {
-            add => HookEndpointManager.Add<hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)}, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)}, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateForViewer(global::RoR2.Hologram.HologramProjector self, UnityEngine.Transform viewer, UnityEngine.Vector3 pivotPosition);
+        public delegate void orig_UpdateForViewer(global::RoR2.Hologram.HologramProjector self, global::UnityEngine.Transform viewer, global::UnityEngine.Vector3 pivotPosition);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::RoR2.Hologram.HologramProjector self);
@@ -170,13 +170,13 @@ namespace IL.RoR2.Hologram {
         public static event ILContext.Manipulator FindViewer {
             // This lookup uses the same Vector3 parameter array as the On event. Both must stay in
             // step or the IL manipulator binds a different overload.
-            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3)}, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Vector3)}, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_FindViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("FindViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
         }
 
         public static event ILContext.Manipulator CacheViewerBody {
-            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform)}, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform)}, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform)}, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_CacheViewerBody>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("CacheViewerBody", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform)}, null), (Delegate)value);
         }
 
         public static event ILContext.Manipulator GetHologramPivotPosition {
@@ -196,8 +196,8 @@ namespace IL.RoR2.Hologram {
 
         public static event ILContext.Manipulator UpdateForViewer {
             // Both parameter types, in this order, select UpdateForViewer(Transform, Vector3).
-            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)}, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(UnityEngine.Transform), typeof(UnityEngine.Vector3)}, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.RoR2.Hologram.HologramProjector.hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.RoR2.Hologram.HologramProjector.hook_UpdateForViewer>((MethodBase)typeof(global::RoR2.Hologram.HologramProjector).GetMethod("UpdateForViewer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Transform), typeof(global::UnityEngine.Vector3)}, null), (Delegate)value);
         }
 
         public static event ILContext.Manipulator Update {

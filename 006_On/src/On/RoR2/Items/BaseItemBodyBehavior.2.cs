@@ -4,7 +4,7 @@ namespace On.RoR2.Items {
     /// for as long as a handler is subscribed. NonPublic is in every lookup so private game methods
     /// are found as well.
     /// </summary>
-    public static class BaseItemBodyBehavior {
+    public static partial class BaseItemBodyBehavior {
         /// <summary>
         /// A subscriber that never calls orig(self) stops the game's constructor body from running
         /// for every instance.
@@ -244,7 +244,7 @@ namespace On.RoR2.Items {
         /// <summary>
         /// Mirrors the game's nested NetworkContextSet and only holds hook events for its methods.
         /// </summary>
-        public static class NetworkContextSet {
+        public static partial class NetworkContextSet {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetItemTypePairs(ref global::RoR2.Items.BaseItemBodyBehavior.NetworkContextSet self, global::System.Collections.Generic.List<global::RoR2.Items.BaseItemBodyBehavior.ItemTypePair> itemTypePairs);
             

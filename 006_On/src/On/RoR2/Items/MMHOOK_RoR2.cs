@@ -405,96 +405,9 @@ namespace On.RoR2.Items {
 }
 
 namespace On.RoR2.Items {
-    public static class RandomDamageZoneBodyBehavior {
-        /// <summary>
-        /// The Nullable return lets the method report that no position was found. A hook should
-        /// pass a null from orig through, or handle it, rather than reading Value, because reading
-        /// Value on null throws.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Nullable<global::UnityEngine.Vector3> hook_FindWardSpawnPosition(On.RoR2.Items.RandomDamageZoneBodyBehavior.orig_FindWardSpawnPosition orig, global::RoR2.Items.RandomDamageZoneBodyBehavior self, global::UnityEngine.Vector3 ownerPosition);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(On.RoR2.Items.RandomDamageZoneBodyBehavior.orig_FixedUpdate orig, global::RoR2.Items.RandomDamageZoneBodyBehavior self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ItemDef hook_GetItemDef(On.RoR2.Items.RandomDamageZoneBodyBehavior.orig_GetItemDef orig);
-
-        /// <summary>
-        /// cctor is the static constructor, so it takes no self and runs at most once per type. If
-        /// a hook for it is attached after the type has been initialised, it will not take effect
-        /// for that run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(On.RoR2.Items.RandomDamageZoneBodyBehavior.orig_cctor orig);
-
-        /// <summary>
-        /// ctor is the instance constructor. Skipping orig leaves the fields that the constructor
-        /// would set at their default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.RoR2.Items.RandomDamageZoneBodyBehavior.orig_ctor orig, global::RoR2.Items.RandomDamageZoneBodyBehavior self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Items.RandomDamageZoneBodyBehavior self);
-
-        /// <summary>
-        /// This has no parameters because a static constructor has no instance and no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// This takes self and then the owner position, in the same order as the hooked instance
-        /// method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Nullable<global::UnityEngine.Vector3> orig_FindWardSpawnPosition(global::RoR2.Items.RandomDamageZoneBodyBehavior self, global::UnityEngine.Vector3 ownerPosition);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixedUpdate(global::RoR2.Items.RandomDamageZoneBodyBehavior self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.ItemDef orig_GetItemDef();
-    }
 }
 
 namespace On.RoR2.Items {
-    /// <summary>
-    /// These methods take the rng explicitly, so the hook has the same random source that orig
-    /// would use.
-    /// </summary>
-    public static class RandomlyLunarUtils {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanReplace(On.RoR2.Items.RandomlyLunarUtils.orig_CanReplace orig, global::RoR2.PickupDef pickupDef);
-
-        /// <summary>
-        /// The PickupIndex returned here is used in place of the input index. Returning the
-        /// pickupIndex argument unchanged leaves the pickup as it was.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.PickupIndex hook_CheckForLunarReplacement(On.RoR2.Items.RandomlyLunarUtils.orig_CheckForLunarReplacement orig, global::RoR2.PickupIndex pickupIndex, global::Xoroshiro128Plus rng);
-
-        /// <summary>
-        /// This method returns nothing. Any effect it has on the pickups goes through the array it
-        /// is given, so a hook that skips orig leaves that array as it was passed in.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckForLunarReplacementUniqueArray(On.RoR2.Items.RandomlyLunarUtils.orig_CheckForLunarReplacementUniqueArray orig, global::RoR2.PickupIndex[] pickupIndices, global::Xoroshiro128Plus rng);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanReplace(global::RoR2.PickupDef pickupDef);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.PickupIndex orig_CheckForLunarReplacement(global::RoR2.PickupIndex pickupIndex, global::Xoroshiro128Plus rng);
-
-        /// <summary>
-        /// The array is passed by reference like any .NET array, so orig and the hook work on the
-        /// same instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckForLunarReplacementUniqueArray(global::RoR2.PickupIndex[] pickupIndices, global::Xoroshiro128Plus rng);
-    }
 }
 
 namespace On.RoR2.Items {

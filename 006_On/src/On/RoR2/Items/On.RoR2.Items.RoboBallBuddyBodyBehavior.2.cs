@@ -13,7 +13,7 @@ namespace On.RoR2.Items {
     /// plus that method's arguments. If the handler never calls orig, the game's own body never
     /// runs for that call.
     /// </summary>
-    public static class RoboBallBuddyBodyBehavior {
+    public static partial class RoboBallBuddyBodyBehavior {
 
         /// <summary>
         /// The orig and hook delegate types must match the target's signature exactly. The static
@@ -107,7 +107,7 @@ namespace On.RoR2.Items {
         /// distinct types from the outer ones with the same names, so handlers written for one do
         /// not fit the other.
         /// </summary>
-        public static class InventorySync {
+        public static partial class InventorySync {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_FixedUpdate(global::RoR2.Items.RoboBallBuddyBodyBehavior.InventorySync self);

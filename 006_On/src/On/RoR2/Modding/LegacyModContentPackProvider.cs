@@ -13,7 +13,7 @@ namespace On.RoR2.Modding
   /// These are On-style hooks for the legacy mod content-pack provider. Each handler replaces the
   /// target method and receives an orig delegate it may call to run the game's own code.
   /// </summary>
-  public static class LegacyModContentPackProvider
+  public static partial class LegacyModContentPackProvider
   {
     /// <summary>
     /// This hooks the parameterless instance constructor. A handler that never calls orig leaves

@@ -13,7 +13,7 @@ namespace On.RoR2.Navigation
     /// Inside this namespace a bare RoR2 would bind to On.RoR2, and a bare NodeGraph would bind to
     /// this class. That is why every reference to the game's own types is written with global::.
     /// </summary>
-    public static class NodeGraph
+    public static partial class NodeGraph
     {
         /// <summary>
         /// These are hooks for the nested NodeIndex type. Every delegate receives self by ref, so a
@@ -202,7 +202,7 @@ namespace On.RoR2.Navigation
         /// These are hooks for NodePositionGetter. It is built from a NodeGraph and answers
         /// GetPosition3 for a NodeIndex.
         /// </summary>
-        public static class NodePositionGetter
+        public static partial class NodePositionGetter
         {
             public static event On.RoR2.Navigation.NodeGraph.NodePositionGetter.hook_ctor ctor
             {
@@ -378,13 +378,13 @@ namespace On.RoR2.Navigation
         /// Each nested class matches one filter type. Every filter's CheckNode has the same
         /// (NodeGraph, ref Node) shape, but each needs its own event because the self type differs.
         /// </summary>
-        public static class NodeFilters
+        public static partial class NodeFilters
         {
             /// <summary>
             /// NodeHullFilter has two constructors, one taking a HullMask and one taking a
             /// HullClassification. Each event covers only its own overload.
             /// </summary>
-            public static class NodeHullFilter
+            public static partial class NodeHullFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeHullFilter.hook_ctor_HullMask ctor_HullMask
                 {
@@ -459,7 +459,7 @@ namespace On.RoR2.Navigation
             /// NodeFlagsFilter takes two NodeFlags. The lookup lists the type twice, and the order
             /// is requiredFlags, then forbiddenFlags.
             /// </summary>
-            public static class NodeFlagsFilter
+            public static partial class NodeFlagsFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeFlagsFilter.hook_ctor ctor
                 {
@@ -508,7 +508,7 @@ namespace On.RoR2.Navigation
             /// Only CheckNode is hooked for NodeAvailableFilter. Its self comes by ref, like the
             /// other filters.
             /// </summary>
-            public static class NodeAvailableFilter
+            public static partial class NodeAvailableFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeAvailableFilter.hook_CheckNode CheckNode
                 {
@@ -534,7 +534,7 @@ namespace On.RoR2.Navigation
             /// The constructor is matched by Vector3 then float, in that order, and the handler
             /// receives position and minDistance the same way.
             /// </summary>
-            public static class NodeMinDistanceFilter
+            public static partial class NodeMinDistanceFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeMinDistanceFilter.hook_ctor ctor
                 {
@@ -579,7 +579,7 @@ namespace On.RoR2.Navigation
             /// The two Vector3 parameters are told apart only by position: raycastOrigin first,
             /// raycastOffset second, then the int maxRaycasts.
             /// </summary>
-            public static class NodeRaycastFilter
+            public static partial class NodeRaycastFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeRaycastFilter.hook_ctor ctor
                 {
@@ -628,7 +628,7 @@ namespace On.RoR2.Navigation
             /// NodeOverheadFilter's constructor is matched by Vector3 then bool, which arrive as
             /// position and enabled.
             /// </summary>
-            public static class NodeOverheadFilter
+            public static partial class NodeOverheadFilter
             {
                 public static event On.RoR2.Navigation.NodeGraph.NodeFilters.NodeOverheadFilter.hook_ctor ctor
                 {

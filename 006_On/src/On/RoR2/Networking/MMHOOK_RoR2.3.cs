@@ -220,26 +220,5 @@ public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvPa
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void hook_ctor(orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
 }
-public static partial class AddressablesChangeSceneAsyncOperation {
-/// <summary>
-/// This event has no access modifier, so it is private to this class and outside code cannot attach
-/// to the scene-loading constructor through it. The hook_ctor it uses is not among the delegates
-/// declared in this part of the class.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-static event hook_ctor ctor {
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-add {
-// The constructor is looked up by its exact parameter types (object, LoadSceneMode, bool, bool),
-// so a change to any of the four types or their order makes GetConstructor find nothing. The
-// delegate handed in must take orig, self and these same four arguments in this order.
-MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::UnityEngine.SceneManagement.LoadSceneMode), typeof(bool), typeof(bool), }, null), value);
-}
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-remove {
-MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(global::UnityEngine.SceneManagement.LoadSceneMode), typeof(bool), typeof(bool), }, null), value);
-}
-}
-}
 }
 }

@@ -3,11 +3,11 @@ namespace On.RoR2.Networking {
     /// Holds one hook_ and one orig_ or original_ delegate for each hookable member of the network
     /// manager, with nested classes for its message, kick-reason and console-variable types.
     /// </summary>
-    public static class NetworkManagerSystem {
+    public static partial class NetworkManagerSystem {
         /// <summary>
         /// Hook types for the add-player message's serialisation methods and constructor.
         /// </summary>
-        public static class AddPlayerMessage {
+        public static partial class AddPlayerMessage {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Deserialize(NetworkManagerSystem.AddPlayerMessage.original_Deserialize orig, global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self, global::UnityEngine.Networking.NetworkReader reader);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -15,22 +15,16 @@ namespace On.RoR2.Networking {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(NetworkManagerSystem.AddPlayerMessage.original_ctor orig, global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Deserialize(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self, global::UnityEngine.Networking.NetworkReader reader);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_Deserialize(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self, global::UnityEngine.Networking.NetworkReader reader);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Serialize(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_Serialize(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage self);
         }
         /// <summary>
         /// Hook types for the scene-change operation driven by Addressables.
         /// </summary>
-        public static class AddressablesChangeSceneAsyncOperation {
+        public static partial class AddressablesChangeSceneAsyncOperation {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_OnAsyncOperationCompleted_Object(NetworkManagerSystem.AddressablesChangeSceneAsyncOperation.orig_OnAsyncOperationCompleted_Internal orig, object self, global::UnityEngine.AsyncOperation p2);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -52,25 +46,15 @@ namespace On.RoR2.Networking {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnHandleCompleted(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation self, global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::UnityEngine.ResourceManagement.ResourceProviders.SceneInstance> v);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ActivateIfReady(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ActivateIfReady(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation self, object key, global::UnityEngine.SceneManagement.LoadSceneMode loadMode, bool activateOnLoad, bool isPreload);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Networking.NetworkManagerSystem.AddressablesChangeSceneAsyncOperation self, object key, global::UnityEngine.SceneManagement.LoadSceneMode loadMode, bool activateOnLoad, bool isPreload);
-        }
-        public static class BaseKickReason {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.BaseKickReason.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.BaseKickReason self);
         }
         /// <summary>
         /// Hook types for the kick message, covering its serialisation, display text and both
         /// constructors.
         /// </summary>
-        public static class KickMessage {
+        public static partial class KickMessage {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Deserialize(NetworkManagerSystem.KickMessage.original_Deserialize orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkReader reader);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -82,59 +66,20 @@ namespace On.RoR2.Networking {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor_BaseKickReason(NetworkManagerSystem.KickMessage.original_ctor_BaseKickReason orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason kickReason);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Deserialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkReader reader);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_Deserialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkReader reader);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Serialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkWriter writer);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_Serialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkWriter writer);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate bool orig_TryGetDisplayTokenAndFormatParams(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, out string token, out object[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool original_TryGetDisplayTokenAndFormatParams(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, out string token, out object[] formatArgs);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.KickMessage self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Networking.NetworkManagerSystem.KickMessage self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor_BaseKickReason(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason kickReason);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ctor_BaseKickReason(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason kickReason);
         }
         /// <summary>
-        /// Hook types for the kick reason that carries the server's mod list.
-        /// </summary>
-        public static class ModMismatchKickReason {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(NetworkManagerSystem.ModMismatchKickReason.orig_Deserialize orig, global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, global::UnityEngine.Networking.NetworkReader reader);
-            /// <summary>
-            /// Unlike the KickMessage version this returns nothing, so token and formatArgs are the
-            /// only output. The hook still has to assign both on every path before it returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_GetDisplayTokenAndFormatParams(NetworkManagerSystem.ModMismatchKickReason.orig_GetDisplayTokenAndFormatParams orig, global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, out string token, out object[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Serialize(NetworkManagerSystem.ModMismatchKickReason.orig_Serialize orig, global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.ModMismatchKickReason.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_IEnumerable1(NetworkManagerSystem.ModMismatchKickReason.orig_ctor_IEnumerable1 orig, global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, System.Collections.Generic.IEnumerable<string> serverModList);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, global::UnityEngine.Networking.NetworkReader reader);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_GetDisplayTokenAndFormatParams(global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, out string token, out object[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Serialize(global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_IEnumerable1(global::RoR2.Networking.NetworkManagerSystem.ModMismatchKickReason self, System.Collections.Generic.IEnumerable<string> serverModList);
-        }
-        /// <summary>
         /// Hook types for the console variable that controls the network log level.
         /// </summary>
-        public static class NetLogLevelConVar {
+        public static partial class NetLogLevelConVar {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_GetString(NetworkManagerSystem.NetLogLevelConVar.original_GetString orig, global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,166 +104,16 @@ namespace On.RoR2.Networking {
             public delegate void original_ctor(global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
         }
         /// <summary>
-        /// Hook types for the kick reason that carries a localisation token and arguments.
-        /// </summary>
-        public static class SimpleLocalizedKickReason {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(NetworkManagerSystem.SimpleLocalizedKickReason.orig_Deserialize orig, global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, global::UnityEngine.Networking.NetworkReader reader);
-            /// <summary>
-            /// Same out-parameter contract as the other display-token hooks. Both outputs must be
-            /// assigned before the hook returns, whether or not orig is called.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_GetDisplayTokenAndFormatParams(NetworkManagerSystem.SimpleLocalizedKickReason.orig_GetDisplayTokenAndFormatParams orig, global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, out string token, out object[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Serialize(NetworkManagerSystem.SimpleLocalizedKickReason.orig_Serialize orig, global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SimpleLocalizedKickReason.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_string_StringArray(NetworkManagerSystem.SimpleLocalizedKickReason.orig_ctor_string_StringArray orig, global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, string baseToken, string[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, global::UnityEngine.Networking.NetworkReader reader);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_GetDisplayTokenAndFormatParams(global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, out string token, out object[] formatArgs);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Serialize(global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, global::UnityEngine.Networking.NetworkWriter writer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_string_StringArray(global::RoR2.Networking.NetworkManagerSystem.SimpleLocalizedKickReason self, string baseToken, string[] formatArgs);
-        }
-        /// <summary>
-        /// Hook types for the host-name console variable.
-        /// </summary>
-        public static class SvHostNameConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvHostNameConVar.orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvHostNameConVar.orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvHostNameConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvHostNameConVar.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvHostNameConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-        }
-        /// <summary>
-        /// Hook types for the IP console variable.
-        /// </summary>
-        public static class SvIPConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvIPConVar.orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvIPConVar.orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self, string newValueString);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvIPConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvIPConVar.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self, string newValueString);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvIPConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-        }
-        /// <summary>
         /// Hook types for the listen console variable, which uses public original_ delegates for
         /// GetString, SetString and its constructor.
         /// </summary>
-        public static class SvListenConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvListenConVar.original_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvListenConVar.original_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvListenConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvListenConVar.original_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self);
+        public static partial class SvListenConVar {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string original_GetString(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_SetString(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string newValue);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.Networking.NetworkManagerSystem.SvListenConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-        }
-        /// <summary>
-        /// Hook types for the max-players console variable.
-        /// </summary>
-        public static class SvMaxPlayersConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvMaxPlayersConVar.orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvMaxPlayersConVar.orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvMaxPlayersConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvMaxPlayersConVar.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvMaxPlayersConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-        }
-        /// <summary>
-        /// Hook types for the password console variable.
-        /// </summary>
-        public static class SvPasswordConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvPasswordConVar.orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvPasswordConVar.orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvPasswordConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvPasswordConVar.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self, string newValue);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvPasswordConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-        }
-        /// <summary>
-        /// Hook types for the port console variable.
-        /// </summary>
-        public static class SvPortConVar {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(NetworkManagerSystem.SvPortConVar.orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(NetworkManagerSystem.SvPortConVar.orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self, string newValueString);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(NetworkManagerSystem.SvPortConVar.orig_cctor orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetworkManagerSystem.SvPortConVar.orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self, string newValueString);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.SvPortConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RegisterPrefabComponents(NetworkManagerSystem.orig_RegisterPrefabComponents orig, global::UnityEngine.Component[] prefabComponents);

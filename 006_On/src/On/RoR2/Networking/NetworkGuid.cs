@@ -81,14 +81,14 @@ namespace On.RoR2.Networking
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Deserialize(ref global::RoR2.Networking.NetworkGuid self, UnityEngine.Networking.NetworkReader reader);
+        public delegate void orig_Deserialize(ref global::RoR2.Networking.NetworkGuid self, global::UnityEngine.Networking.NetworkReader reader);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Deserialize(orig_Deserialize orig, ref global::RoR2.Networking.NetworkGuid self, UnityEngine.Networking.NetworkReader reader);
+        public delegate void hook_Deserialize(orig_Deserialize orig, ref global::RoR2.Networking.NetworkGuid self, global::UnityEngine.Networking.NetworkReader reader);
 
         public static event hook_Deserialize Deserialize {
-            add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkGuid).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkGuid).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+            add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkGuid).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkGuid).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
         }
     }
 }

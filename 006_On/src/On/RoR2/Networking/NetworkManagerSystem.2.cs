@@ -24,76 +24,12 @@ namespace On.RoR2.Networking
                 }
             }
 
-            /// <summary>
-            /// EditorBrowsableState.Never only hides this type from IntelliSense. Code can still
-            /// name and use it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetString(global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetString(orig_GetString orig, global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self);
-
-            /// <summary>
-            /// A SetString hook can rewrite newValue before passing it to orig. It can also return
-            /// without calling orig, and then the original setter never runs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_SetString(global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self, string newValue);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetString(orig_SetString orig, global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self, string newValue);
-
-            /// <summary>
-            /// The static constructor has no instance, so neither cctor delegate takes a self
-            /// parameter.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-
-            /// <summary>
-            /// The constructor hook receives an already allocated self. If the hook does not call
-            /// orig, the constructor body never runs on that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.NetLogLevelConVar self, string name, global::RoR2.ConVarFlags flags, string defaultValue, string helpText);
-
         }
         /// <summary>
         /// Hooks in this class apply to every instance of the listen-server console variable. The
         /// class is not partial, so all its hook points are declared in this block.
         /// </summary>
-        public static class SvListenConVar
+        public static partial class SvListenConVar
         {
             /// <summary>
             /// Hooking the constructor affects only instances created after subscribing. Instances
@@ -396,92 +332,6 @@ namespace On.RoR2.Networking
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Serialize>(typeof(global::RoR2.Networking.NetworkManagerSystem.KickMessage).GetMethod("Serialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkWriter) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Deserialize reads from the same stream that Serialize writes. Any change to the
-            /// layout written in Serialize needs a matching change here, at the same position.
-            /// NetworkReader consumes fields strictly in order, so one extra or missing read shifts
-            /// every field after it.
-            /// </summary>
-            public static event hook_Deserialize Deserialize
-            {
-                add
-                {
-                    // Only the overload taking a NetworkReader is matched, mirroring the Serialize
-                    // lookup above.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkManagerSystem.KickMessage).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
-                }
-                remove
-                {
-                    // Remove must use the same NetworkReader signature as add to reach the same
-                    // method.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deserialize>(typeof(global::RoR2.Networking.NetworkManagerSystem.KickMessage).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
-                }
-            }
-
-            /// <summary>
-            /// A hook here runs when the message is created with no reason. Skipping orig leaves
-            /// the constructor body unrun on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Networking.NetworkManagerSystem.KickMessage self);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.KickMessage orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self);
-
-            /// <summary>
-            /// If the hook passes a different reason to orig, the constructor builds the message
-            /// from that reason.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor_BaseKickReason(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason reason);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.KickMessage orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor_BaseKickReason(orig_ctor_BaseKickReason orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::RoR2.Networking.NetworkManagerSystem.BaseKickReason reason);
-
-            /// <summary>
-            /// Writes made before calling orig land ahead of the fields orig writes. Writes made
-            /// after it land behind them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Serialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.KickMessage orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Serialize(orig_Serialize orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkWriter writer);
-
-            /// <summary>
-            /// When the hook calls orig, the reader position has advanced past what orig consumed.
-            /// Reads done afterwards continue from there.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Deserialize(global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkReader reader);
-            /// <summary>
-            /// Delegate type with RoR2.Networking.NetworkManagerSystem.KickMessage orig as the first parameter
-            /// which points back to the previous delegate or original method.
-            /// </summary>
-            /// <param name="orig">
-            /// Delegate or original method pointing to the previous method implemenation in the chain.
-            /// </param>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Deserialize(orig_Deserialize orig, global::RoR2.Networking.NetworkManagerSystem.KickMessage self, global::UnityEngine.Networking.NetworkReader reader);
 
         }
     }

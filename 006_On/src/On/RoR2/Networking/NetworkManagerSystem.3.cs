@@ -14,60 +14,6 @@ namespace On.RoR2.Networking
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ProcessPrefabs(NetworkManagerSystem.coj orig, global::UnityEngine.GameObject[] prefabs);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CheckCondition(NetworkManagerSystem.coo orig);
-
-        /// <summary>
-        /// Console command hooks have no self parameter because they wrap static methods. Pass args
-        /// through to orig unchanged unless the handler means to rewrite the command's input.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCBan(NetworkManagerSystem.orig_CCBan orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCClientSetPlayers(NetworkManagerSystem.orig_CCClientSetPlayers orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCConnect(NetworkManagerSystem.orig_CCConnect orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCConnectP2P(NetworkManagerSystem.orig_CCConnectP2P orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCDisconnect(NetworkManagerSystem.orig_CCDisconnect orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCDumpNetworkIDs(NetworkManagerSystem.orig_CCDumpNetworkIDs orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCHost(NetworkManagerSystem.orig_CCHost orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCKickSteam(NetworkManagerSystem.orig_CCKickSteam orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCPing(NetworkManagerSystem.orig_CCPing orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCReloadStage(NetworkManagerSystem.orig_CCReloadStage orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCSGetP2PSessionState(NetworkManagerSystem.orig_CCSGetP2PSessionState orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCSceneList(NetworkManagerSystem.orig_CCSceneList orig, global::RoR2.ConCommandArgs args);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CCSetScene(NetworkManagerSystem.orig_CCSetScene orig, global::RoR2.ConCommandArgs args);
-
-        /// <summary>
-        /// orig returns an enumerator over CanPlayOnlineState. An iterator body does nothing until
-        /// MoveNext is called, so calling orig alone runs none of the original checks. The handler
-        /// must return that enumerator, or one that wraps it, for the sequence to be consumed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.IEnumerator<global::RoR2.Networking.NetworkManagerSystem.CanPlayOnlineState> hook_CanPlayOnline(NetworkManagerSystem.orig_CanPlayOnline orig, global::RoR2.Networking.NetworkManagerSystem self);
-
         /// <summary>
         /// The returned scene operation is what the caller waits on. A handler that does not return
         /// orig's result replaces the scene load that would otherwise start.
@@ -76,164 +22,23 @@ namespace On.RoR2.Networking
         public delegate global::UnityEngine.Networking.NetworkManager.IChangeSceneAsyncOperation hook_ChangeSceneByName(NetworkManagerSystem.cof orig, global::RoR2.Networking.NetworkManagerSystem self, string newSceneName);
 
         /// <summary>
-        /// playerControllerId is a short, matching the networking library's per-connection player
-        /// index.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientAddPlayer(NetworkManagerSystem.orig_ClientAddPlayer orig, global::RoR2.Networking.NetworkManagerSystem self, short playerControllerId, global::UnityEngine.Networking.NetworkConnection connection);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientInit(NetworkManagerSystem.orig_ClientInit orig);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientSendAuth(NetworkManagerSystem.orig_ClientSendAuth orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientSetPlayers(NetworkManagerSystem.orig_ClientSetPlayers orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClientUpdateOfflineScene(NetworkManagerSystem.orig_ClientUpdateOfflineScene orig, global::RoR2.SceneDef sceneDef);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Disconnect(NetworkManagerSystem.orig_Disconnect orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EnsureNetworkManagerNotBusy(NetworkManagerSystem.orig_EnsureNetworkManagerNotBusy orig);
-
-        /// <summary>
-        /// Whatever the handler returns becomes the result the game sees for this connection. To
-        /// keep default behaviour, return orig's result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.NetworkUser hook_FindNetworkUserForConnectionServer(NetworkManagerSystem.orig_FindNetworkUserForConnectionServer orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection connection);
-
-        /// <summary>
-        /// Like CanPlayOnline, this wraps a coroutine-style enumerator. Work placed after the call
-        /// to orig runs before any step of the original event sequence.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_FireOnStartGlobalEvent(NetworkManagerSystem.orig_FireOnStartGlobalEvent orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireServerConnectGlobalEvent(NetworkManagerSystem.orig_FireServerConnectGlobalEvent orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireServerDisconnectGlobalEvent(NetworkManagerSystem.orig_FireServerDisconnectGlobalEvent orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireStartServerGlobalEvent(NetworkManagerSystem.orig_FireStartServerGlobalEvent orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FireStopServerGlobalEvent(NetworkManagerSystem.orig_FireStopServerGlobalEvent orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdate(NetworkManagerSystem.orig_FixedUpdate orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdateClient(NetworkManagerSystem.orig_FixedUpdateClient orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixedUpdateServer(NetworkManagerSystem.orig_FixedUpdateServer orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        /// <summary>
         /// isPreload is passed straight to the wrapped method. Keep it when calling orig so a
         /// preload is not turned into a normal additive load.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Networking.NetworkManager.IChangeSceneAsyncOperation hook_ChangeSceneAdditiveByName(NetworkManagerSystem.coh orig, global::RoR2.Networking.NetworkManagerSystem self, string newSceneName, bool isPreload);
 
-        /// <summary>
-        /// The count a handler returns replaces the real connecting-client count for every caller
-        /// of this method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetConnectingClientCount(NetworkManagerSystem.orig_GetConnectingClientCount orig, global::RoR2.Networking.NetworkManagerSystem self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void com(global::UnityEngine.Component[] prefabComponents);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.NetworkUser[] hook_GetConnectionNetworkUsers(NetworkManagerSystem.orig_GetConnectionNetworkUsers orig, global::UnityEngine.Networking.NetworkConnection conn);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void coj(global::UnityEngine.GameObject[] prefabs);
 
-        /// <summary>
-        /// HandleKick has two overloads. The suffix after the name picks the NetworkMessage or the
-        /// string form, and each needs its own subscription.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleKick_NetworkMessage(NetworkManagerSystem.orig_HandleKick_NetworkMessage orig, global::UnityEngine.Networking.NetworkMessage netMsg);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Networking.NetworkManager.IChangeSceneAsyncOperation cof(global::RoR2.Networking.NetworkManagerSystem self, string newSceneName);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleKick_string(NetworkManagerSystem.orig_HandleKick_string orig, string displayToken);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleTest(NetworkManagerSystem.orig_HandleTest orig, global::UnityEngine.Networking.NetworkMessage netMsg);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_HandleUpdateTime(NetworkManagerSystem.orig_HandleUpdateTime orig, global::UnityEngine.Networking.NetworkMessage netMsg);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Init(NetworkManagerSystem.orig_Init orig, global::RoR2.Networking.NetworkManagerSystem self, global::NetworkManagerConfiguration configurationComponent);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitPlatformServer(NetworkManagerSystem.orig_InitPlatformServer orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitializeTime(NetworkManagerSystem.orig_InitializeTime orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        /// <summary>
-        /// This is a static check taking a key and the expected asset Type. A handler that returns
-        /// true without calling orig lets keys through that the original would reject.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsAddressablesKeyValid(NetworkManagerSystem.orig_IsAddressablesKeyValid orig, string key, global::System.Type type);
-
-        /// <summary>
-        /// IsHost, IsServerAtMaxConnections and IsSinglePlayer are boolean queries. A handler's
-        /// return value overrides the game's decision wherever these are consulted.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsHost(NetworkManagerSystem.orig_IsHost orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsServerAtMaxConnections(NetworkManagerSystem.orig_IsServerAtMaxConnections orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsSinglePlayer(NetworkManagerSystem.orig_IsSinglePlayer orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnClientConnect(NetworkManagerSystem.orig_OnClientConnect orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnClientDisconnect(NetworkManagerSystem.orig_OnClientDisconnect orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnClientSceneChanged(NetworkManagerSystem.orig_OnClientSceneChanged orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(NetworkManagerSystem.orig_OnDestroy orig, global::RoR2.Networking.NetworkManagerSystem self);
-
-        /// <summary>
-        /// This internal add-player path is a separate method from the two public OnServerAddPlayer
-        /// overloads. Hooking one does not intercept the others.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerAddPlayerInternal(NetworkManagerSystem.orig_OnServerAddPlayerInternal orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn, short playerControllerId, global::UnityEngine.Networking.NetworkReader extraMessageReader);
-
-        /// <summary>
-        /// The suffix names the parameter list of the overload being wrapped. Subscribe to both
-        /// overloads to catch every add-player call routed through them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerAddPlayer_NetworkConnection_short(NetworkManagerSystem.orig_OnServerAddPlayer_NetworkConnection_short orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn, short playerControllerId);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerAddPlayer_NetworkConnection_short_NetworkReader(NetworkManagerSystem.orig_OnServerAddPlayer_NetworkConnection_short_NetworkReader orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn, short playerControllerId, global::UnityEngine.Networking.NetworkReader extraMessageReader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerConnect(NetworkManagerSystem.orig_OnServerConnect orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerDisconnect(NetworkManagerSystem.orig_OnServerDisconnect orig, global::RoR2.Networking.NetworkManagerSystem self, global::UnityEngine.Networking.NetworkConnection conn);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnServerSceneChanged(NetworkManagerSystem.orig_OnServerSceneChanged orig, global::RoR2.Networking.NetworkManagerSystem self, string sceneName);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Networking.NetworkManager.IChangeSceneAsyncOperation coh(global::RoR2.Networking.NetworkManagerSystem self, string newSceneName, bool isPreload);
 
         public static partial class AddressablesChangeSceneAsyncOperation
         {

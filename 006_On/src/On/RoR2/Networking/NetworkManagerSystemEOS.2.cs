@@ -11,7 +11,7 @@ namespace On.RoR2.Networking
     /// Every reference to the target is therefore written with global::, because inside this
     /// namespace a bare RoR2.Networking path would resolve under On.RoR2.
     /// </summary>
-    public static class NetworkManagerSystemEOS
+    public static partial class NetworkManagerSystemEOS
     {
         /// <summary>
         /// Using += on this event attaches a hook to the instance method Start, and -= detaches it.

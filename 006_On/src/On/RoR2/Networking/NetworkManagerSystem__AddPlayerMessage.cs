@@ -12,12 +12,12 @@ namespace On.RoR2.Networking{
             /// This attaches to AddPlayerMessage's parameterless constructor. Removal undoes it
             /// only when given the same handler instance that was added.
             /// </summary>
-            public static event cpn ctor{
+            public static event hook_ctor ctor{
                 add {
-                    HookEndpointManager.Add<cpn>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<cpn>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Networking.NetworkManagerSystem.AddPlayerMessage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
             }
         }

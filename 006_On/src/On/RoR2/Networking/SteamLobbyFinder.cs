@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using RoR2.UI;
 using Facepunch.Steamworks;
-using Facepunch.Steamworks.LobbyList;
+using Lobby = Facepunch.Steamworks.LobbyList.Lobby;
 using UnityEngine;
 using MonoMod;
 namespace On.RoR2.Networking

@@ -37,9 +37,9 @@ public static class BoomerangProjectile {
     /// delta.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDeserialize(global::RoR2.Projectile.BoomerangProjectile self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+    public delegate void orig_OnDeserialize(global::RoR2.Projectile.BoomerangProjectile self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.Projectile.BoomerangProjectile self, UnityEngine.Networking.NetworkReader reader, bool initialState);
+    public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.Projectile.BoomerangProjectile self, global::UnityEngine.Networking.NetworkReader reader, bool initialState);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_OnProjectileImpact(global::RoR2.Projectile.BoomerangProjectile self, global::RoR2.Projectile.ProjectileImpactInfo impactInfo);
@@ -53,9 +53,9 @@ public static class BoomerangProjectile {
     /// whole state when initialState is true.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_OnSerialize(global::RoR2.Projectile.BoomerangProjectile self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+    public delegate bool orig_OnSerialize(global::RoR2.Projectile.BoomerangProjectile self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.Projectile.BoomerangProjectile self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
+    public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.Projectile.BoomerangProjectile self, global::UnityEngine.Networking.NetworkWriter writer, bool forceAll);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_PreStartClient(global::RoR2.Projectile.BoomerangProjectile self);
@@ -86,168 +86,9 @@ public static class BoomerangProjectile {
     /// the original vector.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector3 orig_GetVector(global::RoR2.Projectile.BoomerangProjectile self);
+    public delegate global::UnityEngine.Vector3 orig_GetVector(global::RoR2.Projectile.BoomerangProjectile self);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector3 hook_GetVector(orig_GetVector orig, global::RoR2.Projectile.BoomerangProjectile self);
-}
-
-/// <summary>
-/// CleaverProjectile exposes more hook points than the other types, including its static
-/// constructor and its network command.
-/// </summary>
-public static class CleaverProjectile {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    /// <summary>
-    /// orig_cctor takes no self because it stands for the static constructor. It runs once per type
-    /// load, so a hook must already be installed before the type is first touched to see it at all.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
-
-    /// <summary>
-    /// FireProjectileInfo is passed as a parameter. A hook that changes it before calling orig
-    /// changes what orig receives.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ApplyCachedFireProjectileInfo(global::RoR2.Projectile.CleaverProjectile self, global::RoR2.Projectile.FireProjectileInfo fireProjectileInfo);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ApplyCachedFireProjectileInfo(orig_ApplyCachedFireProjectileInfo orig, global::RoR2.Projectile.CleaverProjectile self, global::RoR2.Projectile.FireProjectileInfo fireProjectileInfo);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Awake(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Awake(orig_Awake orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector3 orig_CalculatePullDirection(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector3 hook_CalculatePullDirection(orig_CalculatePullDirection orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    /// <summary>
-    /// CallCmd and InvokeCmd form the two halves of a UNet command for CmdDestroyAndCleanup. The
-    /// CallCmd side issues it, and the Cmd side is the body. Hooking only one half leaves the other
-    /// running as before.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_CallCmdDestroyAndCleanup(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_CallCmdDestroyAndCleanup(orig_CallCmdDestroyAndCleanup orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ChargeCleaver(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ChargeCleaver(orig_ChargeCleaver orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_CmdDestroyAndCleanup(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_CmdDestroyAndCleanup(orig_CmdDestroyAndCleanup orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FixedUpdate(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_HandleFlyback(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_HandleFlyback(orig_HandleFlyback orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_HandleFlyout(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_HandleFlyout(orig_HandleFlyout orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    /// <summary>
-    /// This delegate is static in shape: it receives the NetworkBehaviour base type and the raw
-    /// reader instead of a typed self. A hook that needs CleaverProjectile members must cast obj,
-    /// and must leave the reader position as orig expects it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_InvokeCmdCmdDestroyAndCleanup(UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_InvokeCmdCmdDestroyAndCleanup(orig_InvokeCmdCmdDestroyAndCleanup orig, UnityEngine.Networking.NetworkBehaviour obj, UnityEngine.Networking.NetworkReader reader);
-
-    /// <summary>
-    /// Reads must mirror OnSerialize on this type, in the same order and count.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDeserialize(global::RoR2.Projectile.CleaverProjectile self, UnityEngine.Networking.NetworkReader reader, bool initialState);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDeserialize(orig_OnDeserialize orig, global::RoR2.Projectile.CleaverProjectile self, UnityEngine.Networking.NetworkReader reader, bool initialState);
-
-    /// <summary>
-    /// The OnDestroy and OnDisable hooks run during teardown. Skipping orig there skips whatever
-    /// cleanup orig performs.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnDestroy(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnDestroy(orig_OnDestroy orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnEnable(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnProjectileImpact(global::RoR2.Projectile.CleaverProjectile self, global::RoR2.Projectile.ProjectileImpactInfo impactInfo);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnProjectileImpact(orig_OnProjectileImpact orig, global::RoR2.Projectile.CleaverProjectile self, global::RoR2.Projectile.ProjectileImpactInfo impactInfo);
-
-    /// <summary>
-    /// Same contract as the Boomerang OnSerialize. Field order and the returned bool must stay
-    /// consistent with OnDeserialize on this type.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_OnSerialize(global::RoR2.Projectile.CleaverProjectile self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_OnSerialize(orig_OnSerialize orig, global::RoR2.Projectile.CleaverProjectile self, UnityEngine.Networking.NetworkWriter writer, bool forceAll);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_PreStartClient(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_PreStartClient(orig_PreStartClient orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Reel(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Reel(orig_Reel orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Start(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Start(orig_Start orig, global::RoR2.Projectile.CleaverProjectile self);
-
-    /// <summary>
-    /// The bool arguments on the three Toggle routines are passed through to orig as they are. A
-    /// hook can force either state by passing a different value.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ToggleGhostChargeVFX(global::RoR2.Projectile.CleaverProjectile self, bool charged);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ToggleGhostChargeVFX(orig_ToggleGhostChargeVFX orig, global::RoR2.Projectile.CleaverProjectile self, bool charged);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ToggleIdleComponents(global::RoR2.Projectile.CleaverProjectile self, bool enabled);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ToggleIdleComponents(orig_ToggleIdleComponents orig, global::RoR2.Projectile.CleaverProjectile self, bool enabled);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ToggleThrowOnlyObjects(global::RoR2.Projectile.CleaverProjectile self, bool isReeling);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ToggleThrowOnlyObjects(orig_ToggleThrowOnlyObjects orig, global::RoR2.Projectile.CleaverProjectile self, bool isReeling);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_UNetVersion(global::RoR2.Projectile.CleaverProjectile self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_UNetVersion(orig_UNetVersion orig, global::RoR2.Projectile.CleaverProjectile self);
+    public delegate global::UnityEngine.Vector3 hook_GetVector(orig_GetVector orig, global::RoR2.Projectile.BoomerangProjectile self);
 }
 
 /// <summary>
@@ -269,9 +110,9 @@ public static class DaggerController {
     /// assume a target was found.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Transform orig_FindTarget(global::RoR2.Projectile.DaggerController self);
+    public delegate global::UnityEngine.Transform orig_FindTarget(global::RoR2.Projectile.DaggerController self);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Transform hook_FindTarget(orig_FindTarget orig, global::RoR2.Projectile.DaggerController self);
+    public delegate global::UnityEngine.Transform hook_FindTarget(orig_FindTarget orig, global::RoR2.Projectile.DaggerController self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_FixedUpdate(global::RoR2.Projectile.DaggerController self);

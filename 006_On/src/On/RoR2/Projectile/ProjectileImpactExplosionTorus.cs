@@ -8,21 +8,6 @@ using UnityEngine;
 
 namespace On.RoR2.Projectile {
     public static partial class ProjectileImpactExplosionTorus {
-        /// <summary>
-        /// orig_ delegates copy the target method's signature with the instance moved to the first
-        /// parameter. Calling one runs the original body plus any hooks added before yours. They
-        /// are hidden from editor completion so mod code reaches for the event, but they can still
-        /// be used by name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDrawGizmos(global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
-
-        /// <summary>
-        /// A hook gets orig and chooses whether, when and with which arguments to call it. Not
-        /// calling it replaces the method for every instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDrawGizmos(orig_OnDrawGizmos orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
 
         /// <summary>
         /// Each add and remove looks the method up again through reflection. GetMethod matches the
@@ -78,11 +63,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DetonateServer(global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DetonateServer(orig_DetonateServer orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
 
         /// <summary>
         /// A hook that skips orig here skips the whole original DetonateServer body, not just parts
@@ -98,11 +78,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PerformTorusDamage(global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PerformTorusDamage(orig_PerformTorusDamage orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
 
         public static event hook_PerformTorusDamage PerformTorusDamage {
             add {
@@ -114,19 +89,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        /// <summary>
-        /// orig returns a bool, so a hook must return one too. That value is what the caller sees
-        /// in place of the original result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HurtBoxPassesDistanceRequirements(global::RoR2.Projectile.ProjectileImpactExplosionTorus self, global::RoR2.HurtBox hurtbox, Vector3 centerPosition);
-
-        /// <summary>
-        /// A hook can change hurtbox or centerPosition before passing them to orig. Returning
-        /// without calling orig means the original check never runs for that hurtbox.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HurtBoxPassesDistanceRequirements(orig_HurtBoxPassesDistanceRequirements orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self, global::RoR2.HurtBox hurtbox, Vector3 centerPosition);
 
         public static event hook_HurtBoxPassesDistanceRequirements HurtBoxPassesDistanceRequirements {
             add {
@@ -144,15 +106,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DamageTarget(global::RoR2.Projectile.ProjectileImpactExplosionTorus self, global::RoR2.HurtBox hurtBox);
-
-        /// <summary>
-        /// To act on some targets only, call orig for the hurtBox values to keep and return early
-        /// for the rest.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DamageTarget(orig_DamageTarget orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self, global::RoR2.HurtBox hurtBox);
 
         public static event hook_DamageTarget DamageTarget {
             add {
@@ -168,11 +121,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DebugDrawRadius(global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DebugDrawRadius(orig_DebugDrawRadius orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
 
         public static event hook_DebugDrawRadius DebugDrawRadius {
             add {
@@ -184,15 +132,6 @@ namespace On.RoR2.Projectile {
     }
 
     public static partial class ProjectileImpactExplosionTorus {
-        /// <summary>
-        /// The constructor also runs the field initialisers, so a hook that skips orig leaves those
-        /// fields at their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Projectile.ProjectileImpactExplosionTorus self);
 
         public static event hook_ctor ctor {
             add {

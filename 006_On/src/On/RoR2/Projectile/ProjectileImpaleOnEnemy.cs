@@ -12,7 +12,7 @@ namespace On.RoR2.Projectile {
     /// the instance first; each hook_ delegate takes that orig plus the same arguments, so a hook
     /// can run, wrap or skip the original.
     /// </summary>
-    public static class ProjectileImpaleOnEnemy {
+    public static partial class ProjectileImpaleOnEnemy {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::RoR2.Projectile.ProjectileImpaleOnEnemy self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,7 +8,7 @@ namespace On.RoR2.Projectile
     /// type, so inside this namespace the game type is always written with a fully qualified
     /// global:: name.
     /// </summary>
-    public static class ProjectileManager
+    public static partial class ProjectileManager
     {
         /// <summary>
         /// The orig delegate mirrors the target's signature. For an instance method, the receiver
@@ -536,7 +536,7 @@ namespace On.RoR2.Projectile
         /// These are hook points for the nested ProjectileQueueItem type. The class mirrors the
         /// game's nesting so the events read as ProjectileManager.ProjectileQueueItem.X.
         /// </summary>
-        public static class ProjectileQueueItem
+        public static partial class ProjectileQueueItem
         {
             /// <summary>
             /// Here self is passed by ref, so assignments a hook makes to self or its fields land
@@ -612,7 +612,7 @@ namespace On.RoR2.Projectile
         /// <summary>
         /// These are hook points for the fire-projectile network message.
         /// </summary>
-        public static class PlayerFireProjectileMessage
+        public static partial class PlayerFireProjectileMessage
         {
             /// <summary>
             /// Deserialize reads fields from the NetworkReader in the order Serialize wrote them.
@@ -679,7 +679,7 @@ namespace On.RoR2.Projectile
         /// for the fire message: anything added in Serialize must be read back identically in
         /// Deserialize.
         /// </summary>
-        public static class ReleasePredictionIdMessage
+        public static partial class ReleasePredictionIdMessage
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Deserialize(global::RoR2.Projectile.ProjectileManager.ReleasePredictionIdMessage self, global::UnityEngine.Networking.NetworkReader reader);
@@ -735,7 +735,7 @@ namespace On.RoR2.Projectile
         /// These are hook points for the nested PredictionManager, which handles ids on the
         /// predicting side.
         /// </summary>
-        public static class PredictionManager
+        public static partial class PredictionManager
         {
             /// <summary>
             /// The controller the hook returns is what the game's caller receives, so a hook that

@@ -5,7 +5,7 @@ namespace On.RoR2.Projectile {
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using UnityEngine;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Each event wraps one method of the game's ProjectileOwnerOrbiter. Adding a handler detours

@@ -9,7 +9,7 @@ namespace On.RoR2.Projectile {
     /// Detour events for ProjectileProximityBeamController. A handler added here runs in place of
     /// the target method and receives an orig delegate that runs the original.
     /// </summary>
-    public static class ProjectileProximityBeamController {
+    public static partial class ProjectileProximityBeamController {
         public static event hook_Awake Awake {
             add {
                 // The lookup rules match the IL events: exact name, instance members only, public
@@ -103,7 +103,7 @@ namespace On.RoR2.Projectile {
         /// result unchanged keeps the original behavior.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.HurtBox hook_FindNextTarget(orig_FindNextTarget orig, global::RoR2.Projectile.ProjectileProximityBeamController self, UnityEngine.Vector3 position, UnityEngine.Vector3 forward);
+        public delegate global::RoR2.HurtBox hook_FindNextTarget(orig_FindNextTarget orig, global::RoR2.Projectile.ProjectileProximityBeamController self, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 forward);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.Projectile.ProjectileProximityBeamController self);
@@ -132,7 +132,7 @@ namespace On.RoR2.Projectile {
         public delegate void orig_ClearList(global::RoR2.Projectile.ProjectileProximityBeamController self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.HurtBox orig_FindNextTarget(global::RoR2.Projectile.ProjectileProximityBeamController self, UnityEngine.Vector3 position, UnityEngine.Vector3 forward);
+        public delegate global::RoR2.HurtBox orig_FindNextTarget(global::RoR2.Projectile.ProjectileProximityBeamController self, global::UnityEngine.Vector3 position, global::UnityEngine.Vector3 forward);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::RoR2.Projectile.ProjectileProximityBeamController self);

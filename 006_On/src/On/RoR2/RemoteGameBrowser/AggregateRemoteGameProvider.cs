@@ -13,7 +13,7 @@ namespace On.RoR2.RemoteGameBrowser {
     /// in name, flags and parameter types. Otherwise Remove would target a different member from
     /// the one Add hooked.
     /// </summary>
-    public static class AggregateRemoteGameProvider {
+    public static partial class AggregateRemoteGameProvider {
         public static event hook_Dispose Dispose {
             add {
                 // Public, NonPublic and Instance together find the member whatever its access

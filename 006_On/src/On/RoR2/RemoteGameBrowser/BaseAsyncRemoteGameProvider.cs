@@ -8,9 +8,6 @@ namespace On.RoR2.RemoteGameBrowser
 
     public static partial class BaseAsyncRemoteGameProvider
 	{
-		public static partial class SearchFilters
-		{
-		}
 		public static class TaskInfo
 		{
 			/// <summary>

@@ -9,7 +9,7 @@ namespace On.RoR2.RemoteGameBrowser {
     /// out again. No state is kept in this class; the registrations are held by
     /// HookEndpointManager.
     /// </summary>
-    public static class RemoteGameInfo {
+    public static partial class RemoteGameInfo {
         /// <summary>
         /// This is a static event with custom add and remove and no backing field. It cannot be
         /// raised or compared to null from outside, and it only forwards subscriptions to

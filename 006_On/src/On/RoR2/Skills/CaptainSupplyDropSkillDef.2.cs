@@ -12,7 +12,7 @@ namespace On.RoR2.Skills {
     /// HookEndpointManager, and removing it takes the hook out. Each event is named after the game
     /// member it targets.
     /// </summary>
-    public static class CaptainSupplyDropSkillDef {
+    public static partial class CaptainSupplyDropSkillDef {
         public static event CaptainSupplyDropSkillDef.hook_GetCurrentIcon GetCurrentIcon {
             add {
                 // The method is found by its name as a string and by an exact parameter list of
@@ -141,7 +141,7 @@ namespace On.RoR2.Skills {
         /// This class mirrors the nested game type InstanceData. In these delegates, self is the
         /// instance data object, not the skill def that created it.
         /// </summary>
-        public static class InstanceData {
+        public static partial class InstanceData {
             public static event CaptainSupplyDropSkillDef.InstanceData.hook_ctor ctor {
                 add {
                     // Inside InstanceData, the bare name hook_ctor binds to this nested delegate,

@@ -12,7 +12,7 @@ namespace On.RoR2.Skills
     /// <summary>
     /// Hooks for <see cref="global::RoR2.Skills.ChefOilSpillSkillDef"/>. Use <c>On.RoR2.Skills.ChefOilSpillSkillDef += (orig, self, ...) => {}</c> to add new hooks.
     /// </summary>
-    public static class ChefOilSpillSkillDef
+    public static partial class ChefOilSpillSkillDef
     {
         /// <summary>
         /// Delegate type for hook <c>add_OnAssigned</c>.
@@ -260,7 +260,7 @@ namespace On.RoR2.Skills
         /// <summary>
         /// Hooks for <see cref="global::RoR2.Skills.ChefOilSpillSkillDef.InstanceData"/>. Use <c>On.RoR2.Skills.ChefOilSpillSkillDef.InstanceData += (orig, self, ...) => {}</c> to add new hooks.
         /// </summary>
-        public static class InstanceData
+        public static partial class InstanceData
         {
             /// <summary>
             /// Delegate type for hook <c>add_ctor</c>.

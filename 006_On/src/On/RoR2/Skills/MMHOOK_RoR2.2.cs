@@ -7,7 +7,7 @@ namespace On.RoR2.Skills {
     /// Each event attaches a detour to the same-named method of the game type. The handler receives
     /// the original as its first argument and decides whether and when to run it.
     /// </summary>
-    public static class ComboSkillDef {
+    public static partial class ComboSkillDef {
         /// <summary>
         /// The lookup matches by name, by instance binding of any visibility, and by an exact
         /// parameter list of one GenericSkill, so an overload with other parameters is never
@@ -62,7 +62,7 @@ namespace On.RoR2.Skills {
         /// This is nested so its ctor event and delegates do not clash with the outer ones of the
         /// same names. These hooks target the InstanceData constructor, not the skill def's.
         /// </summary>
-        public static class InstanceData {
+        public static partial class InstanceData {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Skills.ComboSkillDef.InstanceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -116,7 +116,7 @@ namespace On.RoR2.Skills {
     /// This follows the same pattern, but every lookup uses typeof(ConditionalSkillDef), so these
     /// events are distinct from the ComboSkillDef ones even where method names coincide.
     /// </summary>
-    public static class ConditionalSkillDef {
+    public static partial class ConditionalSkillDef {
         public static event hook_OnAssigned OnAssigned {
             add {
                 HookEndpointManager.Add<hook_OnAssigned>(typeof(global::RoR2.Skills.ConditionalSkillDef).GetMethod("OnAssigned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
@@ -172,7 +172,7 @@ namespace On.RoR2.Skills {
             }
         }
 
-        public static class InstanceData {
+        public static partial class InstanceData {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Skills.ConditionalSkillDef.InstanceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

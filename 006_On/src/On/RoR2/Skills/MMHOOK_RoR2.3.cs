@@ -16,7 +16,7 @@ using System.ComponentModel;
 #pragma warning disable CS0108
 #pragma warning disable CS0414
 namespace On.RoR2.Skills {
-    public static class ReloadSkillDef {
+    public static partial class ReloadSkillDef {
         public static event hook_OnAssigned OnAssigned
         {
             add
@@ -113,7 +113,7 @@ namespace On.RoR2.Skills {
         /// Mirrors the nested InstanceData type. Its hook_ctor and orig_ctor are separate delegate
         /// types from the outer ones because self is typed as InstanceData.
         /// </summary>
-        public static class InstanceData {
+        public static partial class InstanceData {
             public static event hook_ctor ctor {
                 add
                 {

@@ -35,13 +35,13 @@ namespace On.RoR2.Skills
         /// Original method: <see href="RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentIcon">RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentIcon</see>.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Sprite orig_GetCurrentIcon(global::RoR2.Skills.CaptainOrbitalSkillDef self, global::RoR2.GenericSkill skillSlot);
+        public delegate global::UnityEngine.Sprite orig_GetCurrentIcon(global::RoR2.Skills.CaptainOrbitalSkillDef self, global::RoR2.GenericSkill skillSlot);
         /// <summary>
         /// Hook: <see href="RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentIcon">RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentIcon</see>.
         /// <para>Assembly containing method by default: <see href="RoR2">RoR2</see></para>
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Sprite hook_GetCurrentIcon(orig_GetCurrentIcon orig, global::RoR2.Skills.CaptainOrbitalSkillDef self, global::RoR2.GenericSkill skillSlot);
+        public delegate global::UnityEngine.Sprite hook_GetCurrentIcon(orig_GetCurrentIcon orig, global::RoR2.Skills.CaptainOrbitalSkillDef self, global::RoR2.GenericSkill skillSlot);
 
         /// <summary>
         /// Override for <see href="RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentNameToken">RoR2.RoR2.Skills.CaptainOrbitalSkillDef.GetCurrentNameToken</see>.

@@ -9,7 +9,7 @@ namespace On.RoR2.Skills
 	/// On-style hooks for the void survivor's skill definition. Each handler replaces the call and
 	/// decides whether to invoke the original through orig, and with what arguments.
 	/// </summary>
-	public static class VoidSurvivorSkillDef
+	public static partial class VoidSurvivorSkillDef
 	{
 		public static event hook_OnAssigned OnAssigned
 		{
@@ -88,7 +88,7 @@ namespace On.RoR2.Skills
 		/// Each nested type declares its own hook_ctor and orig_ctor, so these names do not clash
 		/// with the outer definition's constructor delegates of the same name.
 		/// </summary>
-		public static class InstanceData
+		public static partial class InstanceData
 		{
 			public static event hook_ctor ctor
 			{

@@ -6,7 +6,7 @@ namespace On.RoR2.Stats {
     /// value is what the caller gets. With several handlers attached, orig leads on through the
     /// rest of the chain to the original.
     /// </summary>
-    public static class StatField {
+    public static partial class StatField {
         /// <summary>
         /// ToString is looked up with Instance flags and an empty Type array, so only the
         /// parameterless instance overload is hooked. Overloads taking a format or provider would
@@ -352,7 +352,7 @@ namespace On.RoR2.Stats {
         /// ValueUnion's hooks target its two constructors instead of ordinary methods. That is why
         /// GetConstructor is used and no name is given.
         /// </summary>
-        public static class ValueUnion {
+        public static partial class ValueUnion {
             /// <summary>
             /// The constructor is chosen only by the Type array, ulong here and double below. Each
             /// overload has its own event.

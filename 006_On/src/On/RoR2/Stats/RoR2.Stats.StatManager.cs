@@ -14,7 +14,7 @@ namespace On.RoR2.Stats
     /// delegates. The orig_ delegate matches the target routine's parameters. The hook_ delegate
     /// takes that orig first, then the same parameters in the same order.
     /// </summary>
-    public static class StatManager
+    public static partial class StatManager
     {
         ///<summary> ForceUpdate: Parameters(); ReturnVoid() </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ForceUpdate();

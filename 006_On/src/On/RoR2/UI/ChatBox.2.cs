@@ -11,7 +11,7 @@ namespace On.RoR2.UI
 	/// the instance. Calling orig runs the original, or the next hook in the chain. Not calling it
 	/// replaces the original behaviour for every instance.
 	/// </summary>
-	public static class ChatBox
+	public static partial class ChatBox
 	{
 		/// <summary>
 		/// The handler's deltaTime argument is what the original would have received. A handler may

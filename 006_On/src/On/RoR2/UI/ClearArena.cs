@@ -12,36 +12,22 @@ namespace On.RoR2.UI
         /// Hook shapes for the arena-clearing objective: constructor, dirty check and text
         /// generation.
         /// </summary>
-        public static class ClearArena 
+        public static partial class ClearArena 
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.ClearArena self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.UI.ObjectivePanelController.ClearArena self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ObjectivePanelController.ClearArena.original_ctor orig, global::RoR2.UI.ObjectivePanelController.ClearArena self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate bool orig_IsDirty(global::RoR2.UI.ObjectivePanelController.ClearArena self);
             /// <summary>
             /// Public original_ form of the dirty check that hooks receive; its bool result passes
             /// back through the hook.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool original_IsDirty(global::RoR2.UI.ObjectivePanelController.ClearArena self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_IsDirty(ObjectivePanelController.ClearArena.original_IsDirty orig, global::RoR2.UI.ObjectivePanelController.ClearArena self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate string orig_GenerateString(global::RoR2.UI.ObjectivePanelController.ClearArena self);
             /// <summary>
             /// The stock text builder; a replacement hook must return a string itself if it never
             /// calls this.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string original_GenerateString(global::RoR2.UI.ObjectivePanelController.ClearArena self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_GenerateString(ObjectivePanelController.ClearArena.original_GenerateString orig, global::RoR2.UI.ObjectivePanelController.ClearArena self);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.RoR2.UI
 	/// Lets mods wrap the game's column element. Each event looks up its target by reflection on
 	/// every add and remove, so both accessors must use the same name and parameter types.
 	/// </summary>
-	public static class ColumnLayoutGroupElement
+	public static partial class ColumnLayoutGroupElement
 	{
 		/// <summary>
 		/// Covers public and non-public instance members, so private Unity message methods and the

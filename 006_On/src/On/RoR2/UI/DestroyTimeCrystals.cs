@@ -12,35 +12,21 @@ namespace On.RoR2.UI
         /// Hook shapes for the time-crystal objective, in the same orig/original/hook triple used
         /// by the other trackers.
         /// </summary>
-        public static class DestroyTimeCrystals 
+        public static partial class DestroyTimeCrystals 
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ObjectivePanelController.DestroyTimeCrystals.original_ctor orig, global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate bool orig_IsDirty(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
             /// <summary>
             /// The original dirty check as handed to a hook; its result decides whether the text is
             /// regenerated.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool original_IsDirty(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_IsDirty(ObjectivePanelController.DestroyTimeCrystals.original_IsDirty orig, global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate string orig_GenerateString(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
             /// <summary>
             /// The original string builder; a hook can wrap its output or return its own.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string original_GenerateString(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_GenerateString(ObjectivePanelController.DestroyTimeCrystals.original_GenerateString orig, global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace On.RoR2.UI
 	using System.ComponentModel;
 	using System.Reflection;
 	using MonoMod.RuntimeDetour.HookGen;
-	using UnityEngine.EventSystems;
+	using global::UnityEngine.EventSystems;
 
 	/// <summary>
 	/// On hooks for the resize component wrap each method. A hook receives the original as orig and

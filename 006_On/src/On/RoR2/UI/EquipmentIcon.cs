@@ -9,7 +9,7 @@ namespace On.RoR2.UI
 	/// Each event here is named after the RoR2.UI.EquipmentIcon method it hooks. Its orig and hook
 	/// delegates repeat that method's signature, with the instance passed first as self.
 	/// </summary>
-	public static class EquipmentIcon
+	public static partial class EquipmentIcon
 	{
 		/// <summary>
 		/// Adding a handler attaches it to the real Awake of every EquipmentIcon, not to a single

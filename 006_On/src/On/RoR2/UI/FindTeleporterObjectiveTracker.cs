@@ -11,17 +11,10 @@ namespace On.RoR2.UI
         /// <summary>
         /// Only the constructor of this tracker can be intercepted here.
         /// </summary>
-        public static class FindTeleporterObjectiveTracker 
+        public static partial class FindTeleporterObjectiveTracker 
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.FindTeleporterObjectiveTracker self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.UI.ObjectivePanelController.FindTeleporterObjectiveTracker self);
-            /// <summary>
-            /// A hook must call orig to keep the default construction of the tracker.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ObjectivePanelController.FindTeleporterObjectiveTracker.original_ctor orig, global::RoR2.UI.ObjectivePanelController.FindTeleporterObjectiveTracker self);
         }
     }
 }

@@ -171,7 +171,7 @@ namespace On.RoR2.UI
     public delegate void hook_Start(orig_Start orig, global::RoR2.UI.HGButton self);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
-    private delegate void orig_DoStateTransition(global::RoR2.UI.HGButton self, global::UnityEngine.UI.Selectable.SelectionState state, Boolean instant);
+    public delegate void orig_DoStateTransition(global::RoR2.UI.HGButton self, global::UnityEngine.UI.Selectable.SelectionState state, Boolean instant);
     /// <summary>
     /// The parameters match the target method with the instance first, so an ebs can be called
     /// exactly as the original would be.

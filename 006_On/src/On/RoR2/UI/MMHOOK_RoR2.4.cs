@@ -231,15 +231,15 @@ namespace On.RoR2.UI {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnterStrip(global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Texture orig_FindMasterPortrait(global::RoR2.UI.ScoreboardStrip self);
+        public delegate global::UnityEngine.Texture orig_FindMasterPortrait(global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GetPlayerCard(global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_NavItemUnfocused(global::RoR2.UI.ScoreboardStrip self, UnityEngine.UI.Image image);
+        public delegate void orig_NavItemUnfocused(global::RoR2.UI.ScoreboardStrip self, global::UnityEngine.UI.Image image);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDisable(global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnNavItemFocused(global::RoR2.UI.ScoreboardStrip self, UnityEngine.UI.Image image);
+        public delegate void orig_OnNavItemFocused(global::RoR2.UI.ScoreboardStrip self, global::UnityEngine.UI.Image image);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ResetNavIndicators(global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -261,15 +261,15 @@ namespace On.RoR2.UI {
         /// can stand in for the original's.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.Texture hook_FindMasterPortrait(orig_FindMasterPortrait orig, global::RoR2.UI.ScoreboardStrip self);
+        public delegate global::UnityEngine.Texture hook_FindMasterPortrait(orig_FindMasterPortrait orig, global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GetPlayerCard(orig_GetPlayerCard orig, global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NavItemUnfocused(orig_NavItemUnfocused orig, global::RoR2.UI.ScoreboardStrip self, UnityEngine.UI.Image image);
+        public delegate void hook_NavItemUnfocused(orig_NavItemUnfocused orig, global::RoR2.UI.ScoreboardStrip self, global::UnityEngine.UI.Image image);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnNavItemFocused(orig_OnNavItemFocused orig, global::RoR2.UI.ScoreboardStrip self, UnityEngine.UI.Image image);
+        public delegate void hook_OnNavItemFocused(orig_OnNavItemFocused orig, global::RoR2.UI.ScoreboardStrip self, global::UnityEngine.UI.Image image);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResetNavIndicators(orig_ResetNavIndicators orig, global::RoR2.UI.ScoreboardStrip self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -288,32 +288,6 @@ namespace On.RoR2.UI {
 }
 
 namespace On.RoR2.UI {
-    /// <summary>
-    /// ShowInfo and AddQuantityToPickerButton take the same button and pickupDef pair. A hook that
-    /// changes one should stay consistent with the other.
-    /// </summary>
-    public static class ScrapperInfoPanelHelper {
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddQuantityToPickerButton(global::RoR2.UI.ScrapperInfoPanelHelper self, global::RoR2.UI.MPButton button, global::RoR2.PickupDef pickupDef);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.UI.ScrapperInfoPanelHelper self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ShowInfo(global::RoR2.UI.ScrapperInfoPanelHelper self, global::RoR2.UI.MPButton button, global::RoR2.PickupDef pickupDef);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::RoR2.UI.ScrapperInfoPanelHelper self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.ScrapperInfoPanelHelper self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddQuantityToPickerButton(orig_AddQuantityToPickerButton orig, global::RoR2.UI.ScrapperInfoPanelHelper self, global::RoR2.UI.MPButton button, global::RoR2.PickupDef pickupDef);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.ScrapperInfoPanelHelper self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ShowInfo(orig_ShowInfo orig, global::RoR2.UI.ScrapperInfoPanelHelper self, global::RoR2.UI.MPButton button, global::RoR2.PickupDef pickupDef);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::RoR2.UI.ScrapperInfoPanelHelper self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.ScrapperInfoPanelHelper self);
-    }
 }
 
 namespace On.RoR2.UI {
@@ -325,7 +299,7 @@ namespace On.RoR2.UI {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::RoR2.UI.ScrollToSelection self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollToRect(global::RoR2.UI.ScrollToSelection self, UnityEngine.RectTransform targetRectTransform);
+        public delegate void orig_ScrollToRect(global::RoR2.UI.ScrollToSelection self, global::UnityEngine.RectTransform targetRectTransform);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::RoR2.UI.ScrollToSelection self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -333,7 +307,7 @@ namespace On.RoR2.UI {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.ScrollToSelection self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollToRect(orig_ScrollToRect orig, global::RoR2.UI.ScrollToSelection self, UnityEngine.RectTransform targetRectTransform);
+        public delegate void hook_ScrollToRect(orig_ScrollToRect orig, global::RoR2.UI.ScrollToSelection self, global::UnityEngine.RectTransform targetRectTransform);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::RoR2.UI.ScrollToSelection self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -348,23 +322,23 @@ namespace On.RoR2.UI {
     /// </summary>
     public static class SelectableDescriptionUpdater {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeselect(global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void orig_OnDeselect(global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.BaseEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerEnter(global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.PointerEventData eventData);
+        public delegate void orig_OnPointerEnter(global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.PointerEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPointerExit(global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.PointerEventData eventData);
+        public delegate void orig_OnPointerExit(global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.PointerEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnSelect(global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void orig_OnSelect(global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.BaseEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RoR2.UI.SelectableDescriptionUpdater self);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeselect(orig_OnDeselect orig, global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void hook_OnDeselect(orig_OnDeselect orig, global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.BaseEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerEnter(orig_OnPointerEnter orig, global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.PointerEventData eventData);
+        public delegate void hook_OnPointerEnter(orig_OnPointerEnter orig, global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.PointerEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPointerExit(orig_OnPointerExit orig, global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.PointerEventData eventData);
+        public delegate void hook_OnPointerExit(orig_OnPointerExit orig, global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.PointerEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnSelect(orig_OnSelect orig, global::RoR2.UI.SelectableDescriptionUpdater self, UnityEngine.EventSystems.BaseEventData eventData);
+        public delegate void hook_OnSelect(orig_OnSelect orig, global::RoR2.UI.SelectableDescriptionUpdater self, global::UnityEngine.EventSystems.BaseEventData eventData);
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.SelectableDescriptionUpdater self);
     }

@@ -224,10 +224,10 @@ namespace IL.RoR2.UI {
             add {
                 // The parameter must be UnityAction itself. A method taking a derived or generic
                 // UnityAction would not be selected.
-                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_SetContinueButtonAction>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("SetContinueButtonAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Events.UnityAction) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_SetContinueButtonAction>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("SetContinueButtonAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Events.UnityAction) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_SetContinueButtonAction>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("SetContinueButtonAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Events.UnityAction) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_SetContinueButtonAction>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("SetContinueButtonAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Events.UnityAction) }, null), value);
             }
         }
         #endregion
@@ -258,10 +258,10 @@ namespace IL.RoR2.UI {
             add {
                 // The order StatSheet, StatDef, GameObject must match the declared parameter order
                 // exactly.
-                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_AssignStatToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignStatToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Stats.StatSheet), typeof(global::RoR2.Stats.StatDef), typeof(UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_AssignStatToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignStatToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Stats.StatSheet), typeof(global::RoR2.Stats.StatDef), typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_AssignStatToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignStatToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Stats.StatSheet), typeof(global::RoR2.Stats.StatDef), typeof(UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_AssignStatToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignStatToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.Stats.StatSheet), typeof(global::RoR2.Stats.StatDef), typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
         #endregion
@@ -269,10 +269,10 @@ namespace IL.RoR2.UI {
         public static event ILContext.Manipulator AssignUnlockToStrip {
             add {
                 // The order UnlockableDef, GameObject must match the declared order.
-                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_AssignUnlockToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignUnlockToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.UnlockableDef), typeof(UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Modify<On.RoR2.UI.GameEndReportPanelController.hook_AssignUnlockToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignUnlockToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.UnlockableDef), typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_AssignUnlockToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignUnlockToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.UnlockableDef), typeof(UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Unmodify<On.RoR2.UI.GameEndReportPanelController.hook_AssignUnlockToStrip>(typeof(global::RoR2.UI.GameEndReportPanelController).GetMethod("AssignUnlockToStrip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoR2.UnlockableDef), typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
         #endregion

@@ -12,7 +12,7 @@ namespace On.RoR2.UI {
     /// the original as its first argument: calling it runs the original, skipping it replaces it,
     /// and whatever the hook returns is what the caller receives.
     /// </summary>
-    public static class SimpleDialogBox {
+    public static partial class SimpleDialogBox {
 
         /// <summary>
         /// NonPublic is included so private methods can be found too. The instance flags never find

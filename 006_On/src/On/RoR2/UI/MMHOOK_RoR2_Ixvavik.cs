@@ -109,177 +109,10 @@ namespace On.RoR2.UI {
         public delegate void hook_Unnamed2(orig_Unnamed2 orig, global::RoR2.UI.EOSLeaderboardManager self);
     }
     /// <summary>
-    /// These are hook signatures for RoR2.UI.EclipseRunScreenController. Every method here is an
-    /// instance method, so each one takes self.
-    /// </summary>
-    public static class EclipseRunScreenController {
-        /// <summary>
-        /// Awake, OnEnable and OnDisable are Unity lifecycle callbacks. A hook that skips orig
-        /// leaves the component without that lifecycle step.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BeginGamemode(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BeginGamemode(orig_BeginGamemode orig, global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.UI.EclipseRunScreenController self);
-        /// <summary>
-        /// eventSystem is forwarded unchanged unless the hook replaces it. Whatever is passed to
-        /// orig is what the original uses.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEventSystemDiscovered(global::RoR2.UI.EclipseRunScreenController self, global::RoR2.UI.MPEventSystem eventSystem);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEventSystemDiscovered(orig_OnEventSystemDiscovered orig, global::RoR2.UI.EclipseRunScreenController self, global::RoR2.UI.MPEventSystem eventSystem);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSurvivorPreferenceChangedGlobal(global::RoR2.UI.EclipseRunScreenController self, global::RoR2.UserProfile userProfile);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSurvivorPreferenceChangedGlobal(orig_OnSurvivorPreferenceChangedGlobal orig, global::RoR2.UI.EclipseRunScreenController self, global::RoR2.UserProfile userProfile);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetDisplayedSurvivor(global::RoR2.UI.EclipseRunScreenController self, global::RoR2.SurvivorDef newSurvivorDef);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetDisplayedSurvivor(orig_SetDisplayedSurvivor orig, global::RoR2.UI.EclipseRunScreenController self, global::RoR2.SurvivorDef newSurvivorDef);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDisplayedSurvivor(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDisplayedSurvivor(orig_UpdateDisplayedSurvivor orig, global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.EclipseRunScreenController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.EclipseRunScreenController self);
-    }
-    /// <summary>
-    /// Several EnemyInfoPanel members are static, and their delegates have no self parameter. Keep
-    /// static and instance hooks apart when subscribing.
-    /// </summary>
-    public static class EnemyInfoPanel {
-        /// <summary>
-        /// This is a static method, so orig takes no arguments and the hook receives only orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ArenaMissionControllerOnOnInstanceChangedGlobal();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ArenaMissionControllerOnOnInstanceChangedGlobal(orig_ArenaMissionControllerOnOnInstanceChangedGlobal orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-        /// <summary>
-        /// This is static, with no instance or arguments. A hook sees only whether and when orig is
-        /// invoked.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MarkDirty();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MarkDirty(orig_MarkDirty orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDestroy(global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDestroy(orig_OnDestroy orig, global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisable(global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnHudTargetChangedGlobal(global::RoR2.UI.HUD hud);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnHudTargetChangedGlobal(orig_OnHudTargetChangedGlobal orig, global::RoR2.UI.HUD hud);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RefreshAll();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RefreshAll(orig_RefreshAll orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RefreshHUD(global::RoR2.UI.HUD hud);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RefreshHUD(orig_RefreshHUD orig, global::RoR2.UI.HUD hud);
-        /// <summary>
-        /// The buffer and its length are passed separately. A hook that swaps
-        /// itemAcquisitionOrderBuffer must pass a length that matches the buffer it forwards.
-        /// Example: for a 5-element buffer, a length of 5 covers the whole array; a length of 6
-        /// goes past its end.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetDisplayDataForViewer(global::RoR2.UI.HUD hud, List<global::RoR2.BodyIndex> bodyIndices, global::RoR2.ItemIndex[] itemAcquisitionOrderBuffer, int itemAcquisitonOrderLength, int[] itemStacks);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetDisplayDataForViewer(orig_SetDisplayDataForViewer orig, global::RoR2.UI.HUD hud, List<global::RoR2.BodyIndex> bodyIndices, global::RoR2.ItemIndex[] itemAcquisitionOrderBuffer, int itemAcquisitonOrderLength, int[] itemStacks);
-        /// <summary>
-        /// This static method returns the panel. Whatever the hook returns replaces orig's result
-        /// for the caller, including when shouldDisplay is false.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.EnemyInfoPanel orig_SetDisplayingOnHud(global::RoR2.UI.HUD hud, bool shouldDisplay);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.EnemyInfoPanel hook_SetDisplayingOnHud(orig_SetDisplayingOnHud orig, global::RoR2.UI.HUD hud, bool shouldDisplay);
-        /// <summary>
-        /// newItemAcquisitionOrderLength travels beside the array, so both must be changed together
-        /// when a hook rewrites the items.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetItems(global::RoR2.UI.EnemyInfoPanel self, global::RoR2.ItemIndex[] newItemAcquisitionOrder, int newItemAcquisitionOrderLength, int[] newItemStacks);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetItems(orig_SetItems orig, global::RoR2.UI.EnemyInfoPanel self, global::RoR2.ItemIndex[] newItemAcquisitionOrder, int newItemAcquisitionOrderLength, int[] newItemStacks);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetMonsterBodies(global::RoR2.UI.EnemyInfoPanel self, global::RoR2.BodyIndex[] bodyIndices);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetMonsterBodies(orig_SetMonsterBodies orig, global::RoR2.UI.EnemyInfoPanel self, global::RoR2.BodyIndex[] bodyIndices);
-        /// <summary>
-        /// This is static and is called through StaticFixedUpdate rather than on an instance. The
-        /// hook therefore has no panel to inspect through self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StaticFixedUpdate();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StaticFixedUpdate(orig_StaticFixedUpdate orig);
-        /// <summary>
-        /// cctor is the static constructor. It runs at most once per type load, so a hook on it
-        /// only has an effect if it is applied before the type is first initialized.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.EnemyInfoPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.EnemyInfoPanel self);
-    }
-    /// <summary>
     /// This holds the hook signatures for RoR2.UI.EquipmentIcon. Two delegates here are private and
     /// have no hook_ partner, so they cannot be subscribed to from outside this class.
     /// </summary>
-    public static class EquipmentIcon {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DoReminderFlash(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DoReminderFlash(orig_DoReminderFlash orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DoStockFlash(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DoStockFlash(orig_DoStockFlash orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        private delegate global::RoR2.UI.EquipmentIcon.DisplayData orig_GenerateDisplayData(global::RoR2.UI.EquipmentIcon self);
+    public static partial class EquipmentIcon {
         /// <summary>
         /// DisplayData is returned from orig. A hook may alter it before returning, and callers use
         /// the altered value.
@@ -288,16 +121,6 @@ namespace On.RoR2.UI {
         public delegate global::RoR2.UI.EquipmentIcon.DisplayData orig_GetDisplayData(global::RoR2.UI.EquipmentIcon self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::RoR2.UI.EquipmentIcon.DisplayData hook_GetDisplayData(orig_GetDisplayData orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HandleDisabledSpriteReference(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleDisabledSpriteReference(orig_HandleDisabledSpriteReference orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ItemClicked(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ItemClicked(orig_ItemClicked orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        private delegate void orig_SetDisplayData(global::RoR2.UI.EquipmentIcon self, global::RoR2.UI.EquipmentIcon.DisplayData newDisplayData);
         /// <summary>
         /// newDisplayData is passed in whole. A hook can forward a modified value to orig to change
         /// what is applied.
@@ -306,29 +129,6 @@ namespace On.RoR2.UI {
         public delegate void orig_ApplyDisplayData(global::RoR2.UI.EquipmentIcon self, global::RoR2.UI.EquipmentIcon.DisplayData newDisplayData);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ApplyDisplayData(orig_ApplyDisplayData orig, global::RoR2.UI.EquipmentIcon self, global::RoR2.UI.EquipmentIcon.DisplayData newDisplayData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(orig_Start orig, global::RoR2.UI.EquipmentIcon self);
-        /// <summary>
-        /// The bool result comes from whatever the hook returns. Returning a constant without
-        /// calling orig bypasses the original selection entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TrySelect(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TrySelect(orig_TrySelect orig, global::RoR2.UI.EquipmentIcon self);
-        /// <summary>
-        /// Update runs every frame. Work added in this hook is paid once per frame for each icon.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.EquipmentIcon self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.EquipmentIcon self);
     }
     /// <summary>
     /// These are hook signatures for RoR2.UI.ExpBar. All of them are instance methods.

@@ -6,7 +6,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 
 namespace On.RoR2.UI {
-    public static class ObjectivePanelController {
+    public static partial class ObjectivePanelController {
         /// <summary>
         /// Each orig_ delegate mirrors the hooked method, with the instance first as self. A hook
         /// receives one as its orig argument and calls it to continue to the original method.
@@ -596,7 +596,7 @@ namespace On.RoR2.UI {
         /// <summary>
         /// Only the parameterless constructor is exposed for this tracker type.
         /// </summary>
-        public static class FindTeleporterObjectiveTracker {
+        public static partial class FindTeleporterObjectiveTracker {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.FindTeleporterObjectiveTracker self);
@@ -621,7 +621,7 @@ namespace On.RoR2.UI {
             public delegate void hook_ctor(ObjectivePanelController.FindTeleporterObjectiveTracker.orig_ctor orig, global::RoR2.UI.ObjectivePanelController.FindTeleporterObjectiveTracker self);
         }
 
-        public static class ActivateGoldshoreBeaconTracker {
+        public static partial class ActivateGoldshoreBeaconTracker {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.ActivateGoldshoreBeaconTracker self);
@@ -716,7 +716,7 @@ namespace On.RoR2.UI {
             public delegate bool hook_IsDirty(ObjectivePanelController.ActivateGoldshoreBeaconTracker.orig_IsDirty orig, global::RoR2.UI.ObjectivePanelController.ActivateGoldshoreBeaconTracker self);
         }
 
-        public static class ClearArena {
+        public static partial class ClearArena {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.ClearArena self);
@@ -785,7 +785,7 @@ namespace On.RoR2.UI {
             public delegate bool hook_IsDirty(ObjectivePanelController.ClearArena.orig_IsDirty orig, global::RoR2.UI.ObjectivePanelController.ClearArena self);
         }
 
-        public static class DestroyTimeCrystals {
+        public static partial class DestroyTimeCrystals {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.DestroyTimeCrystals self);
@@ -857,7 +857,7 @@ namespace On.RoR2.UI {
         /// <summary>
         /// Only the parameterless constructor is exposed for this tracker type.
         /// </summary>
-        public static class FinishTeleporterObjectiveTracker {
+        public static partial class FinishTeleporterObjectiveTracker {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.FinishTeleporterObjectiveTracker self);
@@ -887,7 +887,7 @@ namespace On.RoR2.UI {
         /// StripTutorialCrossfade each expose a separate SetPercentComplete event. Hooking one
         /// type's method leaves the other types' bodies unchanged.
         /// </summary>
-        public static class ObjectiveStripAnimation {
+        public static partial class ObjectiveStripAnimation {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.ObjectiveStripAnimation self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker, global::RoR2.UI.ObjectivePanelController.ObjectiveStripAnimation.StripAnimationType animType);
@@ -944,7 +944,7 @@ namespace On.RoR2.UI {
             public delegate void hook_SetPercentComplete(ObjectivePanelController.ObjectiveStripAnimation.orig_SetPercentComplete orig, global::RoR2.UI.ObjectivePanelController.ObjectiveStripAnimation self, float newPercentComplete);
         }
 
-        public static class StripExitAnimation {
+        public static partial class StripExitAnimation {
 
             /// <summary>
             /// This constructor takes only a tracker, unlike ObjectiveStripAnimation's, which also
@@ -1000,7 +1000,7 @@ namespace On.RoR2.UI {
             public delegate void hook_SetPercentComplete(ObjectivePanelController.StripExitAnimation.orig_SetPercentComplete orig, global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, float newPercentComplete);
         }
 
-        public static class StripEnterAnimation {
+        public static partial class StripEnterAnimation {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.StripEnterAnimation self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker);
@@ -1051,7 +1051,7 @@ namespace On.RoR2.UI {
             public delegate void hook_SetPercentComplete(ObjectivePanelController.StripEnterAnimation.orig_SetPercentComplete orig, global::RoR2.UI.ObjectivePanelController.StripEnterAnimation self, float newPercentComplete);
         }
 
-        public static class StripTutorialCrossfade {
+        public static partial class StripTutorialCrossfade {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.StripTutorialCrossfade self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker);

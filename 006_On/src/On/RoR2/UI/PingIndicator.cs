@@ -65,6 +65,18 @@ namespace On.RoR2.UI
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RebuildPing(orig_RebuildPing orig, global::RoR2.UI.PingIndicator self);
 
+        public static event hook_RebuildPing RebuildPing
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RebuildPing>(typeof(global::RoR2.UI.PingIndicator).GetMethod("RebuildPing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RebuildPing>(typeof(global::RoR2.UI.PingIndicator).GetMethod("RebuildPing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
         /// <summary>
         /// Static and keyed on a CharacterBody rather than an indicator, so the hook fires for any
         /// body reported, whatever indicator is involved.

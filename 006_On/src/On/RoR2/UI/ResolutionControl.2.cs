@@ -44,7 +44,7 @@ namespace On.RoR2.UI {
     /// as self.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class ResolutionControl {
+    public static partial class ResolutionControl {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static event hook_ResolutionToVector2Int ResolutionToVector2Int {
             add {
@@ -214,7 +214,7 @@ namespace On.RoR2.UI {
         /// ResolutionControl.ResolutionOption and target that type, not the control.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static class ResolutionOption {
+        public static partial class ResolutionOption {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public static event hook_GenerateDisplayString GenerateDisplayString {
                 add {

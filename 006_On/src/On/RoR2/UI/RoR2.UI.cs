@@ -6,75 +6,6 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace On.RoR2.UI {
-    /// <summary>
-    /// Delegate pairs for DialogBoxManager methods. Each orig_ type matches the intercepted
-    /// method's signature, and each hook_ type takes that orig_ delegate first, followed by the
-    /// same parameters. A handler runs the game's own code only if it invokes orig.
-    /// </summary>
-    public static class DialogBoxManager {
-        /// <summary>
-        /// EditorBrowsable(Never) hides these types from IntelliSense lists. The types can still be
-        /// used from code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DialogBoxDelay(string headerToken, string descriptionToken, string displayToken, float delay);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DialogBoxDelay(orig_DialogBoxDelay orig, string headerToken, string descriptionToken, string displayToken, float delay);
-        /// <summary>
-        /// The return type is IEnumerator. If the original is an iterator, calling orig builds the
-        /// enumerator without running its body. The delay and the dialog then happen only when the
-        /// returned enumerator is driven, for example as a Unity coroutine, so a handler should
-        /// return or iterate what orig gives back.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator orig_DialogBoxDelayCoroutine(global::RoR2.UI.DialogBoxManager self, string headerToken, string descriptionToken, string displayToken, float delay);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator hook_DialogBoxDelayCoroutine(orig_DialogBoxDelayCoroutine orig, global::RoR2.UI.DialogBoxManager self, string headerToken, string descriptionToken, string displayToken, float delay);
-        /// <summary>
-        /// The long suffix spells out the parameter types. It keeps each DialogBox overload on its
-        /// own delegate pair, because the overloads share one method name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox orig_DialogBox_TokenParamsPair_TokenParamsPair_UnityAction_string_bool_ObjectArray(global::RoR2.UI.SimpleDialogBox.TokenParamsPair headerToken, global::RoR2.UI.SimpleDialogBox.TokenParamsPair descriptionToken, UnityAction action, string displayToken, bool destroyDialog, object[] formatParams);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox hook_DialogBox_TokenParamsPair_TokenParamsPair_UnityAction_string_bool_ObjectArray(orig_DialogBox_TokenParamsPair_TokenParamsPair_UnityAction_string_bool_ObjectArray orig, global::RoR2.UI.SimpleDialogBox.TokenParamsPair headerToken, global::RoR2.UI.SimpleDialogBox.TokenParamsPair descriptionToken, UnityAction action, string displayToken, bool destroyDialog, object[] formatParams);
-        /// <summary>
-        /// This overload and the string one at 34 take allowMultipleInstances in place of an action
-        /// and destroyDialog. A handler for one overload does not see calls to the others.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox orig_DialogBox_TokenParamsPair_TokenParamsPair_string_bool(global::RoR2.UI.SimpleDialogBox.TokenParamsPair headerToken, global::RoR2.UI.SimpleDialogBox.TokenParamsPair descriptionToken, string displayToken, bool allowMultipleInstances);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox hook_DialogBox_TokenParamsPair_TokenParamsPair_string_bool(orig_DialogBox_TokenParamsPair_TokenParamsPair_string_bool orig, global::RoR2.UI.SimpleDialogBox.TokenParamsPair headerToken, global::RoR2.UI.SimpleDialogBox.TokenParamsPair descriptionToken, string displayToken, bool allowMultipleInstances);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox orig_DialogBox_string_string_UnityAction_string_bool_ObjectArray(string headerToken, string descriptionToken, UnityAction action, string displayToken, bool destroyDialog, object[] formatParams);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox hook_DialogBox_string_string_UnityAction_string_bool_ObjectArray(orig_DialogBox_string_string_UnityAction_string_bool_ObjectArray orig, string headerToken, string descriptionToken, UnityAction action, string displayToken, bool destroyDialog, object[] formatParams);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox orig_DialogBox_string_string_string_bool(string headerToken, string descriptionToken, string displayToken, bool allowMultipleInstances);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.SimpleDialogBox hook_DialogBox_string_string_string_bool(orig_DialogBox_string_string_string_bool orig, string headerToken, string descriptionToken, string displayToken, bool allowMultipleInstances);
-        /// <summary>
-        /// Init takes no instance. Its orig/hook pair has no arguments beyond orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SelectButton(global::RoR2.UI.SimpleDialogBox dialogBox);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SelectButton(orig_SelectButton orig, global::RoR2.UI.SimpleDialogBox dialogBox);
-        /// <summary>
-        /// Constructor hook. self already exists when the handler runs, and field initializers plus
-        /// the constructor body run inside orig. Reading fields before calling orig sees default
-        /// values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.DialogBoxManager self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.DialogBoxManager self);
-    }
 
     public static class DifficultyBarController {
         /// <summary>
@@ -329,31 +260,5 @@ namespace On.RoR2.UI {
         public delegate void orig_ctor(global::RoR2.UI.DragMove self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.DragMove self);
-    }
-
-    /// <summary>
-    /// Delegate pairs for DragResize, shaped like DragMove's but with Awake in place of OnAwake.
-    /// </summary>
-    public static class DragResize {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::RoR2.UI.DragResize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.DragResize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnBeginDrag(global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnBeginDrag(orig_OnBeginDrag orig, global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDrag(global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDrag(orig_OnDrag orig, global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDrag(global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDrag(orig_UpdateDrag orig, global::RoR2.UI.DragResize self, PointerEventData eventData);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.UI.DragResize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.DragResize self);
     }
 }

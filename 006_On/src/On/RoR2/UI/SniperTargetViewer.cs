@@ -24,14 +24,14 @@ namespace On.RoR2.UI
 		/// hurtBox is the target being reported. A wrapper may pass a different HurtBox on to orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnTargetDiscovered(global::RoR2.UI.SniperTargetViewer self, HurtBox hurtBox);
+		public delegate void orig_OnTargetDiscovered(global::RoR2.UI.SniperTargetViewer self, global::RoR2.HurtBox hurtBox);
 
 		/// <summary>
 		/// This is the counterpart to OnTargetDiscovered. A wrapper that drops one of these two
 		/// calls but not the other leaves the two out of step.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_OnTargetLost(global::RoR2.UI.SniperTargetViewer self, HurtBox hurtBox);
+		public delegate void orig_OnTargetLost(global::RoR2.UI.SniperTargetViewer self, global::RoR2.HurtBox hurtBox);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_OnTransformParentChanged(global::RoR2.UI.SniperTargetViewer self);
@@ -41,7 +41,7 @@ namespace On.RoR2.UI
 		/// displayed set has to build a new list and pass that to orig.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetDisplayedTargets(global::RoR2.UI.SniperTargetViewer self, IReadOnlyList<HurtBox> newDisplayedTargets);
+		public delegate void orig_SetDisplayedTargets(global::RoR2.UI.SniperTargetViewer self, IReadOnlyList<global::RoR2.HurtBox> newDisplayedTargets);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::RoR2.UI.SniperTargetViewer self);
@@ -59,10 +59,10 @@ namespace On.RoR2.UI
 		/// Skipping orig here means the original never sees the discovered target.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnTargetDiscovered(orig_OnTargetDiscovered orig, global::RoR2.UI.SniperTargetViewer self, HurtBox hurtBox);
+		public delegate void hook_OnTargetDiscovered(orig_OnTargetDiscovered orig, global::RoR2.UI.SniperTargetViewer self, global::RoR2.HurtBox hurtBox);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_OnTargetLost(orig_OnTargetLost orig, global::RoR2.UI.SniperTargetViewer self, HurtBox hurtBox);
+		public delegate void hook_OnTargetLost(orig_OnTargetLost orig, global::RoR2.UI.SniperTargetViewer self, global::RoR2.HurtBox hurtBox);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_OnTransformParentChanged(orig_OnTransformParentChanged orig, global::RoR2.UI.SniperTargetViewer self);
@@ -71,7 +71,7 @@ namespace On.RoR2.UI
 		/// newDisplayedTargets is handed to orig as it is, unless the wrapper replaces it.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetDisplayedTargets(orig_SetDisplayedTargets orig, global::RoR2.UI.SniperTargetViewer self, IReadOnlyList<HurtBox> newDisplayedTargets);
+		public delegate void hook_SetDisplayedTargets(orig_SetDisplayedTargets orig, global::RoR2.UI.SniperTargetViewer self, IReadOnlyList<global::RoR2.HurtBox> newDisplayedTargets);
 
 		/// <summary>
 		/// Update runs once per frame, so any work added here runs once per frame as well.

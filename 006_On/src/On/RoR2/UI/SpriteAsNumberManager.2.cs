@@ -13,7 +13,7 @@ namespace On.RoR2.UI
     /// component must be written with global::. Without it, typeof(RoR2.UI.SpriteAsNumberManager)
     /// would point back at this class, and every method lookup would come back empty.
     /// </summary>
-    public static class SpriteAsNumberManager
+    public static partial class SpriteAsNumberManager
     {
         /// <summary>
         /// Subscribing attaches a detour to the component's OnDisable, and unsubscribing detaches

@@ -5,7 +5,7 @@ namespace On.RoR2.UI {
     /// receives an orig delegate: calling it runs the routine as it stands, and a handler that
     /// never calls it keeps the routine's body from running for that call.
     /// </summary>
-    public static class SteamLeaderboardManager {
+    public static partial class SteamLeaderboardManager {
         /// <summary>
         /// Hidden from editor completion, but public because handlers have to name it. Its
         /// parameters must mirror the target's: the instance first, then the routine's own

@@ -11,24 +11,12 @@ namespace On.RoR2.UI
         /// <summary>
         /// Hooks for the animation that takes a strip out for one tracker.
         /// </summary>
-        public static class StripExitAnimation 
+        public static partial class StripExitAnimation 
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_ctor(global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ObjectivePanelController.StripExitAnimation.original_ctor orig, global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, global::RoR2.UI.ObjectivePanelController.ObjectiveTracker objectiveTracker);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_SetPercentComplete(global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, float newPercentComplete);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void original_SetPercentComplete(global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, float newPercentComplete);
-            /// <summary>
-            /// Receives each progress value; a hook can change it before passing it to orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetPercentComplete(ObjectivePanelController.StripExitAnimation.original_SetPercentComplete orig, global::RoR2.UI.ObjectivePanelController.StripExitAnimation self, float newPercentComplete);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace On.RoR2.UI {
     /// runtime detour on the game method of the same name, and each nested class does the same for
     /// the nested type it names. Subscribing with += installs the hook and -= removes it.
     /// </summary>
-    public static class LoadoutPanelController {
+    public static partial class LoadoutPanelController {
         /// <summary>
         /// EditorBrowsableState.Never only hides these delegate types from code completion, so the
         /// event is what shows up. It changes nothing at compile time or at run time.
@@ -193,7 +193,7 @@ namespace On.RoR2.UI {
         /// Hooks for the nested RowData. Unlike the other nested types, its constructor delegates
         /// take self by ref.
         /// </summary>
-        public static class RowData {
+        public static partial class RowData {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(ref global::RoR2.UI.LoadoutPanelController.RowData self, global::RoR2.UI.MPButton _button, int _defIndex);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -219,7 +219,7 @@ namespace On.RoR2.UI {
         /// Hooks for the nested Row type, covering its constructor, its static factories
         /// FromSkillSlot and FromSkin, and its instance methods.
         /// </summary>
-        public static class Row {
+        public static partial class Row {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.UI.LoadoutPanelController.Row self, global::RoR2.UI.LoadoutPanelController owner, global::RoR2.BodyIndex bodyIndex, string titleToken);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

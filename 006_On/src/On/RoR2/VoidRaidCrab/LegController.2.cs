@@ -5,7 +5,7 @@ namespace On.RoR2.VoidRaidCrab {
     /// LegController resolves to this class. The events are static, so a handler runs for every
     /// LegController instance; compare self to act on just one.
     /// </summary>
-    public static class LegController {
+    public static partial class LegController {
         /// <summary>
         /// EditorBrowsable Never only hides these delegate types from editor completion. They stay
         /// public and can still be named in handler signatures.

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 namespace On.RoR2.WwiseUtils
 {
-	public static class CommonWwiseIds
+	public static partial class CommonWwiseIds
 	{
 		public static event hook_Init Init
 		{

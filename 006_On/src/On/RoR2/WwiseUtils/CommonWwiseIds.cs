@@ -6,12 +6,8 @@ namespace On.RoR2.WwiseUtils;
 /// <summary>
 /// Hook signatures for the common Wwise ID setup.
 /// </summary>
-public static class CommonWwiseIds
+public static partial class CommonWwiseIds
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Init();
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Init(orig_Init orig);
     
     /// <summary>
     /// The field is passed by ref, so a handler that writes it changes the stored ID.

@@ -22,21 +22,21 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 			add {
 				// Modify is typed with the On hook delegate for this method. A signature change
 				// must therefore be made in both the On and the IL class.
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 			remove {
 				// This repeats the add lookup exactly. If the flags or parameter types differ,
 				// Unmodify targets another method and the edit is not undone.
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 		}
 
 		public static event ILContext.Manipulator FixedUpdate {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 		}
 
@@ -45,10 +45,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator FindTarget {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_FindTarget>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FindTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Ray)}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FindTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Ray)}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_FindTarget>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FindTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Ray)}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("FindTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Ray)}, null), (Delegate)value);
 			}
 		}
 
@@ -57,10 +57,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator NotAlreadyHealingTarget {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_NotAlreadyHealingTarget>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("NotAlreadyHealingTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("NotAlreadyHealingTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_NotAlreadyHealingTarget>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("NotAlreadyHealingTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("NotAlreadyHealingTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
 			}
 		}
 
@@ -70,10 +70,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator IsHurt {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_IsHurt>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("IsHurt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("IsHurt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_IsHurt>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("IsHurt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("IsHurt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::RoR2.HurtBox)}, null), (Delegate)value);
 			}
 		}
 
@@ -82,10 +82,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator OnSerialize {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnSerialize>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter)}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter)}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnSerialize>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter)}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnSerialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkWriter)}, null), (Delegate)value);
 			}
 		}
 
@@ -94,10 +94,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator OnDeserialize {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnDeserialize>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader)}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader)}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_OnDeserialize>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader)}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetMethod("OnDeserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::UnityEngine.Networking.NetworkReader)}, null), (Delegate)value);
 			}
 		}
 
@@ -107,10 +107,10 @@ namespace IL.EntityStates.Drone.DroneWeapon {
 		/// </summary>
 		public static event ILContext.Manipulator ctor {
 			add {
-				HookEndpointManager.Modify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_ctor>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Modify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.EntityStates.Drone.DroneWeapon.StartHealBeam.hook_ctor>((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::EntityStates.Drone.DroneWeapon.StartHealBeam).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), (Delegate)value);
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 	{
 		/// <summary>
 		/// Adding a manipulator rewrites OnEnter's IL through the hook manager, and removing the
-		/// same delegate undoes that edit. The On hook delegate type serves only as the key type.
+		/// same delegate undoes that edit. No On hook delegate type exists for it, so no key type is passed.
 		/// </summary>
 		public static event ILContext.Manipulator OnEnter
 		{
@@ -22,13 +22,13 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 				// The flags take both public and non-public instance members, so the lookup holds
 				// whatever the method's access. An empty Type array picks only the parameterless
 				// overload.
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_OnEnter>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Removal has to resolve the same MethodBase as the add did. If the lookup
 				// differs, the manager cannot pair the delegate with its edit.
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_OnEnter>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_OnExit>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_OnExit>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -52,14 +52,14 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_AddTargetAuthority>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AddTargetAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AddTargetAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RoR2.HurtBox)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_AddTargetAuthority>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AddTargetAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AddTargetAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RoR2.HurtBox)
 				}, null), value);
@@ -73,14 +73,14 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_RemoveTargetAtAuthority>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("RemoveTargetAtAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("RemoveTargetAtAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_RemoveTargetAtAuthority>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("RemoveTargetAtAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("RemoveTargetAtAuthority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -91,11 +91,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_CleanTargetsList>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("CleanTargetsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("CleanTargetsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_CleanTargetsList>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("CleanTargetsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("CleanTargetsList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -103,11 +103,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_FixedUpdate>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_FixedUpdate>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_GetCurrentTargetInfo>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("GetCurrentTargetInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("GetCurrentTargetInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RoR2.HurtBox).MakeByRefType(),
 					typeof(global::RoR2.HealthComponent).MakeByRefType()
@@ -127,7 +127,7 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_GetCurrentTargetInfo>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("GetCurrentTargetInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("GetCurrentTargetInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RoR2.HurtBox).MakeByRefType(),
 					typeof(global::RoR2.HealthComponent).MakeByRefType()
@@ -139,11 +139,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_AuthorityFixedUpdate>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AuthorityFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AuthorityFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_AuthorityFixedUpdate>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AuthorityFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetMethod("AuthorityFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -155,11 +155,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_ctor>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.hook_ctor>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -176,11 +176,11 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 					// The generic key here is the generated delegate type "ic", taken as it
 					// stands. Modify and Unmodify must use the same key, or the edit cannot be
 					// undone.
-					HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.ic>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetMethod("UpdateVisualizer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetMethod("UpdateVisualizer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.ic>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetMethod("UpdateVisualizer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetMethod("UpdateVisualizer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 
@@ -190,7 +190,7 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 				{
 					// Only the constructor taking exactly two GameObject arguments matches. The
 					// key delegate is "ig", which differs from the one used for UpdateVisualizer.
-					HookEndpointManager.Modify<On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.ig>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::UnityEngine.GameObject),
 						typeof(global::UnityEngine.GameObject)
@@ -198,7 +198,7 @@ namespace IL.EntityStates.Engi.EngiMissilePainter
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator.ig>(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.EngiMissilePainter.Paint.EngiMissileIndicator).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::UnityEngine.GameObject),
 						typeof(global::UnityEngine.GameObject)

@@ -17,30 +17,30 @@ namespace IL.EntityStates.Engi.MineDeployer
 			{
 				// The empty type array selects only the parameterless overload. If no such method
 				// exists, GetMethod returns null and the patch has no target.
-				HookEndpointManager.Modify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_OnEnter>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Removal looks the method up again with the same flags and signature, so it
 				// reaches the method that the add patched. The same delegate instance must be
 				// passed for the patch to be found.
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_OnEnter>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
 		/// <summary>
-		/// The hook_FixedUpdate type argument ties this manipulator to the same hook slot that the
-		/// On FixedUpdate event uses.
+		/// There is no On hook_FixedUpdate delegate for this state, so the manipulator is passed
+		/// to the non-generic Modify and Unmodify.
 		/// </summary>
 		public static event ILContext.Manipulator FixedUpdate
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_FixedUpdate>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_FixedUpdate>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace IL.EntityStates.Engi.MineDeployer
 			{
 				// Type.EmptyTypes means that only a parameterless constructor matches. NonPublic
 				// also lets a private or protected constructor match.
-				HookEndpointManager.Modify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_ctor>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Engi.MineDeployer.WaitForStick.hook_ctor>(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.MineDeployer.WaitForStick).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 			}
 		}
 	}

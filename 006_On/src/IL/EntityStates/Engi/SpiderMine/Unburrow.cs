@@ -14,59 +14,59 @@ namespace IL.EntityStates.Engi.SpiderMine {
   public static class Unburrow {
     public static event ILContext.Manipulator OnEnter {
       add {
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_OnEnter>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_OnEnter>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
     }
     public static event ILContext.Manipulator FixedUpdate {
       add {
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_FixedUpdate>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_FixedUpdate>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
     }
     public static event ILContext.Manipulator CreateBullseyeSearch {
       add {
         // The Type array must list the exact parameter types, here a single Vector3. If the
         // signature changes, GetMethod returns null instead of the method.
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_CreateBullseyeSearch>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CreateBullseyeSearch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CreateBullseyeSearch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
       }
       remove {
         // Removal repeats the lookup instead of caching it. Add and remove reach the same method
         // only while the signature and binding flags stay the same.
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_CreateBullseyeSearch>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CreateBullseyeSearch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CreateBullseyeSearch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
       }
     }
     public static event ILContext.Manipulator FindBetterTarget {
       add {
         // Only an instance method taking exactly one Transform matches this lookup.
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_FindBetterTarget>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FindBetterTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Transform) }, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FindBetterTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Transform) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_FindBetterTarget>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FindBetterTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Transform) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("FindBetterTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Transform) }, null), value);
       }
     }
     public static event ILContext.Manipulator CountTargets {
       add {
         // CountTargets is matched on a single Vector3 parameter, the same shape as
         // CreateBullseyeSearch. Only the name string tells the two lookups apart.
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_CountTargets>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CountTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CountTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_CountTargets>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CountTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetMethod("CountTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Vector3) }, null), value);
       }
     }
     public static event ILContext.Manipulator ctor {
       add {
         // Because the Instance flag is set and Static is not, a static constructor is never
         // selected here.
-        HookEndpointManager.Modify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_ctor>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Modify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<global::On.EntityStates.Engi.SpiderMine.Unburrow.hook_ctor>(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        HookEndpointManager.Unmodify(typeof(global::EntityStates.Engi.SpiderMine.Unburrow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
     }
   }

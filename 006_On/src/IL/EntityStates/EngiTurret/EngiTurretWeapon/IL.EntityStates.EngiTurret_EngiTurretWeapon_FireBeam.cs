@@ -6,8 +6,8 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
 {
     /// <summary>
     /// IL manipulators for FireBeam. Each event rewrites the method body rather than wrapping it.
-    /// The generic argument names the matching On hook type, which MonoMod uses only as a key to
-    /// group endpoints for this method.
+    /// There is no On hook class for FireBeam, so the events call the non-generic Modify and
+    /// Unmodify.
     /// </summary>
     public static class FireBeam
     {
@@ -18,13 +18,13 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
                 // The value is cast through object to Delegate because ILContext.Manipulator is a
                 // separate delegate type. Modify keeps it as the key, so Unmodify needs the very
                 // same instance.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_Reset>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
                 // Unmodify undoes only this manipulator. Other manipulators on Reset remain in
                 // effect.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_Reset>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -32,11 +32,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -44,11 +44,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_OnExit>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_FixedUpdate>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_FixedUpdate>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetBeamEndPoint>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetBeamEndPoint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetBeamEndPoint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetBeamEndPoint>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetBeamEndPoint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetBeamEndPoint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -88,11 +88,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetNextState>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetNextState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetNextState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetNextState>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetNextState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetNextState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -100,11 +100,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetMinimumInterruptPriority>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetMinimumInterruptPriority>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -118,11 +118,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
             {
                 // The IL being edited takes the BulletAttack as argument 1, with argument 0 being
                 // the state instance, since the method is resolved as an instance method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ModifyBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ModifyBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::RoR2.BulletAttack)}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ModifyBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::RoR2.BulletAttack)}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ModifyBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ModifyBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::RoR2.BulletAttack)}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ModifyBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::RoR2.BulletAttack)}, null), (Delegate)(object)value);
             }
         }
 
@@ -134,11 +134,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ShouldFireLaser>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ShouldFireLaser", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ShouldFireLaser", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ShouldFireLaser>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ShouldFireLaser", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("ShouldFireLaser", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -150,11 +150,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetLaserRay>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetLaserRay", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetLaserRay", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_GetLaserRay>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetLaserRay", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("GetLaserRay", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
 
@@ -168,11 +168,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
             {
                 // Inside the edited body, argument 1 is the Ray and argument 2 is the string.
                 // Argument 0 is the instance.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_FireBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FireBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::UnityEngine.Ray), typeof(string)}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FireBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::UnityEngine.Ray), typeof(string)}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_FireBullet>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FireBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::UnityEngine.Ray), typeof(string)}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetMethod("FireBullet", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[]{typeof(global::UnityEngine.Ray), typeof(string)}, null), (Delegate)(object)value);
             }
         }
 
@@ -184,11 +184,11 @@ namespace IL.EntityStates.EngiTurret.EngiTurretWeapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.EngiTurret.EngiTurretWeapon.FireBeam.hook_ctor>((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::EntityStates.EngiTurret.EngiTurretWeapon.FireBeam).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new System.Type[0]{}, null), (Delegate)(object)value);
             }
         }
     }

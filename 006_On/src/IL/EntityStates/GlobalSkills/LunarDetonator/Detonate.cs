@@ -90,11 +90,11 @@ namespace IL.EntityStates.GlobalSkills.LunarDetonator
                 {
                     // The type argument here is the member named ha. The target method is the same
                     // one the private event above resolves.
-                    HookEndpointManager.Modify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.ha>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Modify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.ha>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Unmodify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
             }
 
@@ -124,14 +124,14 @@ namespace IL.EntityStates.GlobalSkills.LunarDetonator
                 {
                     // This uses the member named hc as the type argument. The
                     // DoDetonation(HurtBox) target is the same as in the private event above.
-                    HookEndpointManager.Modify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.hc>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("DoDetonation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                    HookEndpointManager.Modify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("DoDetonation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(HurtBox)
                     }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.hc>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("DoDetonation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                    HookEndpointManager.Unmodify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetMethod("DoDetonation", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                     {
                         typeof(HurtBox)
                     }, null), value);
@@ -158,11 +158,11 @@ namespace IL.EntityStates.GlobalSkills.LunarDetonator
                 {
                     // This uses the member named he as the type argument, against the same
                     // constructor as PrivateCtor.
-                    HookEndpointManager.Modify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.he>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Modify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController.he>(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    HookEndpointManager.Unmodify(typeof(global::EntityStates.GlobalSkills.LunarDetonator.Detonate.DetonationController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
             }
         }

@@ -23,11 +23,11 @@ namespace IL.EntityStates.Huntress.HuntressWeapon
             // matches only the parameterless OnEnter, and Public | NonPublic | Instance finds it
             // whatever its access level. If that lookup finds nothing, GetMethod returns null and
             // the manager receives null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_OnEnter>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Unmodify has to get the same method and the same delegate instance that Modify got,
             // or it finds no entry and the manipulator stays applied. A lambda written again in
             // place is a new instance and will not match.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_OnEnter>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace IL.EntityStates.Huntress.HuntressWeapon
         {
             // The lookup is the same as for OnEnter. Here the manipulator rewrites the IL of
             // OnExit.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_OnExit>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_OnExit>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace IL.EntityStates.Huntress.HuntressWeapon
         {
             // The manipulator runs against FixedUpdate's IL when the hook is applied, not on every
             // frame. Its edits then apply to each later call.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_FixedUpdate>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_FixedUpdate>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace IL.EntityStates.Huntress.HuntressWeapon
         {
             // The hook_ type argument comes from the matching On class. It ties this IL edit to
             // the same signature as the On hook for GetMinimumInterruptPriority.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace IL.EntityStates.Huntress.HuntressWeapon
             // The constructor is found with GetConstructor instead of GetMethod. The empty Type
             // array selects only the parameterless instance constructor, and the static
             // constructor is not matched.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_ctor>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Huntress.HuntressWeapon.FireGlaive.hook_ctor>(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::EntityStates.Huntress.HuntressWeapon.FireGlaive).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

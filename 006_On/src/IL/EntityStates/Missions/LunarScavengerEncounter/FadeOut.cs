@@ -45,11 +45,11 @@ namespace IL.EntityStates.Missions.LunarScavengerEncounter
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnSerialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
+                HookEndpointManager.Modify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnSerialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnSerialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Networking.NetworkWriter) }, null), value);
+                HookEndpointManager.Unmodify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnSerialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnSerialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkWriter) }, null), value);
             }
         }
         /// <summary>
@@ -60,11 +60,11 @@ namespace IL.EntityStates.Missions.LunarScavengerEncounter
         {
             add
             {
-                HookEndpointManager.Modify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnDeserialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Modify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnDeserialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnDeserialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(UnityEngine.Networking.NetworkReader) }, null), value);
+                HookEndpointManager.Unmodify<global::On.EntityStates.Missions.LunarScavengerEncounter.FadeOut.hook_OnDeserialize>(typeof(global::EntityStates.Missions.LunarScavengerEncounter.FadeOut).GetMethod("OnDeserialize", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::UnityEngine.Networking.NetworkReader) }, null), value);
             }
         }
         /// <summary>

@@ -16,63 +16,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using On.EntityStates.Paladin.PaladinWeapon;
 using IL.EntityStates.Paladin.PaladinWeapon;
 namespace IL.EntityStates.Paladin.PaladinWeapon {
-	/// <summary>
-	/// This class declares IL events only for the large rocket attack. Its hook_X delegate types
-	/// are used through the On.EntityStates.Paladin.PaladinWeapon.FireBigRocket path.
-	/// </summary>
-	public static class FireBigRocket {
-		/// <summary>
-		/// A Manipulator edits the method body once, when the hook is applied, rather than on every
-		/// call. Removing it makes the method rebuild without that edit.
-		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
-add {
-// IL manipulators are keyed by the On hook delegate type of the same method, so the IL and On
-// events for a method go through one registration path. Renaming or re-signing the On delegate
-// type breaks this line too.
-HookEndpointManager.Modify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-remove {
-HookEndpointManager.Unmodify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-}
-public static event MonoMod.Cil.ILContext.Manipulator OnExit {
-add {
-HookEndpointManager.Modify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_OnExit>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-remove {
-HookEndpointManager.Unmodify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_OnExit>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-}
-public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate {
-add {
-HookEndpointManager.Modify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-remove {
-HookEndpointManager.Unmodify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-}
-public static event MonoMod.Cil.ILContext.Manipulator GetMinimumInterruptPriority {
-add {
-HookEndpointManager.Modify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_GetMinimumInterruptPriority>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-remove {
-HookEndpointManager.Unmodify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_GetMinimumInterruptPriority>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-}
-/// <summary>
-/// GetConstructor with an empty Type array matches only the parameterless instance constructor. A
-/// state class that adds parameters to its only constructor leaves this lookup returning null.
-/// </summary>
-public static event MonoMod.Cil.ILContext.Manipulator ctor {
-add {
-HookEndpointManager.Modify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_ctor>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-remove {
-HookEndpointManager.Unmodify<global::On.EntityStates.Paladin.PaladinWeapon.FireBigRocket.hook_ctor>((MethodBase)typeof(global::EntityStates.Paladin.PaladinWeapon.FireBigRocket).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {  }, null), value);
-}
-}
-	}
 }
 namespace On.EntityStates.Paladin.PaladinWeapon {
 	public static class FireRocket {

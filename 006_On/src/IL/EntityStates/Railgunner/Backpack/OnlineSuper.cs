@@ -21,11 +21,11 @@ namespace IL.EntityStates.Railgunner.Backpack
 				// The hook_ctor type argument only selects the delegate shape for the endpoint
 				// manager. The manipulator edits the parameterless instance constructor's IL,
 				// matched whether it is public or not.
-				HookEndpointManager.Modify<On.EntityStates.Railgunner.Backpack.OnlineSuper.hook_ctor>(typeof(global::EntityStates.Railgunner.Backpack.OnlineSuper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::EntityStates.Railgunner.Backpack.OnlineSuper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EntityStates.Railgunner.Backpack.OnlineSuper.hook_ctor>(typeof(global::EntityStates.Railgunner.Backpack.OnlineSuper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::EntityStates.Railgunner.Backpack.OnlineSuper).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -27,22 +27,22 @@ namespace IL.EntityStates.Treebot.Weapon
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.ChargePlantSonicBoom.hook_GetNextState>(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetMethod("GetNextState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetMethod("GetNextState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.ChargePlantSonicBoom.hook_GetNextState>(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetMethod("GetNextState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetMethod("GetNextState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
             }
         }
         public static event ILContext.Manipulator ctor
         {
             add
             {
-                HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.ChargePlantSonicBoom.hook_ctor>(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.ChargePlantSonicBoom.hook_ctor>(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.ChargePlantSonicBoom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
             }
         }
     }

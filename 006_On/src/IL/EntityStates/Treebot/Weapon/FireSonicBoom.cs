@@ -21,8 +21,8 @@ namespace IL.EntityStates.Treebot.Weapon
         {
             // The empty Type array picks the parameterless overload only. If the signature ever
             // changes, GetMethod returns null and the hook cannot be applied.
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_OnEnter>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(OnEnter), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_OnEnter>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(OnEnter), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(OnEnter), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(OnEnter), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator AddDebuff
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_AddDebuff>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(AddDebuff), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(CharacterBody) }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_AddDebuff>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(AddDebuff), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(CharacterBody) }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(AddDebuff), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(CharacterBody) }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(AddDebuff), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { typeof(CharacterBody) }, default), value);
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator CalculateDamage
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_CalculateDamage>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateDamage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_CalculateDamage>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateDamage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateDamage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateDamage), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator CalculateProcCoefficient
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_CalculateProcCoefficient>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateProcCoefficient), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_CalculateProcCoefficient>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateProcCoefficient), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateProcCoefficient), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(CalculateProcCoefficient), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator FixedUpdate
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_FixedUpdate>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(FixedUpdate), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_FixedUpdate>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(FixedUpdate), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(FixedUpdate), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(FixedUpdate), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator GetMinimumInterruptPriority
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(GetMinimumInterruptPriority), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(GetMinimumInterruptPriority), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(GetMinimumInterruptPriority), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetMethod(nameof(GetMinimumInterruptPriority), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace IL.EntityStates.Treebot.Weapon
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_ctor>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
-            remove => HookEndpointManager.Unmodify<On.EntityStates.Treebot.Weapon.FireSonicBoom.hook_ctor>(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            add => HookEndpointManager.Modify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.Treebot.Weapon.FireSonicBoom).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, default, new Type[] { }, default), value);
         }
     }
 }

@@ -6,11 +6,11 @@ namespace IL.EntityStates.VagrantMonster.Weapon {
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.Playables;
+    using global::UnityEngine.Events;
+    using global::UnityEngine.Playables;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
     using On.EntityStates.VagrantMonster.Weapon;
 
 
@@ -61,11 +61,11 @@ namespace On.EntityStates.VagrantMonster.Weapon {
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.Playables;
+    using global::UnityEngine.Events;
+    using global::UnityEngine.Playables;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
 
 
     /// <summary>
@@ -134,11 +134,11 @@ namespace IL.EntityStates.VagrantMonster.Weapon {
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.Playables;
+    using global::UnityEngine.Events;
+    using global::UnityEngine.Playables;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
     using On.EntityStates.VagrantMonster.Weapon;
 
 
@@ -176,11 +176,11 @@ namespace On.EntityStates.JellyfishMonster {
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.Playables;
+    using global::UnityEngine.Events;
+    using global::UnityEngine.Playables;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
 
 
     /// <summary>
@@ -244,11 +244,11 @@ namespace IL.EntityStates.JellyfishMonster {
     using RoR2;
     using Rewired;
     using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.Playables;
+    using global::UnityEngine.Events;
+    using global::UnityEngine.Playables;
     using UnityEngine.Rendering;
     using UnityEngine.Rendering.PostProcessing;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
     using On.EntityStates.JellyfishMonster;
 
 

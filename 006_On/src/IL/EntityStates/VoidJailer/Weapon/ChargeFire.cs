@@ -13,9 +13,8 @@ namespace IL.EntityStates.VoidJailer.Weapon
     public static class ChargeFire
     {
         /// <summary>
-        /// The type argument names the matching On delegate, hook_OnEnter. It has to describe the
-        /// same method as the MethodBase looked up below, or the manager registers the rewrite
-        /// under a mismatched signature.
+        /// There is no On hook_OnEnter delegate for this state, so the rewrite is registered by the
+        /// MethodBase looked up below alone.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter
         {
@@ -24,7 +23,7 @@ namespace IL.EntityStates.VoidJailer.Weapon
                 // The empty Type array means only the parameterless OnEnter overload can match.
                 // BindingFlags include NonPublic because the state methods may be protected
                 // overrides.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_OnEnter>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -34,7 +33,7 @@ namespace IL.EntityStates.VoidJailer.Weapon
                 // Removal looks the method up again and hands over the same delegate instance. A
                 // handler only comes off if the caller passes the same delegate it added, not an
                 // equal lambda.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_OnEnter>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -44,14 +43,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_Update>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_Update>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -61,14 +60,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_FixedUpdate>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_FixedUpdate>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("FixedUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -78,14 +77,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_OnExit>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_OnExit>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("OnExit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -99,14 +98,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_GetMinimumInterruptPriority>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_GetMinimumInterruptPriority>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetMethod("GetMinimumInterruptPriority", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
@@ -123,14 +122,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
                 // GetConstructor with an empty Type array finds only the parameterless instance
                 // constructor. If that constructor does not exist, the lookup gives null and the
                 // null is passed on to the manager.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_ctor>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.ChargeFire.hook_ctor>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::EntityStates.VoidJailer.Weapon.ChargeFire).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { }, null) as MethodBase,
                     value);
             }

@@ -37,14 +37,14 @@ namespace IL.EntityStates.VoidJailer.Weapon
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EntityStates.VoidJailer.Weapon.Fire.hook_ModifyProjectileAimRay>(
-                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Ray) }, null) as MethodBase,
+                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Ray) }, null) as MethodBase,
                     value);
             }
 
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EntityStates.VoidJailer.Weapon.Fire.hook_ModifyProjectileAimRay>(
-                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Ray) }, null) as MethodBase,
+                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Ray) }, null) as MethodBase,
                     value);
             }
         }

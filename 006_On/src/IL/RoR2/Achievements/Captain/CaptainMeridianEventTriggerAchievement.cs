@@ -106,7 +106,7 @@ namespace IL.RoR2.Achievements.Captain
 
             /// <summary>
             /// OnInstallPublic resolves the same OnInstall method as the private OnInstall event.
-            /// Only the delegate type argument differs: dvl here, hook_OnInstall there. Attaching
+            /// Only the delegate type argument differs: none here, hook_OnInstall there. Attaching
             /// through either one rewrites the same method body.
             /// </summary>
             public static event ILContext.Manipulator? OnInstallPublic
@@ -115,11 +115,11 @@ namespace IL.RoR2.Achievements.Captain
                 {
                     // Keep this delegate type argument identical to the one in the remove
                     // accessor. Otherwise add and remove would not address the same hook.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvl>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvl>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 
@@ -141,17 +141,17 @@ namespace IL.RoR2.Achievements.Captain
 
             /// <summary>
             /// This event targets the same OnUninstall method as the private OnUninstall event, but
-            /// with dvn as the delegate type argument in place of hook_OnUninstall.
+            /// with no delegate type argument in place of hook_OnUninstall.
             /// </summary>
             public static event ILContext.Manipulator? OnUninstallPublic
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvn>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvn>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 
@@ -173,17 +173,17 @@ namespace IL.RoR2.Achievements.Captain
 
             /// <summary>
             /// This event targets the same OnMeridianEventTriggerActivated method as its private
-            /// counterpart, but with dvp as the delegate type argument.
+            /// counterpart, but with no delegate type argument.
             /// </summary>
             public static event ILContext.Manipulator? OnMeridianEventTriggerActivatedPublic
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvp>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvp>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 
@@ -206,17 +206,17 @@ namespace IL.RoR2.Achievements.Captain
 
             /// <summary>
             /// This event targets the same parameterless constructor as the private ctor event, but
-            /// with dvr as the delegate type argument.
+            /// with no delegate type argument.
             /// </summary>
             public static event ILContext.Manipulator? ctorPublic
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvr>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement.dvr>(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainMeridianEventTriggerAchievement.CaptainMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
 

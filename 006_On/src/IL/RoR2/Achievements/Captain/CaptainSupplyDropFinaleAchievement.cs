@@ -90,11 +90,11 @@ namespace IL.RoR2.Achievements.Captain
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnInstallPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnInstallPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
             }
 
@@ -102,11 +102,11 @@ namespace IL.RoR2.Achievements.Captain
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnUninstallPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnUninstallPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
             }
 
@@ -117,11 +117,11 @@ namespace IL.RoR2.Achievements.Captain
                     // The parameter list pins the overload that takes a single DamageReport. If
                     // the target's parameters change, GetMethod returns null rather than falling
                     // back to another overload.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnServerDamageDealtPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnServerDamageDealt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnServerDamageDealt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnServerDamageDealtPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnServerDamageDealt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnServerDamageDealt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
             }
 
@@ -133,11 +133,11 @@ namespace IL.RoR2.Achievements.Captain
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnCharacterDeathGlobalPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnCharacterDeathGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnCharacterDeathGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_OnCharacterDeathGlobalPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnCharacterDeathGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("OnCharacterDeathGlobal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
             }
 
@@ -148,11 +148,11 @@ namespace IL.RoR2.Achievements.Captain
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_DoesDamageQualifyPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("DoesDamageQualify", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("DoesDamageQualify", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_DoesDamageQualifyPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("DoesDamageQualify", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetMethod("DoesDamageQualify", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[1] { typeof(global::RoR2.DamageReport) }, (ParameterModifier[])null), value);
                 }
             }
 
@@ -162,11 +162,11 @@ namespace IL.RoR2.Achievements.Captain
                 {
                     // This is the nested server class's own parameterless constructor, distinct
                     // from the outer class's constructor hooked by the earlier ctor event.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_ctorPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Modify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement.hook_ctorPublic>(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoR2.Achievements.Captain.CaptainSupplyDropFinaleAchievement.CaptainSupplyDropFinaleServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null), value);
                 }
             }
         }

@@ -65,41 +65,41 @@ namespace IL.RoR2.Achievements.Chef {
             }
 
             public static event ILContext.Manipulator OnInstall {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.duv>(Method("OnInstall"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.duv>(Method("OnInstall"), value); }
+                add { HookEndpointManager.Modify(Method("OnInstall"), value); }
+                remove { HookEndpointManager.Unmodify(Method("OnInstall"), value); }
             }
             public static event ILContext.Manipulator GetChefController {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dux>(Method("GetChefController"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dux>(Method("GetChefController"), value); }
+                add { HookEndpointManager.Modify(Method("GetChefController"), value); }
+                remove { HookEndpointManager.Unmodify(Method("GetChefController"), value); }
             }
             public static event ILContext.Manipulator GetCharacterMotor {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.duz>(Method("GetCharacterMotor"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.duz>(Method("GetCharacterMotor"), value); }
+                add { HookEndpointManager.Modify(Method("GetCharacterMotor"), value); }
+                remove { HookEndpointManager.Unmodify(Method("GetCharacterMotor"), value); }
             }
             public static event ILContext.Manipulator CharacterMotor_onHitGroundAuthority {
                 // The handler takes its HitGroundInfo by reference, so the lookup needs
                 // MakeByRefType(). With the plain struct type, no overload matches and the lookup
                 // yields null.
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvb>(Method("CharacterMotor_onHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvb>(Method("CharacterMotor_onHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
+                add { HookEndpointManager.Modify(Method("CharacterMotor_onHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
+                remove { HookEndpointManager.Unmodify(Method("CharacterMotor_onHitGroundAuthority", typeof(global::RoR2.CharacterMotor.HitGroundInfo).MakeByRefType()), value); }
             }
             public static event ILContext.Manipulator GlobalEventManager_onServerDamageDealt {
                 // The parameter list must stay in step with the handler's signature. If the
                 // DamageReport parameter changes, this lookup stops matching.
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvd>(Method("GlobalEventManager_onServerDamageDealt", typeof(global::RoR2.DamageReport)), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvd>(Method("GlobalEventManager_onServerDamageDealt", typeof(global::RoR2.DamageReport)), value); }
+                add { HookEndpointManager.Modify(Method("GlobalEventManager_onServerDamageDealt", typeof(global::RoR2.DamageReport)), value); }
+                remove { HookEndpointManager.Unmodify(Method("GlobalEventManager_onServerDamageDealt", typeof(global::RoR2.DamageReport)), value); }
             }
             public static event ILContext.Manipulator VictimInAir {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvf>(Method("VictimInAir", typeof(global::RoR2.CharacterBody)), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvf>(Method("VictimInAir", typeof(global::RoR2.CharacterBody)), value); }
+                add { HookEndpointManager.Modify(Method("VictimInAir", typeof(global::RoR2.CharacterBody)), value); }
+                remove { HookEndpointManager.Unmodify(Method("VictimInAir", typeof(global::RoR2.CharacterBody)), value); }
             }
             public static event ILContext.Manipulator OnUninstall {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvh>(Method("OnUninstall"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvh>(Method("OnUninstall"), value); }
+                add { HookEndpointManager.Modify(Method("OnUninstall"), value); }
+                remove { HookEndpointManager.Unmodify(Method("OnUninstall"), value); }
             }
             public static event ILContext.Manipulator ctor {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvj>(Constructor(), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement.dvj>(Constructor(), value); }
+                add { HookEndpointManager.Modify(Constructor(), value); }
+                remove { HookEndpointManager.Unmodify(Constructor(), value); }
             }
         }
     }

@@ -103,11 +103,11 @@ namespace IL.RoR2.Achievements.Commando
                     // This targets the same OnInstall method as the private event above, but
                     // passes a different type argument. Removal has to use this same type argument
                     // to undo an attachment made here.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwf>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwf>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnInstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
             }
 
@@ -129,11 +129,11 @@ namespace IL.RoR2.Achievements.Commando
                 {
                     // This resolves OnUninstall by name with no parameters. It fails to match if
                     // the method gains parameters or is renamed.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwh>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwh>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
             }
 
@@ -155,11 +155,11 @@ namespace IL.RoR2.Achievements.Commando
                 {
                     // This is the method that reacts to the trigger activation. Only the
                     // parameterless instance overload is matched.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwj>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwj>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetMethod("OnMeridianEventTriggerActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
             }
 
@@ -181,11 +181,11 @@ namespace IL.RoR2.Achievements.Commando
                 {
                     // This is the nested type's parameterless constructor. Rewrites attached here
                     // affect every server-side instance created through it.
-                    HookEndpointManager.Modify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwl>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Modify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement.dwl>((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                    HookEndpointManager.Unmodify((MethodBase)typeof(global::RoR2.Achievements.Commando.CommandoMeridianEventTriggerAchievement.CommandoMeridianEventTriggerServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
                 }
             }
         }

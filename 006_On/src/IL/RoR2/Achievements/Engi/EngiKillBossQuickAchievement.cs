@@ -70,22 +70,22 @@ namespace IL.RoR2.Achievements.Engi {
             }
 
             public static event ILContext.Manipulator OnInstall {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsr>(Method("OnInstall"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsr>(Method("OnInstall"), value); }
+                add { HookEndpointManager.Modify(Method("OnInstall"), value); }
+                remove { HookEndpointManager.Unmodify(Method("OnInstall"), value); }
             }
             public static event ILContext.Manipulator OnUninstall {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dst>(Method("OnUninstall"), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dst>(Method("OnUninstall"), value); }
+                add { HookEndpointManager.Modify(Method("OnUninstall"), value); }
+                remove { HookEndpointManager.Unmodify(Method("OnUninstall"), value); }
             }
             public static event ILContext.Manipulator OnBossGroupDefeatedServer {
                 // Passing the BossGroup type selects the overload that takes a single BossGroup;
                 // without it, the lookup would look for a parameterless method.
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsv>(Method("OnBossGroupDefeatedServer", typeof(global::RoR2.BossGroup)), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsv>(Method("OnBossGroupDefeatedServer", typeof(global::RoR2.BossGroup)), value); }
+                add { HookEndpointManager.Modify(Method("OnBossGroupDefeatedServer", typeof(global::RoR2.BossGroup)), value); }
+                remove { HookEndpointManager.Unmodify(Method("OnBossGroupDefeatedServer", typeof(global::RoR2.BossGroup)), value); }
             }
             public static event ILContext.Manipulator ctor {
-                add { HookEndpointManager.Modify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsx>(Constructor(), value); }
-                remove { HookEndpointManager.Unmodify<On.RoR2.Achievements.Engi.EngiKillBossQuickAchievement.EngiKillBossQuickServerAchievement.dsx>(Constructor(), value); }
+                add { HookEndpointManager.Modify(Constructor(), value); }
+                remove { HookEndpointManager.Unmodify(Constructor(), value); }
             }
         }
     }

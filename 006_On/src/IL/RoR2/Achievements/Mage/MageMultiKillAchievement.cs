@@ -71,12 +71,12 @@ namespace IL.RoR2.Achievements.Mage {
             }
 
             /// <summary>
-            /// The type argument here is dql, while the lookup names OnInstall. The manipulator is
+            /// No type argument is passed here; the lookup names OnInstall. The manipulator is
             /// applied to whatever method that lookup returns.
             /// </summary>
             public static event ILContext.Manipulator OnInstall {
-                add => HookEndpointManager.Modify<OnMage.MageMultiKillServerAchievement.dql>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnInstall", AllInstance, null, Type.EmptyTypes, null), value);
-                remove => HookEndpointManager.Unmodify<OnMage.MageMultiKillServerAchievement.dql>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnInstall", AllInstance, null, Type.EmptyTypes, null), value);
+                add => HookEndpointManager.Modify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnInstall", AllInstance, null, Type.EmptyTypes, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnInstall", AllInstance, null, Type.EmptyTypes, null), value);
             }
 
             private static event ILContext.Manipulator OnUninstallHook {
@@ -85,12 +85,12 @@ namespace IL.RoR2.Achievements.Mage {
             }
 
             /// <summary>
-            /// Same pattern as OnInstall, with dqn as the type argument and OnUninstall as the
+            /// Same pattern as OnInstall, with OnUninstall as the
             /// looked-up method.
             /// </summary>
             public static event ILContext.Manipulator OnUninstall {
-                add => HookEndpointManager.Modify<OnMage.MageMultiKillServerAchievement.dqn>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnUninstall", AllInstance, null, Type.EmptyTypes, null), value);
-                remove => HookEndpointManager.Unmodify<OnMage.MageMultiKillServerAchievement.dqn>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnUninstall", AllInstance, null, Type.EmptyTypes, null), value);
+                add => HookEndpointManager.Modify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnUninstall", AllInstance, null, Type.EmptyTypes, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnUninstall", AllInstance, null, Type.EmptyTypes, null), value);
             }
 
             private static event ILContext.Manipulator OnFixedUpdateHook {
@@ -99,12 +99,12 @@ namespace IL.RoR2.Achievements.Mage {
             }
 
             /// <summary>
-            /// Same pattern again, with dqp as the type argument and OnFixedUpdate as the looked-up
+            /// Same pattern again, with OnFixedUpdate as the looked-up
             /// method.
             /// </summary>
             public static event ILContext.Manipulator OnFixedUpdate {
-                add => HookEndpointManager.Modify<OnMage.MageMultiKillServerAchievement.dqp>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnFixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
-                remove => HookEndpointManager.Unmodify<OnMage.MageMultiKillServerAchievement.dqp>(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnFixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+                add => HookEndpointManager.Modify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnFixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(Target.MageMultiKillServerAchievement).GetMethod("OnFixedUpdate", AllInstance, null, Type.EmptyTypes, null), value);
             }
 
             private static event ILContext.Manipulator ctorHook {
@@ -113,12 +113,12 @@ namespace IL.RoR2.Achievements.Mage {
             }
 
             /// <summary>
-            /// Same pattern for the nested type's parameterless instance constructor, with dqr as
-            /// the type argument.
+            /// Same pattern for the nested type's parameterless instance constructor, with no type
+            /// argument.
             /// </summary>
             public static event ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<OnMage.MageMultiKillServerAchievement.dqr>(typeof(Target.MageMultiKillServerAchievement).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
-                remove => HookEndpointManager.Unmodify<OnMage.MageMultiKillServerAchievement.dqr>(typeof(Target.MageMultiKillServerAchievement).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+                add => HookEndpointManager.Modify(typeof(Target.MageMultiKillServerAchievement).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(Target.MageMultiKillServerAchievement).GetConstructor(AllInstance, null, Type.EmptyTypes, null), value);
             }
 
         }

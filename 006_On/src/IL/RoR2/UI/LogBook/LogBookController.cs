@@ -608,10 +608,10 @@ namespace IL.RoR2.UI.LogBook {
                 // suffix included. The event name leaves those characters out because they are not
                 // legal in a C# identifier. If the target's name changes in any character,
                 // GetMethod returns null.
-                HookEndpointManager.Modify<On.RoR2.UI.LogBook.LogBookController.hook_Awake_b__25_0>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::RoR2.UI.MPButton) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::RoR2.UI.MPButton) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.RoR2.UI.LogBook.LogBookController.hook_Awake_b__25_0>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::RoR2.UI.MPButton) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("<Awake>b__25_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::RoR2.UI.MPButton) }, null), value);
             }
         }
 

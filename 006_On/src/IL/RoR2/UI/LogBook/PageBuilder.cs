@@ -187,8 +187,8 @@ namespace IL.RoR2.UI.LogBook
             // The target is found by this exact name string, which is not a C# member name. If the
             // name in the game assembly changes, GetMethod returns null, and nothing here fails to
             // compile to warn of it.
-            add { HookEndpointManager.Modify<On.RoR2.UI.LogBook.PageBuilder.hook_StatsPanel_GetBodyColor>(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__GetBodyColor|26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.BodyIndex) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.UI.LogBook.PageBuilder.hook_StatsPanel_GetBodyColor>(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__GetBodyColor|26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.BodyIndex) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__GetBodyColor|26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.BodyIndex) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__GetBodyColor|26_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::RoR2.BodyIndex) }, null), value); }
         }
 
         public static event ILContext.Manipulator StatsPanel_StatStripDataFromCompletionFraction
@@ -196,8 +196,8 @@ namespace IL.RoR2.UI.LogBook
             // The parameter types must match in order: string first, then IntFraction. Swapping
             // them finds nothing. This lookup depends on an exact name string in the same way as
             // the GetBodyColor lookup above.
-            add { HookEndpointManager.Modify<On.RoR2.UI.LogBook.PageBuilder.hook_StatsPanel_StatStripDataFromCompletionFraction>(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__StatStripDataFromCompletionFraction|26_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::RoR2.IntFraction) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.RoR2.UI.LogBook.PageBuilder.hook_StatsPanel_StatStripDataFromCompletionFraction>(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__StatStripDataFromCompletionFraction|26_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::RoR2.IntFraction) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__StatStripDataFromCompletionFraction|26_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::RoR2.IntFraction) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::RoR2.UI.LogBook.PageBuilder).GetMethod("<StatsPanel>g__StatStripDataFromCompletionFraction|26_15", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::RoR2.IntFraction) }, null), value); }
         }
     }
 }

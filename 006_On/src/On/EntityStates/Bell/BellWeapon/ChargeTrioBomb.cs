@@ -21,9 +21,9 @@ namespace On.EntityStates.Bell.BellWeapon {
     /// the result alone.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Transform orig_FindTargetChildTransformFromBombIndex(global::EntityStates.Bell.BellWeapon.ChargeTrioBomb self);
+    public delegate global::UnityEngine.Transform orig_FindTargetChildTransformFromBombIndex(global::EntityStates.Bell.BellWeapon.ChargeTrioBomb self);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UnityEngine.Transform hook_FindTargetChildTransformFromBombIndex(orig_FindTargetChildTransformFromBombIndex orig, global::EntityStates.Bell.BellWeapon.ChargeTrioBomb self);
+    public delegate global::UnityEngine.Transform hook_FindTargetChildTransformFromBombIndex(orig_FindTargetChildTransformFromBombIndex orig, global::EntityStates.Bell.BellWeapon.ChargeTrioBomb self);
 
     /// <summary>
     /// Runs every fixed physics step. A hook that never calls orig stops the state's per-step

@@ -4,7 +4,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 namespace On.EntityStates.Engi.EngiBubbleShield
 {
 	/// <summary>

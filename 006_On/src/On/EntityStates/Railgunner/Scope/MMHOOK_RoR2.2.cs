@@ -108,16 +108,15 @@ namespace IL.EntityStates.Railgunner.Scope {
     /// </summary>
     public static class WindUpScopeHeavy {
         /// <summary>
-        /// Only the IL-side events are declared for WindUpScopeHeavy here. Its generic arguments
-        /// reference On.EntityStates.Railgunner.Scope.WindUpScopeHeavy.hook_GetNextState, so that
-        /// delegate type has to exist with a matching signature for this to compile.
+        /// Only the IL-side events are declared for WindUpScopeHeavy here. There is no On hook
+        /// class for it, so the events call the non-generic Modify and Unmodify.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetNextState {
             add {
-                HookEndpointManager.Modify<On.EntityStates.Railgunner.Scope.WindUpScopeHeavy.hook_GetNextState>(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetMethod("GetNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetMethod("GetNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.Railgunner.Scope.WindUpScopeHeavy.hook_GetNextState>(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetMethod("GetNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetMethod("GetNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
         /// <summary>
@@ -126,10 +125,10 @@ namespace IL.EntityStates.Railgunner.Scope {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.EntityStates.Railgunner.Scope.WindUpScopeHeavy.hook_ctor>(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Modify(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.EntityStates.Railgunner.Scope.WindUpScopeHeavy.hook_ctor>(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+                HookEndpointManager.Unmodify(typeof(global::EntityStates.Railgunner.Scope.WindUpScopeHeavy).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
         }
     }

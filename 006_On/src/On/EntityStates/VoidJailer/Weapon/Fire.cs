@@ -38,14 +38,14 @@ namespace On.EntityStates.VoidJailer.Weapon
                 // Ray is a struct, so the handler and orig each work on their own copy. Only the
                 // returned value carries a change back.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ModifyProjectileAimRay>(
-                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Ray) }, null) as MethodBase,
+                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Ray) }, null) as MethodBase,
                     value);
             }
 
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ModifyProjectileAimRay>(
-                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Ray) }, null) as MethodBase,
+                    typeof(global::EntityStates.VoidJailer.Weapon.Fire).GetMethod("ModifyProjectileAimRay", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::UnityEngine.Ray) }, null) as MethodBase,
                     value);
             }
         }
@@ -116,7 +116,7 @@ namespace On.EntityStates.VoidJailer.Weapon
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::EntityStates.InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.VoidJailer.Weapon.Fire self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Ray hook_ModifyProjectileAimRay(orig_ModifyProjectileAimRay orig, global::EntityStates.VoidJailer.Weapon.Fire self, UnityEngine.Ray aimRay);
+        public delegate global::UnityEngine.Ray hook_ModifyProjectileAimRay(orig_ModifyProjectileAimRay orig, global::EntityStates.VoidJailer.Weapon.Fire self, global::UnityEngine.Ray aimRay);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.VoidJailer.Weapon.Fire self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -126,7 +126,7 @@ namespace On.EntityStates.VoidJailer.Weapon
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::EntityStates.InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.VoidJailer.Weapon.Fire self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.Ray orig_ModifyProjectileAimRay(global::EntityStates.VoidJailer.Weapon.Fire self, UnityEngine.Ray aimRay);
+        public delegate global::UnityEngine.Ray orig_ModifyProjectileAimRay(global::EntityStates.VoidJailer.Weapon.Fire self, global::UnityEngine.Ray aimRay);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::EntityStates.VoidJailer.Weapon.Fire self);
         [EditorBrowsable(EditorBrowsableState.Never)]

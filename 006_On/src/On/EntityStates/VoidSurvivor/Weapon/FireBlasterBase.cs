@@ -4,7 +4,7 @@ namespace On.EntityStates.VoidSurvivor.Weapon
     using System.ComponentModel;
     using System.Reflection;
     using MonoMod.RuntimeDetour.HookGen;
-    using UnityEngine.Networking;
+    using global::UnityEngine.Networking;
 
     /// <summary>
     /// Detour events for FireBlasterBase. Each hook receives orig and self. Calling orig runs the

@@ -18,7 +18,7 @@ namespace On.RoR2.Achievements.Chef
 	/// Each event below attaches a handler at runtime to the method of the same name on the
 	/// achievement class, and removing it detaches that handler again.
 	/// </summary>
-	public static class BurnMithrix
+	public static partial class BurnMithrix
 	{
 		public static event BurnMithrix.hook_LookUpRequiredBodyIndex LookUpRequiredBodyIndex
 		{
@@ -111,7 +111,7 @@ namespace On.RoR2.Achievements.Chef
 		/// Mirrors the nested server-side tracker type, so its hooks are reached as
 		/// BurnMithrix.BurnMithrixServerAchievement.
 		/// </summary>
-		public static class BurnMithrixServerAchievement
+		public static partial class BurnMithrixServerAchievement
 		{
 			public static event BurnMithrix.BurnMithrixServerAchievement.hook_OnInstall OnInstall
 			{
@@ -171,34 +171,6 @@ namespace On.RoR2.Achievements.Chef
 					HookEndpointManager.Remove<BurnMithrix.BurnMithrixServerAchievement.hook_ctor>(typeof(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_OnInstall(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_OnInstall(BurnMithrix.BurnMithrixServerAchievement.orig_OnInstall orig, global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_OnServerDamageDealt(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self, global::RoR2.DamageReport report);
-
-			/// <summary>
-			/// The original sees the report the handler passes to orig, which need not be the one
-			/// the handler received.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_OnServerDamageDealt(BurnMithrix.BurnMithrixServerAchievement.orig_OnServerDamageDealt orig, global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self, global::RoR2.DamageReport report);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_OnUninstall(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_OnUninstall(BurnMithrix.BurnMithrixServerAchievement.orig_OnUninstall orig, global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(BurnMithrix.BurnMithrixServerAchievement.orig_ctor orig, global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
 		}
 	}
 }

@@ -7,12 +7,12 @@ namespace On.RoR2.Achievements.Chef {
     /// a hook delegate that adds orig in front of that, and a static event whose add and remove
     /// attach or detach a detour through HookEndpointManager.
     /// </summary>
-    public static class ChefAlternateSpecialBarbecueBison {
+    public static partial class ChefAlternateSpecialBarbecueBison {
         /// <summary>
         /// Hooks for the nested server type. Its events are typed with dun, dup, dur and dut, whose
         /// first parameter is the matching dum, duo, duq or dus.
         /// </summary>
-        public static class ChefAlternateSpecialBarbecueBisonServer {
+        public static partial class ChefAlternateSpecialBarbecueBisonServer {
             /// <summary>
             /// EditorBrowsable Never only hides these members from IntelliSense; they stay fully
             /// usable from code.

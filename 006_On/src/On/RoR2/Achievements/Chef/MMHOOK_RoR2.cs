@@ -77,8 +77,8 @@ namespace On.RoR2.Achievements.Chef{
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::RoR2.Achievements.Chef.ActivateChefAchievement self);
 	}
-	public static class BurnMithrix{
-		public static class BurnMithrixServerAchievement{
+	public static partial class BurnMithrix{
+		public static partial class BurnMithrixServerAchievement{
 			/// <summary>
 			/// Same pairing as the other server trackers: every public hook takes a public_orig_*
 			/// delegate, and the matching private orig_* is left unused.
@@ -112,33 +112,9 @@ namespace On.RoR2.Achievements.Chef{
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_ctor(global::RoR2.Achievements.Chef.BurnMithrix.BurnMithrixServerAchievement self);
 		}
-		/// <summary>
-		/// The BodyIndex returned here is what the achievement is treated as requiring. Returning a
-		/// different index without calling orig changes which body the requirement applies to.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Chef.BurnMithrix self);
-		/// <summary>
-		/// The Broken and Met callbacks are hooked separately. Intercepting only one of them lets
-		/// the other still run its original logic.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementBroken(orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementMet(orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Chef.BurnMithrix self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Chef.BurnMithrix self);
 	}
-	public static class ChefAlternateSpecialBarbecueBison{
-		public static class ChefAlternateSpecialBarbecueBisonServer{
+	public static partial class ChefAlternateSpecialBarbecueBison{
+		public static partial class ChefAlternateSpecialBarbecueBisonServer{
 			/// <summary>
 			/// damageReport is the argument the original death handler receives. A hook that does
 			/// not forward it to orig suppresses the original handling of that death.
@@ -152,71 +128,17 @@ namespace On.RoR2.Achievements.Chef{
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(public_orig_ctor orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private delegate void orig_OnCharacterDeath(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self, global::RoR2.DamageReport damageReport);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_OnCharacterDeath(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self, global::RoR2.DamageReport damageReport);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private delegate void orig_OnInstall(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_OnInstall(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private delegate void orig_OnUninstall(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_OnUninstall(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private delegate void orig_ctor(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_ctor(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison.ChefAlternateSpecialBarbecueBisonServer self);
 		}
-		/// <summary>
-		/// Check takes no arguments beyond self and returns nothing. Any effect a replacement has
-		/// must come from state reachable through self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Check(orig_Check orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementBroken(orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementMet(orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		/// <summary>
-		/// The float this hook returns replaces the original progress value. Skipping orig(self)
-		/// means the original computation never runs.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_ProgressForAchievement(orig_ProgressForAchievement orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Check(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float orig_ProgressForAchievement(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Chef.ChefAlternateSpecialBarbecueBison self);
 	}
-	public static class ChefClearGameMonsoonAchievement{
-		/// <summary>
-		/// This class exposes only the body lookup and the constructor. Those two are the only
-		/// routines of this achievement that can be intercepted here.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Chef.ChefClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Chef.ChefClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Chef.ChefClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Chef.ChefClearGameMonsoonAchievement self);
-	}
-	public static class RolyPolyHitFiveAirEnemies{
-		public static class RolyPolyHitFiveAirEnemiesServerAchievement{
+	public static partial class RolyPolyHitFiveAirEnemies{
+		public static partial class RolyPolyHitFiveAirEnemiesServerAchievement{
 			/// <summary>
 			/// hitGroundInfo is passed by ref through both the hook and public_orig. Changes a hook
 			/// makes before calling orig reach the original, and changes the original makes are
@@ -291,56 +213,7 @@ namespace On.RoR2.Achievements.Chef{
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void public_orig_ctor(global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies.RolyPolyHitFiveAirEnemiesServerAchievement self);
 		}
-		/// <summary>
-		/// This block repeats the BodyIndex lookup pattern used by the other outer classes. The
-		/// returned index replaces the original result whenever orig is not called.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementBroken(orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnBodyRequirementMet(orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Chef.RolyPolyHitFiveAirEnemies self);
 	}
 }
 namespace On.RoR2.Achievements.Commando{
-	/// <summary>
-	/// This class is declared in the Commando namespace but wraps the Captain achievement type.
-	/// Hooks must be written against RoR2.Achievements.Commando.CaptainClearGameMonsoonAchievement
-	/// as named here.
-	/// </summary>
-	public static class CaptainClearGameMonsoonAchievement{
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Commando.CaptainClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Commando.CaptainClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Commando.CaptainClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Commando.CaptainClearGameMonsoonAchievement self);
-	}
-	/// <summary>
-	/// This class offers only the same two interceptable routines as the Captain one: the required
-	/// body lookup and the constructor.
-	/// </summary>
-	public static class CommandoClearGameMonsoonAchievement{
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Commando.CommandoClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Commando.CommandoClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Commando.CommandoClearGameMonsoonAchievement self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.Achievements.Commando.CommandoClearGameMonsoonAchievement self);
-	}
 }

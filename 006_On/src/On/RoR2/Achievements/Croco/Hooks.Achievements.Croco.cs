@@ -53,21 +53,4 @@ namespace On.RoR2.Achievements.Croco {
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Croco.CrocoKillScavengerAchievement.CrocoKillScavengerServerAchievement self);
         }
     }
-    /// <summary>
-    /// Hook signatures for the weak-enemy milestone achievement. Only the constructor and the
-    /// completion attempt are exposed.
-    /// </summary>
-    public static class CrocoKillWeakEnemiesMilestoneAchievement {
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::RoR2.Achievements.Croco.CrocoKillWeakEnemiesMilestoneAchievement self);
-        /// <summary>
-        /// The completion attempt takes no arguments, so any milestone count has to be read from
-        /// self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_TryToCompleteActivity(global::RoR2.Achievements.Croco.CrocoKillWeakEnemiesMilestoneAchievement self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Croco.CrocoKillWeakEnemiesMilestoneAchievement self);
-        /// <summary>
-        /// A hook that does not call orig prevents this attempt from completing the achievement.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_TryToCompleteActivity(orig_TryToCompleteActivity orig, global::RoR2.Achievements.Croco.CrocoKillWeakEnemiesMilestoneAchievement self);
-    }
 }

@@ -8,7 +8,7 @@ namespace On.RoR2.Achievements.Engi {
     /// <summary>
     /// Contains events for <see cref="global::RoR2.Achievements.Engi.EngiMeridianEventTriggerAchievement"/>'s methods and constructors.
     /// </summary>
-    public static class EngiMeridianEventTriggerAchievement {
+    public static partial class EngiMeridianEventTriggerAchievement {
         /// <summary>
         /// Represents a detour to a (possibly unmanaged) target method that is called from a <see cref="global::RoR2.Achievements.Engi.EngiMeridianEventTriggerAchievement"/>, allowing you to run code before an original method, skip it, and/or run code after an original method,
         /// and/or modify the original method's return value and/or modify parameters of the original method before it is called.
@@ -146,7 +146,7 @@ namespace On.RoR2.Achievements.Engi {
         /// <summary>
         /// Contains events for <see cref="global::RoR2.Achievements.Engi.EngiMeridianEventTriggerAchievement.EngiMeridianEventTriggerServerAchievement"/>'s methods and constructors.
         /// </summary>
-        public static class EngiMeridianEventTriggerServerAchievement {
+        public static partial class EngiMeridianEventTriggerServerAchievement {
             /// <summary>
             /// Represents a detour to a (possibly unmanaged) target method that is called from a <see cref="global::RoR2.Achievements.Engi.EngiMeridianEventTriggerAchievement.EngiMeridianEventTriggerServerAchievement"/>, allowing you to run code before an original method, skip it, and/or run code after an original method,
             /// and/or modify the original method's return value and/or modify parameters of the original method before it is called.

@@ -6,7 +6,7 @@ namespace On.RoR2.Achievements.FalseSon {
     /// unsubscribing removes it. NonPublic in the binding flags lets private instance methods be
     /// reached. Static methods are excluded.
     /// </summary>
-    public static class FalseSonGrowthChallenge {
+    public static partial class FalseSonGrowthChallenge {
         /// <summary>
         /// Add and remove each repeat the reflection lookup, so both must resolve to the same
         /// method. To detach, pass the same delegate instance that was added. A new lambda with the
@@ -64,7 +64,7 @@ namespace On.RoR2.Achievements.FalseSon {
         /// This class holds hooks for the nested server achievement type. Its events target that
         /// type's methods, not the outer class's.
         /// </summary>
-        public static class FalseSonGrwothChallengeServerAchievement {
+        public static partial class FalseSonGrwothChallengeServerAchievement {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
             public delegate void orig_CheckSpikeCount(global::RoR2.Achievements.FalseSon.FalseSonGrowthChallenge.FalseSonGrwothChallengeServerAchievement self, global::RoR2.CharacterBody characterBody, float spikeCount);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -17,7 +17,7 @@ namespace On.RoR2.Achievements.FalseSon {
     /// Exposes hooks on the achievement's methods. Type names carry global:: because, inside
     /// On.RoR2, a bare RoR2 would resolve to this On.RoR2 namespace and not the game's.
     /// </summary>
-    public static class FalseSonKillMithrixWithGoldenGal {
+    public static partial class FalseSonKillMithrixWithGoldenGal {
         /// <summary>
         /// Orig and hook delegates are hidden from editor completion. Mods use the events, and the
         /// delegates only shape the handler. The orig signature must match the target method, with
@@ -86,7 +86,7 @@ namespace On.RoR2.Achievements.FalseSon {
         /// Mirrors the tracker type nested inside the achievement, so mods reach it as
         /// FalseSonKillMithrixWithGoldenGal.FalseSonKillMithrixWithGoldenGalServerAchievement.
         /// </summary>
-        public static class FalseSonKillMithrixWithGoldenGalServerAchievement {
+        public static partial class FalseSonKillMithrixWithGoldenGalServerAchievement {
             /// <summary>
             /// All orig delegates come first here and the hook delegates after them. The order has
             /// no effect.

@@ -2,19 +2,6 @@ namespace On.RoR2.Achievements.FalseSon {
     using ILContext = MonoMod.Cil.ILContext;
 
     public static partial class FalseSonLaserMultiKill {
-        /// <summary>
-        /// Signature of the game's own LookUpRequiredBodyIndex. Calling it from a handler runs the
-        /// next handler in the chain, or the original method if none remain.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill self);
-        /// <summary>
-        /// Handlers receive orig first and self second. The returned value replaces the game
-        /// method's result, so a handler that never calls orig decides the required body on its
-        /// own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill self);
         public static event hook_LookUpRequiredBodyIndex LookUpRequiredBodyIndex {
             add {
                 // Resolved with the same flags and empty type array as the instruction-rewrite
@@ -27,14 +14,6 @@ namespace On.RoR2.Achievements.FalseSon {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LookUpRequiredBodyIndex>(typeof(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill).GetMethod("LookUpRequiredBodyIndex", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
-        /// <summary>
-        /// Calling this runs the constructor body on self, which already exists when the handler is
-        /// entered.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill self);
         /// <summary>
         /// Handlers wrap the constructor. Code placed before the call to orig sees fields that are
         /// not yet initialized.
@@ -54,7 +33,7 @@ namespace On.RoR2.Achievements.FalseSon {
         /// Nested to mirror the game's server-side type. Hooks on the outer achievement do not
         /// reach these methods, and hooks here do not reach the outer ones.
         /// </summary>
-        public static class FalseSonLaserMultiKillServerAchievement {
+        public static partial class FalseSonLaserMultiKillServerAchievement {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnInstall(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

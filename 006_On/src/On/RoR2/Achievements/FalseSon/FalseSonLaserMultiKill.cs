@@ -8,79 +8,29 @@ namespace On.RoR2.Achievements.FalseSon
     /// Delegates for the False Son laser multi-kill achievement. It counts deaths within a laser
     /// window that TrackLaserActivation opens.
     /// </summary>
-    public static class FalseSonLaserMultiKill
+    public static partial class FalseSonLaserMultiKill
     {
         /// <summary>
         /// The server-side nested achievement, which holds the laser-window and kill tracking
         /// hooks.
         /// </summary>
-        public static class FalseSonLaserMultiKillServerAchievement
+        public static partial class FalseSonLaserMultiKillServerAchievement
         {
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnInstall(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnInstall_Public(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
 
-            /// <summary>
-            /// Install hook. Call orig so that the game's death listener is attached.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall_Public orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnUninstall(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
-
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnUninstall_Public(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
-
-            /// <summary>
-            /// Uninstall hook. Without orig, the listener the game attached on install remains
-            /// after removal.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall_Public orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor_Public(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
 
-            /// <summary>
-            /// Wraps construction. Set overrides after orig so that the original initialiser cannot
-            /// clobber them.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor_Public orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnCharacterDeath(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, global::RoR2.DamageReport damageReport);
-
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnCharacterDeath_Public(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, global::RoR2.DamageReport damageReport);
 
-            /// <summary>
-            /// Counts deaths toward the multi-kill. Filtering damageReport before orig changes
-            /// which kills count. Deaths outside an active laser window are the original's concern,
-            /// not the hook's.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnCharacterDeath(orig_OnCharacterDeath_Public orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, global::RoR2.DamageReport damageReport);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_TrackLaserActivation(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, float laserDuration);
-
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_TrackLaserActivation_Public(global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, float laserDuration);
-
-            /// <summary>
-            /// laserDuration is the length of the activation being tracked. Scaling it before orig
-            /// widens or narrows the window in which kills are grouped. Passing 0 gives a window
-            /// with no length.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_TrackLaserActivation(orig_TrackLaserActivation_Public orig, global::RoR2.Achievements.FalseSon.FalseSonLaserMultiKill.FalseSonLaserMultiKillServerAchievement self, float laserDuration);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace On.RoR2.Achievements.Merc {
     /// orig and the instance as self. Code placed before or after a call to orig runs before or
     /// after the game's code. Leaving orig out replaces the method.
     /// </summary>
-    public static class MercMeridianEventTriggerAchievement {
+    public static partial class MercMeridianEventTriggerAchievement {
 
         /// <summary>Represents the constructor of <see cref="global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement"/>.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -103,7 +103,7 @@ namespace On.RoR2.Achievements.Merc {
         /// This mirrors the nested server-side type. Hooks here attach to that nested type's
         /// methods, not to the outer achievement's. Its delegates take the nested type as self.
         /// </summary>
-        public static class MercMeridianEventTriggerServerAchievement {
+        public static partial class MercMeridianEventTriggerServerAchievement {
             /// <summary>Represents the constructor of <see cref="global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement"/>.</summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);

@@ -12,39 +12,21 @@ namespace On.RoR2.Achievements.Merc {
     /// Its nested server class follows the same private-orig and public-twin pattern as the
     /// full-health achievement.
     /// </summary>
-    public static class MercMeridianEventTriggerAchievement {
+    public static partial class MercMeridianEventTriggerAchievement {
         /// <summary>
         /// Only four members are hookable on this server class: constructor, install, uninstall and
         /// the event-trigger callback.
         /// </summary>
-        public static class MercMeridianEventTriggerServerAchievement {
-            /// <summary>
-            /// Private, so code outside this class has to use dnr, which has the same signature.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
+        public static partial class MercMeridianEventTriggerServerAchievement {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void dnr(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnInstall(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void dnp(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnUninstall(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void dnt(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
-            
-            /// <summary>
-            /// Callback for the event trigger; the delegate takes no event argument, so a handler
-            /// has only the server achievement instance to go on.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_OnMeridianEventTriggerActivated(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
             
             /// <summary>
             /// Same signature as the private orig_OnMeridianEventTriggerActivated and used as the
@@ -77,36 +59,5 @@ namespace On.RoR2.Achievements.Merc {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void dnw(MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement.dnv orig, global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement.MercMeridianEventTriggerServerAchievement self);
         }
-        
-        /// <summary>
-        /// Hooks the outer achievement's constructor, not the nested server achievement's.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(MercMeridianEventTriggerAchievement.orig_ctor orig, global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnBodyRequirementBroken(MercMeridianEventTriggerAchievement.orig_OnBodyRequirementBroken orig, global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnBodyRequirementBroken(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnBodyRequirementMet(MercMeridianEventTriggerAchievement.orig_OnBodyRequirementMet orig, global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnBodyRequirementMet(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-
-        /// <summary>
-        /// A handler's BodyIndex return value replaces the original's, so it decides which body the
-        /// requirement checks.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(MercMeridianEventTriggerAchievement.orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Merc.MercMeridianEventTriggerAchievement self);
     }
 }

@@ -6,7 +6,7 @@ namespace On.RoR2.Achievements.Seeker
     /// and the instance second. A hook that never calls orig replaces the method's behaviour
     /// entirely.
     /// </summary>
-    public static class NukeSojourn
+    public static partial class NukeSojourn
     {
         /// <summary>
         /// Hooks LookUpRequiredBodyIndex. Whatever the hook returns is what the game's caller
@@ -126,7 +126,7 @@ namespace On.RoR2.Achievements.Seeker
         /// orig_ctor types here are separate from the outer ones, and their self parameter is the
         /// nested type.
         /// </summary>
-        public static class NukeSojournServerAchievement
+        public static partial class NukeSojournServerAchievement
         {
             /// <summary>
             /// Hooks OnInstall on the server-side achievement.
@@ -212,40 +212,6 @@ namespace On.RoR2.Achievements.Seeker
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-
-            /// <summary>
-            /// The parameter order is orig, then self, then report. This follows the original
-            /// method's single parameter placed after the instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_GlobalEventManager_onServerDamageDealt(orig_GlobalEventManager_onServerDamageDealt orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self, global::RoR2.DamageReport report);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ResetTrackingVariables(orig_ResetTrackingVariables orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_GlobalEventManager_onServerDamageDealt(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self, global::RoR2.DamageReport report);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ResetTrackingVariables(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Achievements.Seeker.NukeSojourn.NukeSojournServerAchievement self);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace On.RoR2.Achievements.Seeker {
     /// to the matching member through HookEndpointManager when a mod subscribes, and detaches it
     /// when the mod unsubscribes.
     /// </summary>
-    public static class SeekerPerfect20Meditation {
+    public static partial class SeekerPerfect20Meditation {
         
         /// <summary>
         /// These delegate types are hidden from editor completion so mods subscribe through the
@@ -106,13 +106,7 @@ namespace On.RoR2.Achievements.Seeker {
         /// This class is nested to mirror the nested game type. Its events target the inner server
         /// achievement, not the outer achievement class.
         /// </summary>
-        public static class SeekerPerfect20MeditationServerAchievement {
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
+        public static partial class SeekerPerfect20MeditationServerAchievement {
             
             public static event hook_ctor ctor {
                 add {
@@ -122,12 +116,6 @@ namespace On.RoR2.Achievements.Seeker {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnInstall(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnInstall(orig_OnInstall orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
             
             public static event hook_OnInstall OnInstall {
                 add {
@@ -140,12 +128,6 @@ namespace On.RoR2.Achievements.Seeker {
                 }
             }
             
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnUninstall(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnUninstall(orig_OnUninstall orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self);
-            
             public static event hook_OnUninstall OnUninstall {
                 add {
                     HookEndpointManager.Add<hook_OnUninstall>(typeof(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
@@ -154,16 +136,6 @@ namespace On.RoR2.Achievements.Seeker {
                     HookEndpointManager.Remove<hook_OnUninstall>(typeof(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement).GetMethod("OnUninstall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-            
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_OnMeditateComplete(global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self, global::UnityEngine.GameObject meditatingSeeker, bool wasSuccessful);
-            
-            /// <summary>
-            /// The hook may change meditatingSeeker or wasSuccessful before passing them to orig,
-            /// or skip orig entirely. The game method only sees the values the hook forwards.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnMeditateComplete(orig_OnMeditateComplete orig, global::RoR2.Achievements.Seeker.SeekerPerfect20Meditation.SeekerPerfect20MeditationServerAchievement self, global::UnityEngine.GameObject meditatingSeeker, bool wasSuccessful);
             
             public static event hook_OnMeditateComplete OnMeditateComplete {
                 add {

@@ -3,13 +3,13 @@ namespace On.RoR2.Achievements.Toolbot {
     /// Hook points for the achievement of the same name, split between the achievement itself and
     /// its nested server-side part. Each event attaches a detour to one method of the game type.
     /// </summary>
-    public static class ToolbotKillImpBossWithBfgAchievement {
+    public static partial class ToolbotKillImpBossWithBfgAchievement {
 
         /// <summary>
         /// Hooks for the nested server-side achievement: its construction, its installation and
         /// removal, and its handling of character deaths.
         /// </summary>
-        public static class ToolbotKillImpBossWithBfgServerAchievement {
+        public static partial class ToolbotKillImpBossWithBfgServerAchievement {
             /// <summary>
             /// The orig and hook delegates are hidden from editor completion but stay public,
             /// because subscribers must write handlers with these signatures. The first parameter

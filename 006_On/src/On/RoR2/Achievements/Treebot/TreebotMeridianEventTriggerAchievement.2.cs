@@ -10,7 +10,7 @@ namespace On.RoR2.Achievements.Treebot
     /// attaches it to that method, and removing it detaches it. The delegate pairs below give the
     /// signatures the handlers must match.
     /// </summary>
-    public static class TreebotMeridianEventTriggerAchievement
+    public static partial class TreebotMeridianEventTriggerAchievement
     {
         public static event hook_LookUpRequiredBodyIndex LookUpRequiredBodyIndex
         {
@@ -110,7 +110,7 @@ namespace On.RoR2.Achievements.Treebot
         /// This class mirrors the server-side tracker nested inside the achievement. Its lookups
         /// therefore name the nested game type rather than the outer one.
         /// </summary>
-        public static class TreebotMeridianEventTriggerServerAchievement
+        public static partial class TreebotMeridianEventTriggerServerAchievement
         {
             public static event hook_OnInstall OnInstall
             {

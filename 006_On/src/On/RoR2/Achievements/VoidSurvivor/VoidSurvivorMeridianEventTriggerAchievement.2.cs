@@ -11,7 +11,7 @@ namespace On.RoR2.Achievements.VoidSurvivor
 	/// This class has one event per hookable member of the achievement. Subscribing installs a
 	/// runtime hook on that member, and unsubscribing removes it.
 	/// </summary>
-	public static class VoidSurvivorMeridianEventTriggerAchievement
+	public static partial class VoidSurvivorMeridianEventTriggerAchievement
 	{
 		/// <summary>
 		/// The delegate types are hidden from editor completion so that the events stand out, but
@@ -120,7 +120,7 @@ namespace On.RoR2.Achievements.VoidSurvivor
 		/// This class is nested here because the game nests the server-side achievement inside the
 		/// achievement type. Its events target that nested type, not the outer one.
 		/// </summary>
-		public static class VoidSurvivorMeridianEventTriggerServerAchievement
+		public static partial class VoidSurvivorMeridianEventTriggerServerAchievement
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_OnInstall(global::RoR2.Achievements.VoidSurvivor.VoidSurvivorMeridianEventTriggerAchievement.VoidSurvivorMeridianEventTriggerServerAchievement self);

@@ -109,22 +109,22 @@ namespace On.RoR2.UI.LogBook
 
         /// <summary>
         /// This is the public way to detour BuildEntriesPage. The event name matches the target
-        /// method, while its delegate type carries the WithInfo suffix. It resolves the same method
+        /// method, and its delegate type is hook_BuildEntriesPage as well. It resolves the same method
         /// and parameter list as the hidden event above, so both kinds of handler end up on one
         /// target.
         /// </summary>
-        public static event LogBookController.hook_BuildEntriesPageWithInfo BuildEntriesPage
+        public static event LogBookController.hook_BuildEntriesPage BuildEntriesPage
         {
             add
             {
-                HookEndpointManager.Add<LogBookController.hook_BuildEntriesPageWithInfo>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("BuildEntriesPage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                HookEndpointManager.Add<LogBookController.hook_BuildEntriesPage>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("BuildEntriesPage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<LogBookController.hook_BuildEntriesPageWithInfo>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("BuildEntriesPage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                HookEndpointManager.Remove<LogBookController.hook_BuildEntriesPage>(typeof(global::RoR2.UI.LogBook.LogBookController).GetMethod("BuildEntriesPage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo)
                 }, null), value);

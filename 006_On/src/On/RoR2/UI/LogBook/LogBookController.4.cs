@@ -41,6 +41,13 @@ namespace On.RoR2.UI.LogBook
             remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.UI.LogBook.LogBookController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { }, null), value); }
         }
 
+        public delegate void orig_Awake_ButtonCallback(global::RoR2.UI.LogBook.LogBookController self, int index, global::RoR2.UI.MPButton button);
+        public delegate void hook_Awake_ButtonCallback(orig_Awake_ButtonCallback orig, global::RoR2.UI.LogBook.LogBookController self, int index, global::RoR2.UI.MPButton button);
+        public delegate string orig_BuildMorgueEntries_GetDisplayName(ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile viewerProfile);
+        public delegate string hook_BuildMorgueEntries_GetDisplayName(orig_BuildMorgueEntries_GetDisplayName orig, ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile viewerProfile);
+        public delegate global::RoR2.UI.LogBook.EntryStatus orig_BuildMorgueEntries_GetEntryStatus(ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile viewerProfile);
+        public delegate global::RoR2.UI.LogBook.EntryStatus hook_BuildMorgueEntries_GetEntryStatus(orig_BuildMorgueEntries_GetEntryStatus orig, ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile viewerProfile);
+
         // System.Void RoR2.UI.LogBook.LogBookController::<Awake>b__25_0(System.Int32,RoR2.UI.MPButton)
         public static event hook_Awake_ButtonCallback Awake_ButtonCallback
         {
@@ -70,7 +77,7 @@ namespace On.RoR2.UI.LogBook
         }
 
         // Nested Types
-        public static class NavigationPageInfo
+        public static partial class NavigationPageInfo
         {
             // System.Void RoR2.UI.LogBook.LogBookController/NavigationPageInfo::.ctor()
             public static event hook_ctor ctor
@@ -127,7 +134,7 @@ namespace On.RoR2.UI.LogBook
         /// Every hook here targets an instance method, so each handler receives the LogBookState
         /// instance as self alongside orig.
         /// </summary>
-        public static class LogBookState
+        public static partial class LogBookState
         {
             // System.Void RoR2.UI.LogBook.LogBookController/LogBookState::OnEnter()
             public static event hook_OnEnter OnEnter
@@ -210,25 +217,6 @@ namespace On.RoR2.UI.LogBook
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.UI.LogBook.LogBookController.FadeState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { }, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.UI.LogBook.LogBookController.FadeState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { }, null), value); }
             }
-
-            /// <summary>
-            /// Each FadeState hook delegate takes its orig counterpart first, then self, in that
-            /// order.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.UI.LogBook.LogBookController.FadeState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.UI.LogBook.LogBookController.FadeState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Update(orig_Update orig, global::RoR2.UI.LogBook.LogBookController.FadeState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.LogBook.LogBookController.FadeState self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.FadeState self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnExit(global::RoR2.UI.LogBook.LogBookController.FadeState self);
         }
     } // End of Class LogBookController
 } // End of Namespace On.RoR2.UI.LogBook

@@ -21,53 +21,49 @@ namespace On.RoR2.UI.LogBook
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_SetProgress(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self, float t);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
         }
         /// <summary>
         /// EnterLogViewState groups the hooks for the animated opening of a log entry. Each public
         /// event attaches to or detaches from one method of that state.
         /// </summary>
-        public static class EnterLogViewState
+        public static partial class EnterLogViewState
         {
             /// <summary>
             /// Each hook_ delegate takes the matching orig_ delegate first. Calling orig runs the
             /// original method; skipping it replaces the method outright.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect hook_GetRectRelativeToParent(orig_GetRectRelativeToParent orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, UnityEngine.Vector3[] corners);
+            public delegate global::UnityEngine.Rect hook_GetRectRelativeToParent(orig_GetRectRelativeToParent orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Vector3[] corners);
             /// <summary>
             /// LerpRect has no self parameter because the target is static. A hook may return a
             /// different Rect without calling orig.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect hook_LerpRect(orig_LerpRect orig, UnityEngine.Rect a, UnityEngine.Rect b, float t);
+            public delegate global::UnityEngine.Rect hook_LerpRect(orig_LerpRect orig, global::UnityEngine.Rect a, global::UnityEngine.Rect b, float t);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_OnEnter(orig_OnEnter orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_OnExit(orig_OnExit orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect hook_RectFromWorldCorners(orig_RectFromWorldCorners orig, UnityEngine.Vector3[] corners);
+            public delegate global::UnityEngine.Rect hook_RectFromWorldCorners(orig_RectFromWorldCorners orig, global::UnityEngine.Vector3[] corners);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetIconRect(orig_SetIconRect orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, UnityEngine.Rect rect);
+            public delegate void hook_SetIconRect(orig_SetIconRect orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Rect rect);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Update(orig_Update orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect orig_GetRectRelativeToParent(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, UnityEngine.Vector3[] corners);
+            public delegate global::UnityEngine.Rect orig_GetRectRelativeToParent(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Vector3[] corners);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect orig_LerpRect(UnityEngine.Rect a, UnityEngine.Rect b, float t);
+            public delegate global::UnityEngine.Rect orig_LerpRect(global::UnityEngine.Rect a, global::UnityEngine.Rect b, float t);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_OnExit(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate UnityEngine.Rect orig_RectFromWorldCorners(UnityEngine.Vector3[] corners);
+            public delegate global::UnityEngine.Rect orig_RectFromWorldCorners(global::UnityEngine.Vector3[] corners);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetIconRect(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, UnityEngine.Rect rect);
+            public delegate void orig_SetIconRect(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Rect rect);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -104,14 +100,14 @@ namespace On.RoR2.UI.LogBook
                     // the Type array, even though the hook delegate takes self.
                     HookEndpointManager.Add<hook_SetIconRect>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("SetIconRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(UnityEngine.Rect)
+                        typeof(global::UnityEngine.Rect)
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_SetIconRect>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("SetIconRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(UnityEngine.Rect)
+                        typeof(global::UnityEngine.Rect)
                     }, null), value);
                 }
             }
@@ -123,14 +119,14 @@ namespace On.RoR2.UI.LogBook
                     // not match this signature.
                     HookEndpointManager.Add<hook_GetRectRelativeToParent>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("GetRectRelativeToParent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(UnityEngine.Vector3[])
+                        typeof(global::UnityEngine.Vector3[])
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_GetRectRelativeToParent>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("GetRectRelativeToParent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(UnityEngine.Vector3[])
+                        typeof(global::UnityEngine.Vector3[])
                     }, null), value);
                 }
             }
@@ -144,14 +140,14 @@ namespace On.RoR2.UI.LogBook
                     // were used here, GetMethod would find no match and return null.
                     HookEndpointManager.Add<hook_RectFromWorldCorners>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("RectFromWorldCorners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                     {
-                        typeof(UnityEngine.Vector3[])
+                        typeof(global::UnityEngine.Vector3[])
                     }, null), value);
                 }
                 remove
                 {
                     HookEndpointManager.Remove<hook_RectFromWorldCorners>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("RectFromWorldCorners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                     {
-                        typeof(UnityEngine.Vector3[])
+                        typeof(global::UnityEngine.Vector3[])
                     }, null), value);
                 }
             }
@@ -164,8 +160,8 @@ namespace On.RoR2.UI.LogBook
                     // the overload lookup fails.
                     HookEndpointManager.Add<hook_LerpRect>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("LerpRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                     {
-                        typeof(UnityEngine.Rect),
-                        typeof(UnityEngine.Rect),
+                        typeof(global::UnityEngine.Rect),
+                        typeof(global::UnityEngine.Rect),
                         typeof(float)
                     }, null), value);
                 }
@@ -173,8 +169,8 @@ namespace On.RoR2.UI.LogBook
                 {
                     HookEndpointManager.Remove<hook_LerpRect>(typeof(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState).GetMethod("LerpRect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                     {
-                        typeof(UnityEngine.Rect),
-                        typeof(UnityEngine.Rect),
+                        typeof(global::UnityEngine.Rect),
+                        typeof(global::UnityEngine.Rect),
                         typeof(float)
                     }, null), value);
                 }
@@ -247,70 +243,10 @@ namespace On.RoR2.UI.LogBook
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::RoR2.UI.LogBook.EntryStatus hook_GetEntryStatus(LogBookController.orig_GetEntryStatus orig, [In] ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile _viewerProfile);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(LogBookController.orig_Awake orig, global::RoR2.UI.LogBook.LogBookController self);
-        /// <summary>
-        /// The entry builders take no self, so they are static. They receive the expansion
-        /// availability map that decides which entries are built.
-        /// </summary>
+        public delegate void orig_SetupCategoryButton(global::RoR2.UI.LogBook.LogBookController self, int index, global::RoR2.UI.MPButton button);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildAchievementEntries(LogBookController.orig_BuildAchievementEntries orig, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
+        public delegate string orig_GetEntryText([In] ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile _viewerProfile);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BuildCategoriesButtons(LogBookController.orig_BuildCategoriesButtons orig, global::RoR2.UI.LogBook.LogBookController self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UnityEngine.GameObject hook_BuildEntriesPage(LogBookController.orig_BuildEntriesPage orig, global::RoR2.UI.LogBook.LogBookController self, global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo navigationPageInfo);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildMonsterEntries(LogBookController.orig_BuildMonsterEntries orig, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildMorgueEntries(LogBookController.orig_BuildMorgueEntries orig, global::RoR2.UserProfile viewerProfile);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildPickupEntries(LogBookController.orig_BuildPickupEntries orig, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildProfileEntries(LogBookController.orig_BuildProfileEntries orig, global::RoR2.UserProfile viewerProfile);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildStageEntries(LogBookController.orig_BuildStageEntries orig, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        /// <summary>
-        /// BuildStaticData takes neither self nor arguments, so a hook can only wrap, skip or
-        /// replace the whole call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BuildStaticData(LogBookController.orig_BuildStaticData orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.Entry[] hook_BuildSurvivorEntries(LogBookController.orig_BuildSurvivorEntries orig, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        /// <summary>
-        /// This hook targets a console command handler. The hook receives the raw ConCommandArgs
-        /// before the original sees them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CCLogbookListUnfinishedLore(LogBookController.orig_CCLogbookListUnfinishedLore orig, global::RoR2.ConCommandArgs args);
-        /// <summary>
-        /// The CanSelect hooks return a bool that gates whether an entry may be shown. Returning
-        /// without calling orig overrides the original check.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectAchievementEntry(LogBookController.orig_CanSelectAchievementEntry orig, global::RoR2.AchievementDef achievementDef, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectEquipmentEntry(LogBookController.orig_CanSelectEquipmentEntry orig, global::RoR2.EquipmentDef equipmentDef, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectItemEntry(LogBookController.orig_CanSelectItemEntry orig, global::RoR2.ItemDef itemDef, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectMonsterEntry(LogBookController.orig_CanSelectMonsterEntry orig, global::RoR2.CharacterBody characterBody, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectStageEntry(LogBookController.orig_CanSelectStageEntry orig, global::RoR2.SceneDef sceneDef, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSelectSurvivorBodyEntry(LogBookController.orig_CanSelectSurvivorBodyEntry orig, global::RoR2.CharacterBody body, Dictionary<global::RoR2.ExpansionManagement.ExpansionDef, bool> expansionAvailability);
-        /// <summary>
-        /// DebugSelectEntry receives the Entry by value, unlike the by-reference status and text
-        /// hooks.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DebugSelectEntry(LogBookController.orig_DebugSelectEntry orig, global::RoR2.UI.LogBook.LogBookController self, global::RoR2.UI.LogBook.Entry entry);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GeneratePages(LogBookController.orig_GeneratePages orig, global::RoR2.UI.LogBook.LogBookController self, global::RoR2.UserProfile viewerProfile);
-        /// <summary>
-        /// GetAchievementStatus shares the readonly entry-by-reference shape of GetEntryStatus and
-        /// returns the same EntryStatus type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.UI.LogBook.EntryStatus hook_GetAchievementStatus(LogBookController.orig_GetAchievementStatus orig, [In] ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile viewerProfile);
+        public delegate global::RoR2.UI.LogBook.EntryStatus orig_GetEntryStatus([In] ref global::RoR2.UI.LogBook.Entry entry, global::RoR2.UserProfile _viewerProfile);
     }
 }

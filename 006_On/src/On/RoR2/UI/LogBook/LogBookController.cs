@@ -6,22 +6,15 @@ namespace On.RoR2.UI.LogBook
     /// method's parameters, and returns the original's return type. A handler can do three things:
     /// call orig to run the game's behaviour, wrap it, or skip it entirely by never calling orig.
     /// </summary>
-    public static class LogBookController
+    public static partial class LogBookController
     {
         /// <summary>
         /// Signatures for the nested ChangeCategoryState type. Every hook here receives the state
         /// instance as self after orig, and should hand that same instance back to orig when
         /// forwarding.
         /// </summary>
-        public static class ChangeCategoryState
+        public static partial class ChangeCategoryState
         {
-            /// <summary>
-            /// The private orig delegates and their public orig_XPublic twins have identical
-            /// parameter lists. The hook delegates in this class take only the Public form, so
-            /// handler code is written against orig_XPublic.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
 
             /// <summary>
             /// EditorBrowsable Never hides these from IDE completion lists only. They stay public
@@ -31,18 +24,7 @@ namespace On.RoR2.UI.LogBook
             public delegate void orig_OnEnterPublic(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnExit(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnExitPublic(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
-
-            /// <summary>
-            /// The parameter t is passed straight through. No range is enforced by these
-            /// declarations, so a hook that changes t before calling orig must keep whatever range
-            /// the game expects.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_SetPagePositions(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self, float t);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetPagePositionsPublic(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self, float t);
@@ -99,42 +81,20 @@ namespace On.RoR2.UI.LogBook
         /// ChangeCategoryState: lifecycle methods, SetPagePositions with a float t, and a
         /// constructor.
         /// </summary>
-        public static class ChangeEntriesPageState
+        public static partial class ChangeEntriesPageState
         {
-            /// <summary>
-            /// Hooks below take the orig_XPublic forms. The private delegates with the same
-            /// parameters are not referenced by any hook signature in this class.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnEnterPublic(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnExit(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnExitPublic(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
-
-            /// <summary>
-            /// As in ChangeCategoryState, t is forwarded unchanged, and its accepted range is
-            /// decided by the game's implementation, not by this declaration.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_SetPagePositions(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self, float t);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetPagePositionsPublic(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self, float t);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_UpdatePublic(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctorPublic(global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
@@ -165,151 +125,35 @@ namespace On.RoR2.UI.LogBook
             public delegate void hook_ctor(orig_ctorPublic orig, global::RoR2.UI.LogBook.LogBookController.ChangeEntriesPageState self);
         }
         /// <summary>
-        /// Signatures for the nested CommonAssets type. Both members are static, so neither
-        /// delegate carries a self parameter.
-        /// </summary>
-        public static class CommonAssets
-        {
-            /// <summary>
-            /// Init returns an IEnumerator. A hook returns an enumerator too, so wrapping the one
-            /// orig returns lets the handler act between its steps rather than only before or after
-            /// the whole call.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.IEnumerator orig_Init();
-
-            /// <summary>
-            /// Static constructor of CommonAssets. The runtime runs it at most once per type, so a
-            /// hook on it affects only that single run.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-
-            /// <summary>
-            /// Returning a different enumerator without calling orig means the original Init steps
-            /// are never produced.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.IEnumerator hook_Init(orig_Init orig);
-
-            /// <summary>
-            /// Skipping orig in this hook leaves CommonAssets' static fields at whatever their
-            /// defaults are without the original static constructor body.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-        }
-        /// <summary>
         /// Signatures for the nested EnterLogViewState type. LerpRect and RectFromWorldCorners are
         /// static helpers with no self; the remaining members are instance methods.
         /// </summary>
-        public static class EnterLogViewState
+        public static partial class EnterLogViewState
         {
-            /// <summary>
-            /// Static helper taking two Rects and a float t. The hook receives a, b and t in the
-            /// same order and must return a Rect.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.Rect orig_LerpRect(global::UnityEngine.Rect a, global::UnityEngine.Rect b, float t);
-
-            /// <summary>
-            /// Takes an array of world-space corners. The array is passed by reference as any array
-            /// is, so a hook that writes into it before calling orig changes what orig reads.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.Rect orig_RectFromWorldCorners(global::UnityEngine.Vector3[] corners);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnEnterPublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnExit(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnExitPublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            /// <summary>
-            /// Instance version that converts corners relative to a parent. As with
-            /// RectFromWorldCorners, the corners array is shared between the hook and orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate global::UnityEngine.Rect orig_GetRectRelativeToParent(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Vector3[] corners);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::UnityEngine.Rect orig_GetRectRelativeToParentPublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Vector3[] corners);
-
-            /// <summary>
-            /// Receives a Rect by value, so a hook can substitute a different Rect when calling
-            /// orig without affecting the caller's copy.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_SetIconRect(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Rect rect);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetIconRectPublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Rect rect);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_UpdatePublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctorPublic(global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            /// <summary>
-            /// Must return a Rect. A handler that skips orig has to build a full Rect itself.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.Rect hook_GetRectRelativeToParent(orig_GetRectRelativeToParentPublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Vector3[] corners);
-
-            /// <summary>
-            /// Static-method hook, so no self parameter. Result and arguments mirror orig_LerpRect
-            /// exactly.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.Rect hook_LerpRect(orig_LerpRect orig, global::UnityEngine.Rect a, global::UnityEngine.Rect b, float t);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnterPublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnExit(orig_OnExitPublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            /// <summary>
-            /// Static-method hook for RectFromWorldCorners. The corners array reaches both the hook
-            /// and orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::UnityEngine.Rect hook_RectFromWorldCorners(orig_RectFromWorldCorners orig, global::UnityEngine.Vector3[] corners);
-
-            /// <summary>
-            /// Changing rect before calling orig alters what icon rectangle the original applies.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_SetIconRect(orig_SetIconRectPublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self, global::UnityEngine.Rect rect);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Update(orig_UpdatePublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
-
-            /// <summary>
-            /// Constructor hook for EnterLogViewState. The original constructor body runs only if
-            /// orig is invoked.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctorPublic orig, global::RoR2.UI.LogBook.LogBookController.EnterLogViewState self);
         }
         /// <summary>
         /// Signatures for the nested FadeState type: OnEnter, OnExit, Update and the constructor,
         /// each taking the state as self.
         /// </summary>
-        public static class FadeState
+        public static partial class FadeState
         {
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.FadeState self);
@@ -357,56 +201,27 @@ namespace On.RoR2.UI.LogBook
         /// Signatures for the nested LogBookState type. Only OnEnter, Update and the constructor
         /// are declared here; no OnExit hook exists for this type.
         /// </summary>
-        public static class LogBookState
+        public static partial class LogBookState
         {
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnEnterPublic(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_UpdatePublic(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctorPublic(global::RoR2.UI.LogBook.LogBookController.LogBookState self);
-
-            /// <summary>
-            /// Skipping orig suppresses the original OnEnter of the base logbook state.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_OnEnter(orig_OnEnterPublic orig, global::RoR2.UI.LogBook.LogBookController.LogBookState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Update(orig_UpdatePublic orig, global::RoR2.UI.LogBook.LogBookController.LogBookState self);
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctorPublic orig, global::RoR2.UI.LogBook.LogBookController.LogBookState self);
         }
         /// <summary>
         /// Signatures for the nested NavigationPageInfo type. Only its constructor is hookable
         /// through this class.
         /// </summary>
-        public static class NavigationPageInfo
+        public static partial class NavigationPageInfo
         {
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo self);
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctorPublic(global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo self);
-
-            /// <summary>
-            /// Runs around NavigationPageInfo construction. Fields set before orig may be
-            /// overwritten by the original constructor body.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctorPublic orig, global::RoR2.UI.LogBook.LogBookController.NavigationPageInfo self);
         }
         /// <summary>
         /// Hooks for LogBookController's own methods follow. Instance methods take self after orig;

@@ -9,18 +9,9 @@ namespace On.RoR2.UI.LogBook
     {
         public static partial class FadeState
         {
-            /// <summary>
-            /// EditorBrowsable(Never) hides these delegate types from code completion, but they
-            /// still compile and stay callable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_Update(global::RoR2.UI.LogBook.LogBookController.FadeState self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void UpdateOrig(global::RoR2.UI.LogBook.LogBookController.FadeState self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            private delegate void orig_ctor(global::RoR2.UI.LogBook.LogBookController.FadeState self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void CtorOrig(global::RoR2.UI.LogBook.LogBookController.FadeState self);
@@ -30,7 +21,7 @@ namespace On.RoR2.UI.LogBook
         /// Each event here detours one instance member of the matching game state type. Adding a
         /// handler installs the detour and removing it takes the detour off again.
         /// </summary>
-        public static class ChangeEntriesPageState
+        public static partial class ChangeEntriesPageState
         {
             public static event ChangeEntriesPageState.OnEnterHook OnEnter
             {
@@ -247,13 +238,13 @@ namespace On.RoR2.UI.LogBook
             public delegate void OnExitHook(ChangeCategoryState.OnExitOrig orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void SetPagePositionsHook(ChangeCategoryState.ejh orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self, float t);
+            public delegate void SetPagePositionsHook(ChangeCategoryState.orig_SetPagePositionsPublic orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self, float t);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void UpdateHook(ChangeCategoryState.ejj orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
+            public delegate void UpdateHook(ChangeCategoryState.orig_UpdatePublic orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void CtorHook(ChangeCategoryState.ejl orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
+            public delegate void CtorHook(ChangeCategoryState.orig_ctorPublic orig, global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             private delegate void orig_OnEnter(global::RoR2.UI.LogBook.LogBookController.ChangeCategoryState self);

@@ -6,7 +6,7 @@ namespace On.RoR2.UI.SkinControllers {
     using global::RoR2.UI;
     using global::RoR2.UI.SkinControllers;
     using UnityEngine;
-    using UnityEngine.UI;
+    using global::UnityEngine.UI;
     
     
     /// <summary>

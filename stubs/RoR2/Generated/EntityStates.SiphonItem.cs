@@ -1,0 +1,9 @@
+// Generated stand-in (not the game's code): empty declarations of the types in namespace EntityStates.SiphonItem that the hook library (006_On) names in its signatures.
+namespace EntityStates.SiphonItem
+{
+	public partial class BaseSiphonItemState { }
+	public partial class ChargeState { }
+	public partial class DetonateState { }
+	public partial class ReadyState { }
+	public partial class RechargeState { }
+}

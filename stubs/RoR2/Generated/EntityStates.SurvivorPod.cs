@@ -1,0 +1,7 @@
+// Generated stand-in (not the game's code): empty declarations of the types in namespace EntityStates.SurvivorPod that the hook library (006_On) names in its signatures.
+namespace EntityStates.SurvivorPod
+{
+	public partial class Descent { }
+	public partial class Landed { }
+	public partial class Release { }
+}

@@ -1,0 +1,6 @@
+// Generated stand-in (not the game's code): empty declarations of the types in namespace EntityStates.Turret1 that the hook library (006_On) names in its signatures.
+namespace EntityStates.Turret1
+{
+	public partial class DeathState { }
+	public partial class SpawnState { }
+}

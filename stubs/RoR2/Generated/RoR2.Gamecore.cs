@@ -1,0 +1,5 @@
+// Generated stand-in (not the game's code): empty declarations of the types in namespace RoR2.Gamecore that the hook library (006_On) names in its signatures.
+namespace RoR2.Gamecore
+{
+	public partial class GamecoreEngagementScreen { }
+}

@@ -1,0 +1,6 @@
+// Generated stand-in (not the game's code): empty declarations of the types in namespace RoR2.SurvivorMannequins that the hook library (006_On) names in its signatures.
+namespace RoR2.SurvivorMannequins
+{
+	public partial class SurvivorMannequinDioramaController { }
+	public partial class SurvivorMannequinSlotController { }
+}

@@ -1,0 +1,5 @@
+// Generated stand-in (not the engine's code): empty declarations of the types in namespace UnityEngine.Analytics that the hook library (006_On) names in its signatures.
+namespace UnityEngine.Analytics
+{
+	internal static class NamespaceDeclaration { }
+}

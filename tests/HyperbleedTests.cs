@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using BepInEx.Configuration;
+using RoR2;
+using UnityEngine;
+using Xunit;
+using Object = UnityEngine.Object;
+
+[Collection("Plugins")]
+public class HyperbleedTests
+{
+	static Type PluginType => LoaderFixture.PluginAssembly("Hyperbleed").GetType("Hyperbleed.HyperbleedPlugin");
+
+	static ConfigEntry<bool> Setting(string field) => (ConfigEntry<bool>)PluginType.GetField(field).GetValue(null);
+
+	// The damage multiplier of each DoT of the kind inflicted on the victim.
+	static float[] Multipliers(GameObject victim, DotController.DotIndex dotIndex)
+	{
+		DotController dots = victim.GetComponent<DotController>();
+		return dots ? dots.inflictedDots.Where(d => d.dotIndex == dotIndex).Select(d => d.damageMultiplier).ToArray() : new float[0];
+	}
+
+	[Theory]
+	[InlineData(true, true, 250f, 14, 2.5f, 1.4f)]
+	[InlineData(true, true, 100f, 10, 1f, 1f)]
+	[InlineData(false, true, 250f, 14, 1f, 1.4f)]
+	[InlineData(true, false, 250f, 14, 2.5f, 1f)]
+	public void ChanceOverOneHundredPercentRaisesTheDotMultiplier(bool affectBleed, bool affectCollapse, float bleedChance, int needleticks, float bleedMultiplier, float collapseMultiplier)
+	{
+		GameObject attacker = new GameObject("Attacker");
+		CharacterBody body = attacker.AddComponent<CharacterBody>();
+		attacker.AddComponent<Inventory>().GiveItem(DLC1Content.Items.BleedOnHitVoid, needleticks);
+		body.bleedChance = bleedChance;
+		GameObject victim = new GameObject("Victim");
+		Setting("affectBleed").Value = affectBleed;
+		Setting("affectCollapse").Value = affectCollapse;
+		try
+		{
+			GlobalEventManager.instance.OnHitEnemy(new DamageInfo { attacker = attacker, procCoefficient = 1f, damage = 10f }, victim);
+			Assert.Equal(new[] { bleedMultiplier }, Multipliers(victim, DotController.DotIndex.Bleed));
+			Assert.Equal(new[] { collapseMultiplier }, Multipliers(victim, DotController.DotIndex.Fracture));
+		}
+		finally
+		{
+			Setting("affectBleed").Value = true;
+			Setting("affectCollapse").Value = true;
+			Object.Destroy(attacker);
+			Object.Destroy(victim);
+		}
+	}
+
+	[Fact]
+	public void QueuedBonusGoesOnceToTheNextDotOfTheSameAttackerAndKind()
+	{
+		GameObject attacker = new GameObject("Attacker"), other = new GameObject("Other"), victim = new GameObject("Victim");
+		object plugin = LoaderFixture.Plugin("com.obteren.hyperbleed");
+		IList queue = (IList)PluginType.GetField("inflictHyperBleedInfos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plugin);
+		Type infoType = queue.GetType().GetGenericArguments()[0];
+		object info = Activator.CreateInstance(infoType);
+		infoType.GetField("attacker").SetValue(info, attacker);
+		infoType.GetField("dotIndex").SetValue(info, DotController.DotIndex.Bleed);
+		infoType.GetField("damageBonus").SetValue(info, 0.5f);
+		queue.Add(info);
+		try
+		{
+			DotController.InflictDot(victim, other, DotController.DotIndex.Bleed);
+			DotController.InflictDot(victim, attacker, DotController.DotIndex.Fracture);
+			DotController.InflictDot(victim, attacker, DotController.DotIndex.Bleed);
+			DotController.InflictDot(victim, attacker, DotController.DotIndex.Bleed);
+			Assert.Equal(new[] { 1f, 1.5f, 1f }, Multipliers(victim, DotController.DotIndex.Bleed));
+			Assert.Equal(new[] { 1f }, Multipliers(victim, DotController.DotIndex.Fracture));
+		}
+		finally
+		{
+			queue.Clear();
+			Object.Destroy(attacker);
+			Object.Destroy(other);
+			Object.Destroy(victim);
+		}
+	}
+}
