@@ -3,7 +3,6 @@
 // (<Paths.ConfigPath>/<GUID>.cfg), so both can be used from the plug-in's own constructor.
 using System;
 using System.IO;
-using BepInEx.Bootstrap;
 using BepInEx.Configuration;
 using BepInEx.Logging;
 using UnityEngine;
@@ -17,16 +16,9 @@ namespace BepInEx
 			BepInPlugin metadata = (BepInPlugin)Attribute.GetCustomAttribute(GetType(), typeof(BepInPlugin));
 			if (metadata == null)
 				throw new InvalidOperationException("Can't create an instance of " + GetType().FullName + " because it inherits from BaseUnityPlugin and the BepInPlugin attribute is missing.");
-			foreach (PluginInfo info in Chainloader.PluginInfos.Values)
-			{
-				if (info.TypeName == GetType().FullName && info.Metadata.GUID == metadata.GUID)
-					Info = info;
-			}
 			Logger = new ManualLogSource(metadata.Name);
-			Config = new ConfigFile(Path.Combine(Paths.ConfigPath, metadata.GUID + ".cfg"), false, metadata);
+			Config = new ConfigFile(Path.Combine(Paths.ConfigPath, metadata.GUID + ".cfg"), metadata);
 		}
-
-		public PluginInfo Info { get; }
 
 		protected ManualLogSource Logger { get; }
 

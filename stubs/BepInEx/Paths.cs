@@ -1,5 +1,5 @@
 // Stand-in for BepInEx's Paths (a plain stand-in for the BepInEx loader, written for this project, not BepInEx's
-// code): the BepInEx folder, its plugins folder and its config folder, set by Chainloader.LoadPlugins.
+// code): the config folder, set by Chainloader.LoadPlugins.
 using System;
 using System.IO;
 
@@ -7,10 +7,6 @@ namespace BepInEx
 {
 	public static class Paths
 	{
-		public static string BepInExRootPath { get; set; } = Path.Combine(Environment.CurrentDirectory, "BepInEx");
-
-		public static string PluginPath { get; set; } = Path.Combine(Environment.CurrentDirectory, "BepInEx", "plugins");
-
 		public static string ConfigPath { get; set; } = Path.Combine(Environment.CurrentDirectory, "BepInEx", "config");
 	}
 }

@@ -10,8 +10,6 @@ namespace BepInEx
 
 		public string Location { get; internal set; }
 
-		public string TypeName { get; internal set; }
-
 		public override string ToString()
 		{
 			return Metadata.Name + " " + Metadata.Version;

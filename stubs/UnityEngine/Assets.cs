@@ -30,20 +30,9 @@ namespace UnityEngine
 			s_registered[path] = obj;
 		}
 
-		public static Object Load(string path)
-		{
-			return s_registered.TryGetValue(path, out Object obj) && obj ? obj : null;
-		}
-
-		public static Object Load(string path, Type systemTypeInstance)
-		{
-			Object obj = Load(path);
-			return obj != null && systemTypeInstance.IsInstanceOfType(obj) ? obj : null;
-		}
-
 		public static T Load<T>(string path) where T : Object
 		{
-			return Load(path) as T;
+			return s_registered.TryGetValue(path, out Object obj) && obj ? obj as T : null;
 		}
 	}
 
@@ -77,56 +66,34 @@ namespace UnityEngine
 			return new AssetBundle { name = Path.GetFileName(path) };
 		}
 
-		public Object LoadAsset(string name)
-		{
-			return LoadAsset(name, typeof(Object));
-		}
-
+		// A blank placeholder of type T, named after the asset; the same one for the same name and type.
 		public T LoadAsset<T>(string name) where T : Object
 		{
-			return (T)LoadAsset(name, typeof(T));
-		}
-
-		// A blank placeholder of the asked type, named after the asset; the same one for the same name and type.
-		public Object LoadAsset(string name, Type type)
-		{
-			if (m_assets.TryGetValue((name, type), out Object asset))
-				return asset;
+			if (m_assets.TryGetValue((name, typeof(T)), out Object asset))
+				return (T)asset;
 			string assetName = Path.GetFileNameWithoutExtension(name);
-			if (type == typeof(GameObject))
+			if (typeof(T) == typeof(GameObject))
 				asset = new GameObject(assetName);
-			else if (typeof(ScriptableObject).IsAssignableFrom(type))
-				asset = ScriptableObject.CreateInstance(type);
-			else if (type == typeof(Object) || type == typeof(Texture))
-				asset = new Texture2D();
+			else if (typeof(ScriptableObject).IsAssignableFrom(typeof(T)))
+				asset = ScriptableObject.CreateInstance(typeof(T));
+			else if (typeof(T) == typeof(Texture))
+				asset = new Texture2D(0, 0);
 			else
-				asset = (Object)Activator.CreateInstance(type, true);
+				asset = (Object)Activator.CreateInstance(typeof(T), true);
 			asset.name = assetName;
-			m_assets[(name, type)] = asset;
-			return asset;
-		}
-
-		public void Unload(bool unloadAllLoadedObjects)
-		{
+			m_assets[(name, typeof(T))] = asset;
+			return (T)asset;
 		}
 	}
 
 	public class Texture : Object
 	{
-		public virtual int width { get; set; }
-		public virtual int height { get; set; }
 	}
 
 	public class Texture2D : Texture
 	{
-		public Texture2D()
-		{
-		}
-
 		public Texture2D(int width, int height)
 		{
-			this.width = width;
-			this.height = height;
 		}
 	}
 
@@ -139,45 +106,21 @@ namespace UnityEngine
 	{
 		readonly Dictionary<string, Texture> m_textures = new Dictionary<string, Texture>();
 		readonly Dictionary<string, Color> m_colors = new Dictionary<string, Color>();
-		readonly Dictionary<string, float> m_floats = new Dictionary<string, float>();
 
 		public Material()
 		{
 		}
 
-		public Material(Material source)
+		internal Material(Material source)
 		{
 			name = source.name;
 			foreach (var pair in source.m_textures)
 				m_textures[pair.Key] = pair.Value;
 			foreach (var pair in source.m_colors)
 				m_colors[pair.Key] = pair.Value;
-			foreach (var pair in source.m_floats)
-				m_floats[pair.Key] = pair.Value;
-		}
-
-		internal override Object CopyForInstantiate()
-		{
-			return new Material(this);
-		}
-
-		public Color color
-		{
-			get { return GetColor("_Color"); }
-			set { SetColor("_Color", value); }
-		}
-
-		public Texture mainTexture
-		{
-			get { return GetTexture("_MainTex"); }
-			set { SetTexture("_MainTex", value); }
 		}
 
 		public void SetTexture(string name, Texture value) => m_textures[name] = value;
-		public Texture GetTexture(string name) => m_textures.TryGetValue(name, out Texture t) ? t : null;
 		public void SetColor(string name, Color value) => m_colors[name] = value;
-		public Color GetColor(string name) => m_colors.TryGetValue(name, out Color c) ? c : Color.white;
-		public void SetFloat(string name, float value) => m_floats[name] = value;
-		public float GetFloat(string name) => m_floats.TryGetValue(name, out float f) ? f : 0f;
 	}
 }

@@ -1,6 +1,6 @@
 // Stand-in for Unity's UnityEngine.Component, Behaviour and MonoBehaviour (a plain stand-in for the engine, written
 // for this project, not Unity's code). MonoBehaviour messages (Awake, OnEnable, OnDisable, Start, FixedUpdate,
-// Update, OnDestroy) are found by reflection, public or not; an exception in one is logged and the rest go on,
+// OnDestroy) are found by reflection, public or not; an exception in one is logged and the rest go on,
 // as in the engine. Coroutines run on Engine.Step (see Engine.cs).
 using System;
 using System.Collections;
@@ -11,18 +11,9 @@ namespace UnityEngine
 {
 	public class Component : Object
 	{
-		[ThreadStatic]
-		internal static GameObject s_pendingGameObject;
-
 		internal GameObject m_gameObject;
 		internal bool m_awoken;
 		internal Exception m_awakeError;
-
-		public Component()
-		{
-			m_gameObject = s_pendingGameObject;
-			s_pendingGameObject = null;
-		}
 
 		public GameObject gameObject => m_gameObject;
 
@@ -40,32 +31,12 @@ namespace UnityEngine
 			}
 		}
 
-		public string tag
-		{
-			get { return m_gameObject.tag; }
-			set { m_gameObject.tag = value; }
-		}
-
-		public bool CompareTag(string tag) => m_gameObject.CompareTag(tag);
-
 		public Component GetComponent(Type type) => m_gameObject.GetComponent(type);
 		public T GetComponent<T>() => m_gameObject.GetComponent<T>();
-		public Component GetComponent(string type) => m_gameObject.GetComponent(type);
-		public bool TryGetComponent<T>(out T component) => m_gameObject.TryGetComponent(out component);
-		public Component[] GetComponents(Type type) => m_gameObject.GetComponents(type);
 		public T[] GetComponents<T>() => m_gameObject.GetComponents<T>();
-		public void GetComponents<T>(List<T> results) => m_gameObject.GetComponents(results);
 		public T GetComponentInChildren<T>() => m_gameObject.GetComponentInChildren<T>();
-		public T GetComponentInChildren<T>(bool includeInactive) => m_gameObject.GetComponentInChildren<T>(includeInactive);
-		public Component GetComponentInChildren(Type type, bool includeInactive = false) => m_gameObject.GetComponentInChildren(type, includeInactive);
 		public T[] GetComponentsInChildren<T>() => m_gameObject.GetComponentsInChildren<T>();
-		public T[] GetComponentsInChildren<T>(bool includeInactive) => m_gameObject.GetComponentsInChildren<T>(includeInactive);
-		public void GetComponentsInChildren<T>(List<T> results) => m_gameObject.GetComponentsInChildren(results);
-		public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) => m_gameObject.GetComponentsInChildren(includeInactive, results);
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => m_gameObject.GetComponentsInChildren(type, includeInactive);
 		public T GetComponentInParent<T>() => m_gameObject.GetComponentInParent<T>();
-		public Component GetComponentInParent(Type type) => m_gameObject.GetComponentInParent(type);
-		public T[] GetComponentsInParent<T>(bool includeInactive = false) => m_gameObject.GetComponentsInParent<T>(includeInactive);
 
 		internal virtual bool IsEnabledForMessages => true;
 
@@ -132,22 +103,21 @@ namespace UnityEngine
 			}
 		}
 
-		// Calls the named message if this component's class has it; returns its result. Exceptions are logged.
-		internal object SendEngineMessage(string name)
+		// Calls the named message if this component's class has it. Exceptions are logged.
+		internal void SendEngineMessage(string name)
 		{
 			MethodInfo method = FindMessage(GetType(), name);
 			if (method == null)
-				return null;
+				return;
 			try
 			{
-				return method.Invoke(this, null);
+				method.Invoke(this, null);
 			}
 			catch (TargetInvocationException e)
 			{
 				if (name == "Awake")
 					m_awakeError = e.InnerException ?? e;
 				Debug.LogException(e.InnerException ?? e);
-				return null;
 			}
 		}
 	}
@@ -164,15 +134,8 @@ namespace UnityEngine
 				if (value == m_enabled)
 					return;
 				m_enabled = value;
-				if (m_destroyed || m_gameObject == null || !m_gameObject.activeInHierarchy)
-					return;
-				if (!m_awoken)
-				{
-					// A component switched on before its first activation gets Awake first.
-					OnBecameActive();
-					return;
-				}
-				SendEngineMessage(value ? "OnEnable" : "OnDisable");
+				if (!m_destroyed && m_awoken && m_gameObject.activeInHierarchy)
+					SendEngineMessage(value ? "OnEnable" : "OnDisable");
 			}
 		}
 
@@ -200,12 +163,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!");
 				return null;
 			}
-			return Engine.StartCoroutine(this, routine, null);
-		}
-
-		public Coroutine StartCoroutine(string methodName)
-		{
-			return StartCoroutine(methodName, null);
+			return Engine.StartCoroutine(this, routine);
 		}
 
 		public Coroutine StartCoroutine(string methodName, object value)
@@ -241,22 +199,12 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!");
 				return null;
 			}
-			return Engine.StartCoroutine(this, routine, methodName);
+			return Engine.StartCoroutine(this, routine);
 		}
 
 		public void StopCoroutine(Coroutine routine)
 		{
-			Engine.StopCoroutine(this, c => c == routine);
-		}
-
-		public void StopCoroutine(IEnumerator routine)
-		{
-			Engine.StopCoroutine(this, c => c.m_routine == routine);
-		}
-
-		public void StopCoroutine(string methodName)
-		{
-			Engine.StopCoroutine(this, c => c.m_methodName == methodName);
+			Engine.StopCoroutine(this, routine);
 		}
 
 		public void StopAllCoroutines()

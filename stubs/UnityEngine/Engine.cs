@@ -1,7 +1,7 @@
 // The engine driver of this project's plain Unity stand-in (not Unity's code; Unity has no such class):
 // Engine.Step(n) advances n fixed steps of Time.fixedDeltaTime (0.02 s). Each step: time advances, Start runs on
-// every live enabled MonoBehaviour that has not started, then FixedUpdate, WaitForFixedUpdate coroutines, Update,
-// then the other due coroutines (null, WaitForSeconds, finished nested ones) and timed Destroy calls.
+// every live enabled MonoBehaviour that has not started, then FixedUpdate, WaitForFixedUpdate coroutines,
+// then the other due coroutines (null, WaitForSeconds, finished nested ones).
 // Also Time (time, fixedTime, deltaTime, fixedDeltaTime) and the coroutine yield types.
 using System;
 using System.Collections;
@@ -14,7 +14,6 @@ namespace UnityEngine
 	{
 		static long s_steps;
 		static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
-		static readonly List<(Object obj, float time)> s_pendingDestroys = new List<(Object, float)>();
 
 		public static void Step(int fixedSteps = 1)
 		{
@@ -24,7 +23,7 @@ namespace UnityEngine
 
 		public static void RunSeconds(float seconds)
 		{
-			Step(Mathf.Max(0, (int)Math.Round(seconds / Time.fixedDeltaTime)));
+			Step(Math.Max(0, (int)Math.Round(seconds / Time.fixedDeltaTime)));
 		}
 
 		static List<MonoBehaviour> LiveBehaviours()
@@ -50,7 +49,6 @@ namespace UnityEngine
 			s_steps++;
 			Time.fixedTime = Time.time = (float)(s_steps * (double)Time.fixedDeltaTime);
 			Time.deltaTime = Time.fixedDeltaTime;
-			Time.frameCount++;
 
 			List<MonoBehaviour> behaviours = LiveBehaviours();
 			foreach (MonoBehaviour mb in behaviours)
@@ -58,8 +56,7 @@ namespace UnityEngine
 				if (mb.m_started || !Runs(mb))
 					continue;
 				mb.m_started = true;
-				if (mb.SendEngineMessage("Start") is IEnumerator routine && Runs(mb))
-					StartCoroutine(mb, routine, "Start");
+				mb.SendEngineMessage("Start");
 			}
 			foreach (MonoBehaviour mb in behaviours)
 			{
@@ -67,39 +64,23 @@ namespace UnityEngine
 					mb.SendEngineMessage("FixedUpdate");
 			}
 			ResumeCoroutines(true);
-			foreach (MonoBehaviour mb in behaviours)
-			{
-				if (mb.m_started && Runs(mb))
-					mb.SendEngineMessage("Update");
-			}
 			ResumeCoroutines(false);
-
-			foreach (var pending in s_pendingDestroys.Where(p => p.time <= Time.time + 1e-5f).ToList())
-			{
-				s_pendingDestroys.Remove(pending);
-				Object.DestroyImmediate(pending.obj);
-			}
-		}
-
-		internal static void DestroyLater(Object obj, float time)
-		{
-			s_pendingDestroys.Add((obj, time));
 		}
 
 		// Coroutines
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
-			Coroutine c = new Coroutine { m_owner = owner, m_routine = routine, m_methodName = methodName };
+			Coroutine c = new Coroutine { m_owner = owner, m_routine = routine };
 			s_coroutines.Add(c);
 			Advance(c);
 			return c;
 		}
 
-		internal static void StopCoroutine(MonoBehaviour owner, Func<Coroutine, bool> match)
+		internal static void StopCoroutine(MonoBehaviour owner, Coroutine routine)
 		{
-			foreach (Coroutine c in s_coroutines.Where(c => c.m_owner == (object)owner && match(c)).ToList())
-				Finish(c);
+			if (routine != null && routine.m_owner == (object)owner)
+				Finish(routine);
 		}
 
 		internal static void StopCoroutinesOf(Component owner)
@@ -148,7 +129,7 @@ namespace UnityEngine
 					c.m_waitOn = nested;
 					break;
 				case IEnumerator nestedRoutine:
-					c.m_waitOn = StartCoroutine(c.m_owner, nestedRoutine, null);
+					c.m_waitOn = StartCoroutine(c.m_owner, nestedRoutine);
 					break;
 			}
 		}
@@ -182,8 +163,6 @@ namespace UnityEngine
 		public static float fixedTime { get; internal set; }
 		public static float deltaTime { get; internal set; } = 0.02f;
 		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float timeScale { get; set; } = 1f;
-		public static int frameCount { get; internal set; }
 	}
 
 	public class YieldInstruction
@@ -194,7 +173,6 @@ namespace UnityEngine
 	{
 		internal MonoBehaviour m_owner;
 		internal IEnumerator m_routine;
-		internal string m_methodName;
 		internal bool m_done;
 		internal float? m_waitSeconds;
 		internal bool m_waitFixed;

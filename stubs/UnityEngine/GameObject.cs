@@ -18,10 +18,6 @@ namespace UnityEngine
 		internal bool m_activeSelf = true;
 		readonly Transform m_transform;
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -32,17 +28,9 @@ namespace UnityEngine
 			s_live.Add(this);
 		}
 
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type type in components)
-				AddComponent(type);
-		}
-
 		public Transform transform => m_transform;
 
 		public GameObject gameObject => this;
-
-		public string tag { get; set; } = "Untagged";
 
 		public int layer { get; set; }
 
@@ -57,11 +45,6 @@ namespace UnityEngine
 				Transform parent = m_transform.m_parent;
 				return parent == null || parent.gameObject.activeInHierarchy;
 			}
-		}
-
-		public bool CompareTag(string tag)
-		{
-			return this.tag == tag;
 		}
 
 		public static GameObject Find(string name)
@@ -134,7 +117,6 @@ namespace UnityEngine
 			if (componentType == typeof(Transform))
 				return m_transform;
 			Component c;
-			Component.s_pendingGameObject = this;
 			try
 			{
 				c = (Component)Activator.CreateInstance(componentType, true);
@@ -142,10 +124,6 @@ namespace UnityEngine
 			catch (TargetInvocationException e)
 			{
 				throw e.InnerException ?? e;
-			}
-			finally
-			{
-				Component.s_pendingGameObject = null;
 			}
 			c.m_gameObject = this;
 			m_components.Add(c);
@@ -179,87 +157,31 @@ namespace UnityEngine
 			return default(T);
 		}
 
-		public Component GetComponent(string type)
-		{
-			return m_components.FirstOrDefault(c => !c.m_destroyed && (c.GetType().Name == type || c.GetType().FullName == type));
-		}
-
-		public bool TryGetComponent<T>(out T component)
-		{
-			component = GetComponent<T>();
-			return component != null;
-		}
-
-		public Component[] GetComponents(Type type)
-		{
-			return m_components.Where(c => !c.m_destroyed && type.IsInstanceOfType(c)).ToArray();
-		}
-
 		public T[] GetComponents<T>()
 		{
 			return m_components.Where(c => !c.m_destroyed).OfType<T>().ToArray();
 		}
 
-		public void GetComponents<T>(List<T> results)
+		// Depth first, this object first; objects switched off (activeSelf false) below this one are skipped.
+		void CollectInChildren<T>(List<T> results, bool isStart)
 		{
-			results.Clear();
-			results.AddRange(GetComponents<T>());
-		}
-
-		// Depth first, this object first; objects switched off (activeSelf false) below this one are skipped
-		// unless includeInactive.
-		void CollectInChildren<T>(List<T> results, bool includeInactive, bool isStart)
-		{
-			if (!isStart && !includeInactive && !m_activeSelf)
+			if (!isStart && !m_activeSelf)
 				return;
 			results.AddRange(GetComponents<T>());
 			foreach (Transform child in m_transform.m_children)
-				child.gameObject.CollectInChildren(results, includeInactive, false);
+				child.gameObject.CollectInChildren(results, false);
 		}
 
 		public T[] GetComponentsInChildren<T>()
 		{
-			return GetComponentsInChildren<T>(false);
-		}
-
-		public T[] GetComponentsInChildren<T>(bool includeInactive)
-		{
 			List<T> results = new List<T>();
-			CollectInChildren(results, includeInactive, true);
+			CollectInChildren(results, true);
 			return results.ToArray();
-		}
-
-		public void GetComponentsInChildren<T>(List<T> results)
-		{
-			GetComponentsInChildren(false, results);
-		}
-
-		public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
-		{
-			results.Clear();
-			CollectInChildren(results, includeInactive, true);
-		}
-
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
-		{
-			List<Component> results = new List<Component>();
-			CollectInChildren(results, includeInactive, true);
-			return results.Where(type.IsInstanceOfType).ToArray();
 		}
 
 		public T GetComponentInChildren<T>()
 		{
-			return GetComponentInChildren<T>(false);
-		}
-
-		public T GetComponentInChildren<T>(bool includeInactive)
-		{
-			return GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-		}
-
-		public Component GetComponentInChildren(Type type, bool includeInactive = false)
-		{
-			return GetComponentsInChildren(type, includeInactive).FirstOrDefault();
+			return GetComponentsInChildren<T>().FirstOrDefault();
 		}
 
 		public T GetComponentInParent<T>()
@@ -271,25 +193,6 @@ namespace UnityEngine
 					return found;
 			}
 			return default(T);
-		}
-
-		public Component GetComponentInParent(Type type)
-		{
-			for (Transform t = m_transform; t != null; t = t.m_parent)
-			{
-				Component found = t.gameObject.GetComponent(type);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
-
-		public T[] GetComponentsInParent<T>(bool includeInactive = false)
-		{
-			List<T> results = new List<T>();
-			for (Transform t = m_transform; t != null; t = t.m_parent)
-				results.AddRange(t.gameObject.GetComponents<T>());
-			return results.ToArray();
 		}
 	}
 }

@@ -1,7 +1,6 @@
 // Stand-in for Unity's UnityEngine.Object (a plain stand-in for the engine, written for this project, not Unity's code):
 // a named object that is false and == null once destroyed; Instantiate copies a GameObject tree
-// (components copied member-wise, references inside the tree pointed at the copies); Destroy is immediate
-// (Destroy(obj, t) destroys after t seconds of Engine steps).
+// (components copied member-wise, references inside the tree pointed at the copies); Destroy is immediate.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,11 +19,6 @@ namespace UnityEngine
 		{
 			get { return m_name; }
 			set { m_name = value; }
-		}
-
-		public int GetInstanceID()
-		{
-			return m_id;
 		}
 
 		public override string ToString()
@@ -70,43 +64,7 @@ namespace UnityEngine
 
 		// Instantiate
 
-		public static Object Instantiate(Object original)
-		{
-			return CloneObject(original, null, null, null);
-		}
-
-		public static Object Instantiate(Object original, Transform parent)
-		{
-			return Instantiate(original, parent, false);
-		}
-
-		public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
-		{
-			Object clone = CloneObject(original, parent, null, null);
-			return clone;
-		}
-
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-		{
-			return CloneObject(original, null, position, rotation);
-		}
-
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-		{
-			return CloneObject(original, parent, position, rotation);
-		}
-
-		public static T Instantiate<T>(T original) where T : Object
-		{
-			return (T)CloneObject(original, null, null, null);
-		}
-
 		public static T Instantiate<T>(T original, Transform parent) where T : Object
-		{
-			return (T)CloneObject(original, parent, null, null);
-		}
-
-		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
 		{
 			return (T)CloneObject(original, parent, null, null);
 		}
@@ -114,11 +72,6 @@ namespace UnityEngine
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
 			return (T)CloneObject(original, null, position, rotation);
-		}
-
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-		{
-			return (T)CloneObject(original, parent, position, rotation);
 		}
 
 		internal Object ShallowCopy()
@@ -129,12 +82,6 @@ namespace UnityEngine
 			return copy;
 		}
 
-		// A copy of an object that is not part of a GameObject tree.
-		internal virtual Object CopyForInstantiate()
-		{
-			return ShallowCopy();
-		}
-
 		static Object CloneObject(Object original, Transform parent, Vector3? position, Quaternion? rotation)
 		{
 			if (IsDead(original))
@@ -142,7 +89,7 @@ namespace UnityEngine
 			GameObject sourceRoot = original as GameObject ?? (original as Component)?.gameObject;
 			if (sourceRoot == null)
 			{
-				Object copy = original.CopyForInstantiate();
+				Object copy = original.ShallowCopy();
 				copy.name = original.name + "(Clone)";
 				return copy;
 			}
@@ -175,7 +122,6 @@ namespace UnityEngine
 		{
 			GameObject copy = new GameObject(source.name);
 			copy.m_activeSelf = false;
-			copy.tag = source.tag;
 			copy.layer = source.layer;
 			map[source] = copy;
 			Transform st = source.transform, ct = copy.transform;
@@ -249,19 +195,6 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj)
 		{
-			DestroyImmediate(obj);
-		}
-
-		public static void Destroy(Object obj, float t)
-		{
-			if (t <= 0f)
-				DestroyImmediate(obj);
-			else
-				Engine.DestroyLater(obj, Time.time + t);
-		}
-
-		public static void DestroyImmediate(Object obj)
-		{
 			if (IsDead(obj))
 				return;
 			if (obj is GameObject go)
@@ -278,19 +211,9 @@ namespace UnityEngine
 		{
 		}
 
-		public static T FindObjectOfType<T>() where T : Object
-		{
-			return FindObjectsOfType<T>().FirstOrDefault();
-		}
-
 		public static T[] FindObjectsOfType<T>() where T : Object
 		{
 			return FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
-		}
-
-		public static Object FindObjectOfType(Type type)
-		{
-			return FindObjectsOfType(type).FirstOrDefault();
 		}
 
 		public static Object[] FindObjectsOfType(Type type)

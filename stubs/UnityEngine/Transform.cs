@@ -1,26 +1,19 @@
 // Stand-in for Unity's UnityEngine.Transform (a plain stand-in for the engine, written for this project, not Unity's code):
 // local position, rotation and scale under a parent; world values through the parent chain; children in order.
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public class Transform : Component, IEnumerable
+	public class Transform : Component
 	{
 		internal Transform m_parent;
 		internal readonly List<Transform> m_children = new List<Transform>();
 
 		public Vector3 localPosition { get; set; }
-		public Quaternion localRotation { get; set; } = Quaternion.identity;
+		internal Quaternion localRotation { get; set; } = Quaternion.identity;
 		public Vector3 localScale { get; set; } = Vector3.one;
 
-		public Transform parent
-		{
-			get { return m_parent; }
-			set { SetParent(value, true); }
-		}
-
-		public Transform root => m_parent == null ? this : m_parent.root;
+		public Transform parent => m_parent;
 
 		public int childCount => m_children.Count;
 
@@ -29,16 +22,6 @@ namespace UnityEngine
 			if (index < 0 || index >= m_children.Count)
 				throw new UnityException("Transform child out of bounds");
 			return m_children[index];
-		}
-
-		public int GetSiblingIndex()
-		{
-			return m_parent == null ? 0 : m_parent.m_children.IndexOf(this);
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return new List<Transform>(m_children).GetEnumerator();
 		}
 
 		public void SetParent(Transform parent)
@@ -78,16 +61,6 @@ namespace UnityEngine
 
 		static float Div(float a, float b) => b == 0f ? a : a / b;
 
-		public bool IsChildOf(Transform parent)
-		{
-			for (Transform t = this; t != null; t = t.m_parent)
-			{
-				if (t == parent)
-					return true;
-			}
-			return false;
-		}
-
 		// Finds a descendant by a path of child names separated by '/'.
 		public Transform Find(string n)
 		{
@@ -122,37 +95,9 @@ namespace UnityEngine
 			set { localRotation = m_parent == null ? value : Quaternion.Inverse(m_parent.rotation) * value; }
 		}
 
-		public Vector3 lossyScale
+		internal Vector3 lossyScale
 		{
 			get { return m_parent == null ? localScale : Vector3.Scale(m_parent.lossyScale, localScale); }
-		}
-
-		public Vector3 eulerAngles
-		{
-			get { return rotation.eulerAngles; }
-			set { rotation = Quaternion.Euler(value); }
-		}
-
-		public Vector3 localEulerAngles
-		{
-			get { return localRotation.eulerAngles; }
-			set { localRotation = Quaternion.Euler(value); }
-		}
-
-		public Vector3 forward
-		{
-			get { return rotation * Vector3.forward; }
-			set { rotation = Quaternion.LookRotation(value); }
-		}
-
-		public Vector3 up => rotation * Vector3.up;
-
-		public Vector3 right => rotation * Vector3.right;
-
-		public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-		{
-			this.position = position;
-			this.rotation = rotation;
 		}
 
 		public Vector3 TransformPoint(Vector3 position)
@@ -161,21 +106,11 @@ namespace UnityEngine
 			return m_parent == null ? p : m_parent.TransformPoint(p);
 		}
 
-		public Vector3 InverseTransformPoint(Vector3 position)
+		internal Vector3 InverseTransformPoint(Vector3 position)
 		{
 			Vector3 p = m_parent == null ? position : m_parent.InverseTransformPoint(position);
 			Vector3 q = Quaternion.Inverse(localRotation) * (p - localPosition);
 			return new Vector3(Div(q.x, localScale.x), Div(q.y, localScale.y), Div(q.z, localScale.z));
-		}
-
-		public Vector3 TransformDirection(Vector3 direction)
-		{
-			return rotation * direction;
-		}
-
-		public Vector3 InverseTransformDirection(Vector3 direction)
-		{
-			return Quaternion.Inverse(rotation) * direction;
 		}
 	}
 

@@ -27,15 +27,14 @@ namespace BepInEx.Bootstrap
 
 		public static void LoadPlugins(string bepInExDir, string configDir)
 		{
-			Paths.BepInExRootPath = Path.GetFullPath(bepInExDir);
-			Paths.PluginPath = Path.Combine(Paths.BepInExRootPath, "plugins");
+			string pluginsDir = Path.Combine(Path.GetFullPath(bepInExDir), "plugins");
 			Paths.ConfigPath = Path.GetFullPath(configDir);
 			Directory.CreateDirectory(Paths.ConfigPath);
 
 			List<Type> pluginTypes = new List<Type>();
-			if (Directory.Exists(Paths.PluginPath))
+			if (Directory.Exists(pluginsDir))
 			{
-				foreach (string file in Directory.GetFiles(Paths.PluginPath, "*.dll", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal))
+				foreach (string file in Directory.GetFiles(pluginsDir, "*.dll", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal))
 				{
 					if (!s_loadedFiles.Add(Path.GetFullPath(file)))
 						continue;
@@ -62,7 +61,7 @@ namespace BepInEx.Bootstrap
 					s_log.LogWarning("Skipping [" + metadata.Name + "] because a plugin with GUID " + metadata.GUID + " is already loaded");
 					continue;
 				}
-				PluginInfo info = new PluginInfo { Metadata = metadata, Location = type.Assembly.Location, TypeName = type.FullName };
+				PluginInfo info = new PluginInfo { Metadata = metadata, Location = type.Assembly.Location };
 				PluginInfos[metadata.GUID] = info;
 				s_log.LogInfo("Loading [" + info + "]");
 				try

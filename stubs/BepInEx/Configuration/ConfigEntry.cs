@@ -6,54 +6,29 @@ using System.Globalization;
 
 namespace BepInEx.Configuration
 {
-	public sealed class ConfigDefinition : IEquatable<ConfigDefinition>
-	{
-		public ConfigDefinition(string section, string key)
-		{
-			Section = section ?? "";
-			Key = key;
-		}
-
-		public string Section { get; }
-		public string Key { get; }
-
-		public bool Equals(ConfigDefinition other) => other != null && Section == other.Section && Key == other.Key;
-		public override bool Equals(object obj) => Equals(obj as ConfigDefinition);
-		public override int GetHashCode() => Section.GetHashCode() ^ (Key ?? "").GetHashCode();
-		public override string ToString() => Section + "." + Key;
-	}
-
-	public class ConfigDescription
-	{
-		public ConfigDescription(string description)
-		{
-			Description = description ?? "";
-		}
-
-		public string Description { get; }
-	}
-
 	public abstract class ConfigEntryBase
 	{
-		protected ConfigEntryBase(ConfigFile configFile, ConfigDefinition definition, Type settingType, object defaultValue, ConfigDescription configDescription)
+		internal readonly ConfigFile m_file;
+		internal readonly (string Section, string Key) m_definition;
+		internal readonly Type m_settingType;
+		internal readonly string m_description;
+
+		internal ConfigEntryBase(ConfigFile configFile, (string, string) definition, Type settingType, object defaultValue, string description)
 		{
-			ConfigFile = configFile;
-			Definition = definition;
-			SettingType = settingType;
+			m_file = configFile;
+			m_definition = definition;
+			m_settingType = settingType;
+			m_description = description ?? "";
 			DefaultValue = defaultValue;
-			Description = configDescription ?? new ConfigDescription("");
 		}
 
-		public ConfigFile ConfigFile { get; }
-		public ConfigDefinition Definition { get; }
-		public ConfigDescription Description { get; }
-		public Type SettingType { get; }
 		public object DefaultValue { get; }
+
 		public abstract object BoxedValue { get; set; }
 
-		public string GetSerializedValue() => Serialize(BoxedValue, SettingType);
+		internal string GetSerializedValue() => Serialize(BoxedValue, m_settingType);
 
-		public void SetSerializedValue(string value) => BoxedValue = Deserialize(value, SettingType);
+		internal void SetSerializedValue(string value) => BoxedValue = Deserialize(value, m_settingType);
 
 		internal static string Serialize(object value, Type type)
 		{
@@ -66,7 +41,7 @@ namespace BepInEx.Configuration
 			return value.ToString();
 		}
 
-		internal static object Deserialize(string text, Type type)
+		static object Deserialize(string text, Type type)
 		{
 			if (type == typeof(string))
 				return text;
@@ -80,8 +55,8 @@ namespace BepInEx.Configuration
 	{
 		T m_value;
 
-		internal ConfigEntry(ConfigFile configFile, ConfigDefinition definition, T defaultValue, ConfigDescription configDescription)
-			: base(configFile, definition, typeof(T), defaultValue, configDescription)
+		internal ConfigEntry(ConfigFile configFile, (string, string) definition, T defaultValue, string description)
+			: base(configFile, definition, typeof(T), defaultValue, description)
 		{
 			m_value = defaultValue;
 		}
@@ -94,7 +69,7 @@ namespace BepInEx.Configuration
 				if (Equals(m_value, value))
 					return;
 				m_value = value;
-				ConfigFile.OnSettingChanged();
+				m_file.Save();
 			}
 		}
 

@@ -3,7 +3,6 @@
 // ("[section]", "## description", "key = value"); values in the file that nothing has bound yet are kept.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -12,70 +11,46 @@ namespace BepInEx.Configuration
 {
 	public class ConfigFile
 	{
-		readonly Dictionary<ConfigDefinition, ConfigEntryBase> m_entries = new Dictionary<ConfigDefinition, ConfigEntryBase>();
-		readonly Dictionary<ConfigDefinition, string> m_orphans = new Dictionary<ConfigDefinition, string>();
+		readonly string m_path;
 		readonly BepInPlugin m_owner;
+		readonly Dictionary<(string Section, string Key), ConfigEntryBase> m_entries = new Dictionary<(string, string), ConfigEntryBase>();
+		readonly Dictionary<(string Section, string Key), string> m_orphans = new Dictionary<(string, string), string>();
 
-		public ConfigFile(string configPath, bool saveOnInit) : this(configPath, saveOnInit, null)
+		public ConfigFile(string configPath, BepInPlugin ownerMetadata)
 		{
-		}
-
-		public ConfigFile(string configPath, bool saveOnInit, BepInPlugin ownerMetadata)
-		{
-			ConfigFilePath = Path.GetFullPath(configPath);
+			m_path = Path.GetFullPath(configPath);
 			m_owner = ownerMetadata;
-			if (File.Exists(ConfigFilePath))
-				Reload();
-			else if (saveOnInit)
-				Save();
+			if (File.Exists(m_path))
+				Read();
 		}
-
-		public string ConfigFilePath { get; }
-
-		public bool SaveOnConfigSet { get; set; } = true;
 
 		public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description)
 		{
-			return Bind(new ConfigDefinition(section, key), defaultValue, new ConfigDescription(description));
-		}
-
-		public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription configDescription = null)
-		{
-			return Bind(new ConfigDefinition(section, key), defaultValue, configDescription);
-		}
-
-		public ConfigEntry<T> Bind<T>(ConfigDefinition configDefinition, T defaultValue, ConfigDescription configDescription = null)
-		{
-			if (m_entries.TryGetValue(configDefinition, out ConfigEntryBase existing))
+			var definition = (section ?? "", key);
+			if (m_entries.TryGetValue(definition, out ConfigEntryBase existing))
+				return (ConfigEntry<T>)existing;
+			ConfigEntry<T> entry = new ConfigEntry<T>(this, definition, defaultValue, description);
+			m_entries[definition] = entry;
+			if (m_orphans.TryGetValue(definition, out string text))
 			{
-				if (existing is ConfigEntry<T> typed)
-					return typed;
-				throw new ArgumentException("The setting " + configDefinition + " is already bound with a different type.");
-			}
-			ConfigEntry<T> entry = new ConfigEntry<T>(this, configDefinition, defaultValue, configDescription);
-			m_entries[configDefinition] = entry;
-			if (m_orphans.TryGetValue(configDefinition, out string text))
-			{
+				m_orphans.Remove(definition);
 				try
 				{
 					entry.SetSerializedValue(text);
 				}
-				catch (Exception)
+				catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
 				{
 					// A value that does not parse leaves the default, as the loader does.
 				}
-				m_orphans.Remove(configDefinition);
 			}
-			if (SaveOnConfigSet)
-				Save();
+			Save();
 			return entry;
 		}
 
-		public void Reload()
+		void Read()
 		{
-			m_orphans.Clear();
 			string section = "";
-			foreach (string rawLine in File.ReadAllLines(ConfigFilePath))
+			foreach (string rawLine in File.ReadAllLines(m_path))
 			{
 				string line = rawLine.Trim();
 				if (line.Length == 0 || line.StartsWith("#"))
@@ -86,32 +61,20 @@ namespace BepInEx.Configuration
 					continue;
 				}
 				int equals = line.IndexOf('=');
-				if (equals < 0)
-					continue;
-				ConfigDefinition definition = new ConfigDefinition(section, line.Substring(0, equals).Trim());
-				string value = line.Substring(equals + 1).Trim();
-				if (m_entries.TryGetValue(definition, out ConfigEntryBase entry))
-					entry.SetSerializedValue(value);
-				else
-					m_orphans[definition] = value;
+				if (equals >= 0)
+					m_orphans[(section, line.Substring(0, equals).Trim())] = line.Substring(equals + 1).Trim();
 			}
 		}
 
-		public void Save()
+		internal void Save()
 		{
-			string directory = Path.GetDirectoryName(ConfigFilePath);
-			if (directory != null)
-				Directory.CreateDirectory(directory);
+			Directory.CreateDirectory(Path.GetDirectoryName(m_path));
 			StringBuilder text = new StringBuilder();
-			if (m_owner != null)
-			{
-				text.AppendLine("## Settings file was created by plugin " + m_owner.Name + " v" + m_owner.Version);
-				text.AppendLine("## Plugin GUID: " + m_owner.GUID);
-				text.AppendLine();
-			}
-			IEnumerable<(ConfigDefinition Definition, ConfigEntryBase Entry, string Value)> all = m_entries
-				.Select(e => (e.Key, e.Value, e.Value.GetSerializedValue()))
-				.Concat(m_orphans.Select(o => (o.Key, (ConfigEntryBase)null, o.Value)));
+			text.AppendLine("## Settings file was created by plugin " + m_owner.Name + " v" + m_owner.Version);
+			text.AppendLine("## Plugin GUID: " + m_owner.GUID);
+			text.AppendLine();
+			var all = m_entries.Select(e => (Definition: e.Key, Entry: e.Value, Value: e.Value.GetSerializedValue()))
+				.Concat(m_orphans.Select(o => (Definition: o.Key, Entry: (ConfigEntryBase)null, Value: o.Value)));
 			foreach (var sectionGroup in all.GroupBy(x => x.Definition.Section).OrderBy(g => g.Key, StringComparer.Ordinal))
 			{
 				text.AppendLine("[" + sectionGroup.Key + "]");
@@ -120,22 +83,16 @@ namespace BepInEx.Configuration
 				{
 					if (item.Entry != null)
 					{
-						if (!string.IsNullOrEmpty(item.Entry.Description?.Description))
-							text.AppendLine("## " + item.Entry.Description.Description.Replace("\n", "\n## "));
-						text.AppendLine("# Setting type: " + item.Entry.SettingType.Name);
-						text.AppendLine("# Default value: " + ConfigEntryBase.Serialize(item.Entry.DefaultValue, item.Entry.SettingType));
+						if (!string.IsNullOrEmpty(item.Entry.m_description))
+							text.AppendLine("## " + item.Entry.m_description.Replace("\n", "\n## "));
+						text.AppendLine("# Setting type: " + item.Entry.m_settingType.Name);
+						text.AppendLine("# Default value: " + ConfigEntryBase.Serialize(item.Entry.DefaultValue, item.Entry.m_settingType));
 					}
 					text.AppendLine(item.Definition.Key + " = " + item.Value);
 					text.AppendLine();
 				}
 			}
-			File.WriteAllText(ConfigFilePath, text.ToString());
-		}
-
-		internal void OnSettingChanged()
-		{
-			if (SaveOnConfigSet)
-				Save();
+			File.WriteAllText(m_path, text.ToString());
 		}
 	}
 }

@@ -4,31 +4,28 @@ using System;
 
 namespace BepInEx.Logging
 {
-	[Flags]
 	public enum LogLevel
 	{
-		None = 0,
-		Fatal = 1,
-		Error = 2,
-		Warning = 4,
-		Message = 8,
-		Info = 16,
-		Debug = 32,
-		All = Fatal | Error | Warning | Message | Info | Debug
+		Fatal,
+		Error,
+		Warning,
+		Message,
+		Info,
+		Debug
 	}
 
 	public class ManualLogSource
 	{
+		readonly string m_sourceName;
+
 		public ManualLogSource(string sourceName)
 		{
-			SourceName = sourceName;
+			m_sourceName = sourceName;
 		}
 
-		public string SourceName { get; }
-
-		public void Log(LogLevel level, object data)
+		void Log(LogLevel level, object data)
 		{
-			Console.WriteLine($"[{level,-7}:{SourceName,10}] {data}");
+			Console.WriteLine($"[{level,-7}:{m_sourceName,10}] {data}");
 		}
 
 		public void LogFatal(object data) => Log(LogLevel.Fatal, data);

@@ -26,16 +26,16 @@ namespace RoR2
 		DoT = 16384u
 	}
 
+	// Bleed and collapse (fracture) carry the numbers that the game's OnHitEnemy loads for them (5 and 19).
 	public enum ProcType
 	{
-		Behemoth,
-		ChainLightning,
-		Missile,
-		HealOnHit,
-		BleedOnHit,
-		IgniteOnHit,
-		FractureOnHit,
-		Count
+		Behemoth = 0,
+		ChainLightning = 1,
+		Missile = 2,
+		HealOnHit = 3,
+		IgniteOnHit = 4,
+		BleedOnHit = 5,
+		FractureOnHit = 19
 	}
 
 	public partial struct ProcChainMask

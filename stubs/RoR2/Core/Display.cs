@@ -1,7 +1,7 @@
 // Stand-in for the game's item display types (a plain stand-in written for this project, not the game's code):
 // RoR2.ItemDisplayRule (where a held item is shown on a model), ItemDisplayRuleType, LimbFlags, DisplayRuleGroup,
-// ItemDisplayRuleSet, and the model lookups ModelLocator (a body's model), CharacterModel and ChildLocator (named
-// bones of a model).
+// ItemDisplayRuleSet, and the model lookups ModelLocator (a body's model) and CharacterModel (ChildLocator, in the
+// global namespace, is in stubs/RoR2/DroneRepairKit).
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -68,27 +68,5 @@ namespace RoR2
 	public partial class CharacterModel : MonoBehaviour
 	{
 		public ItemDisplayRuleSet itemDisplayRuleSet;
-	}
-
-	public partial class ChildLocator : MonoBehaviour
-	{
-		[Serializable]
-		public struct NameTransformPair
-		{
-			public string name;
-			public Transform transform;
-		}
-
-		public NameTransformPair[] transformPairs = Array.Empty<NameTransformPair>();
-
-		public Transform FindChild(string childName)
-		{
-			foreach (NameTransformPair pair in transformPairs)
-			{
-				if (pair.name == childName)
-					return pair.transform;
-			}
-			return null;
-		}
 	}
 }

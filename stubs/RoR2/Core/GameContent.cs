@@ -29,7 +29,10 @@ namespace RoR2
 
 		internal static readonly List<GameObject> bodyPrefabs = new List<GameObject>();
 
+		// Runs when this assembly is first used, before any plug-in can load these paths.
+#pragma warning disable CA2255
 		[ModuleInitializer]
+#pragma warning restore CA2255
 		internal static void Register()
 		{
 			foreach (string name in survivors)

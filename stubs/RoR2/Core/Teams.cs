@@ -1,4 +1,4 @@
-// Stand-in for the game's RoR2.TeamIndex, and TeamComponent (a plain stand-in written for this project,
+// Stand-in for the game's RoR2.TeamIndex and TeamComponent (a plain stand-in written for this project,
 // not the game's code).
 using UnityEngine;
 

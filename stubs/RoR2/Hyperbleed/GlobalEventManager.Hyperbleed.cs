@@ -9,10 +9,6 @@ namespace RoR2
 {
 	public partial class GlobalEventManager
 	{
-		// The game's proc numbers for bleed and collapse, which the IL hook matches.
-		const ProcType bleedOnHitProc = (ProcType)5;
-		const ProcType fractureOnHitProc = (ProcType)19;
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnHitEnemy(DamageInfo damageInfo, GameObject victim)
 		{
@@ -21,16 +17,16 @@ namespace RoR2
 			CharacterBody attackerBody = damageInfo.attacker.GetComponent<CharacterBody>();
 			if (!attackerBody)
 				return;
-			if (!damageInfo.procChainMask.HasProc(bleedOnHitProc) && RollPercent(attackerBody.bleedChance * damageInfo.procCoefficient))
+			if (!damageInfo.procChainMask.HasProc(ProcType.BleedOnHit) && RollPercent(attackerBody.bleedChance * damageInfo.procCoefficient))
 			{
-				damageInfo.procChainMask.AddProc(bleedOnHitProc);
+				damageInfo.procChainMask.AddProc(ProcType.BleedOnHit);
 				DotController.InflictDot(victim, damageInfo.attacker, DotController.DotIndex.Bleed, 3f * damageInfo.procCoefficient, 1f);
 			}
 			Inventory inventory = attackerBody.inventory;
 			int needletickCount = inventory ? inventory.GetItemCount(DLC1Content.Items.BleedOnHitVoid) : 0;
-			if (!damageInfo.procChainMask.HasProc(fractureOnHitProc) && RollPercent(needletickCount * 10f * damageInfo.procCoefficient))
+			if (!damageInfo.procChainMask.HasProc(ProcType.FractureOnHit) && RollPercent(needletickCount * 10f * damageInfo.procCoefficient))
 			{
-				damageInfo.procChainMask.AddProc(fractureOnHitProc);
+				damageInfo.procChainMask.AddProc(ProcType.FractureOnHit);
 				DotController.InflictDot(victim, damageInfo.attacker, DotController.DotIndex.Fracture, 3f, 1f);
 			}
 		}

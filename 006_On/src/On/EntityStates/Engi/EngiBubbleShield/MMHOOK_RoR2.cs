@@ -4,6 +4,7 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
+[assembly: AssemblyVersion("0.0.0.0")]
 namespace On.EntityStates.Engi.EngiBubbleShield
 {
 	/// <summary>
