@@ -11,42 +11,37 @@ public class BetterJumpPadsTests
 	[Fact]
 	public void PadGivesFallImmunityAndAirControlUntilLanding()
 	{
-		GameObject go = new GameObject("Body");
+		using GameScene scene = new GameScene();
+		GameObject go = scene.Make("Body");
 		Collider collider = go.AddComponent<SphereCollider>();
 		CharacterBody body = go.AddComponent<CharacterBody>();
 		CharacterMotor motor = go.AddComponent<CharacterMotor>();
 		HealthComponent health = go.AddComponent<HealthComponent>();
-		JumpVolume pad = new GameObject("Pad").AddComponent<JumpVolume>();
+		JumpVolume pad = scene.Make("Pad").AddComponent<JumpVolume>();
 		pad.jumpVelocity = new Vector3(1f, 40f, 2f);
-		try
-		{
-			pad.OnTriggerStay(collider);
-			Assert.True(body.HasBuff(FallDamageRemoval));
-			Assert.Equal(pad.jumpVelocity, motor.velocity);
-			Assert.False(motor.disableAirControlUntilCollision);
 
-			health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.FallDamage | DamageType.NonLethal });
-			Assert.Equal(100f, health.health);
-			health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.Generic });
-			Assert.Equal(70f, health.health);
+		pad.OnTriggerStay(collider);
+		Assert.True(body.HasBuff(FallDamageRemoval));
+		Assert.Equal(pad.jumpVelocity, motor.velocity);
+		Assert.False(motor.disableAirControlUntilCollision);
 
-			motor.OnLanded();
-			Assert.False(body.HasBuff(FallDamageRemoval));
-			health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.FallDamage });
-			Assert.Equal(40f, health.health);
-		}
-		finally
-		{
-			Object.Destroy(go);
-			Object.Destroy(pad.gameObject);
-		}
+		health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.FallDamage | DamageType.NonLethal });
+		Assert.Equal(100f, health.health);
+		health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.Generic });
+		Assert.Equal(70f, health.health);
+
+		motor.OnLanded();
+		Assert.False(body.HasBuff(FallDamageRemoval));
+		health.TakeDamage(new DamageInfo { damage = 30f, damageType = DamageType.FallDamage });
+		Assert.Equal(40f, health.health);
 	}
 
 	// golemplains2's pads are the third child of each of the first two children of "HOLDER: Jump Pads".
 	[Fact]
 	public void SceneDirectorStartRetunesTheListedScenesPadsOnly()
 	{
-		GameObject holder = new GameObject("HOLDER: Jump Pads");
+		using GameScene scene = new GameScene();
+		GameObject holder = scene.Make("HOLDER: Jump Pads");
 		JumpVolume[] pads = new JumpVolume[2];
 		for (int i = 0; i < 2; i++)
 		{
@@ -56,7 +51,7 @@ public class BetterJumpPadsTests
 				new GameObject("Part" + j).transform.SetParent(group);
 			pads[i] = group.GetChild(2).gameObject.AddComponent<JumpVolume>();
 		}
-		SceneDirector director = new GameObject("SceneDirector").AddComponent<SceneDirector>();
+		SceneDirector director = scene.Make("SceneDirector").AddComponent<SceneDirector>();
 		string previousScene = SceneManager.GetActiveScene().name;
 		try
 		{
@@ -73,8 +68,6 @@ public class BetterJumpPadsTests
 		finally
 		{
 			SceneManager.LoadScene(previousScene);
-			Object.Destroy(holder);
-			Object.Destroy(director.gameObject);
 		}
 	}
 }

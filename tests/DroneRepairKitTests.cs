@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using BepInEx.Configuration;
 using RoR2;
 using UnityEngine;
 using Xunit;
-using Object = UnityEngine.Object;
 
 // 001 Drone Repair Kit: the equipment heals the team's drones and buys broken drones nearby.
 [Collection("Plugins")]
@@ -16,62 +14,25 @@ public class DroneRepairKitTests : IDisposable
 	static readonly Type Kit = Plugin.GetType("DroneMod.Modules.Items.DroneRepairKit");
 	static readonly Type PurchaseEffect = Plugin.GetType("DroneMod.Modules.Items.DroneRepairKitPurchaseEffect");
 
-	readonly List<CharacterMaster> masters = new List<CharacterMaster>();
-	readonly List<GameObject> made = new List<GameObject>();
-	LocalUser localUser;
+	readonly GameScene scene = new GameScene();
 
 	public DroneRepairKitTests()
 	{
 		EquipmentCatalog.Init();
 	}
 
-	// Removes what the test made, with the drones it bought.
-	public void Dispose()
-	{
-		foreach (CharacterMaster master in masters)
-		{
-			MinionOwnership.MinionGroup group = MinionOwnership.MinionGroup.FindGroup(master);
-			foreach (MinionOwnership minion in group != null ? group.members.Where(m => m).ToArray() : new MinionOwnership[0])
-			{
-				minion.GetComponent<CharacterMaster>().DestroyBody();
-				Object.Destroy(minion.gameObject);
-			}
-			master.DestroyBody();
-			Object.Destroy(master.gameObject);
-		}
-		made.ForEach(Object.Destroy);
-		if (localUser != null)
-			LocalUserManager.RemoveUser(localUser);
-	}
+	public void Dispose() => scene.Dispose();
 
 	static EquipmentIndex Index => (EquipmentIndex)Kit.GetField("index").GetValue(null);
 
 	static ConfigEntry<bool> Setting(string name) =>
 		(ConfigEntry<bool>)Plugin.GetType("DroneMod.Modules.Config").GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
-	// A master on the given team, with a body at the given place when bodyName is given.
-	CharacterMaster Master(string bodyName, Vector3 at, TeamIndex team = TeamIndex.Player)
-	{
-		CharacterMaster master = new GameObject((bodyName ?? "Bodiless") + "Master").AddComponent<CharacterMaster>();
-		masters.Add(master);
-		master.teamIndex = team;
-		if (bodyName != null)
-		{
-			master.bodyPrefab = BodyCatalog.FindBodyPrefab(bodyName);
-			master.Respawn(at, Quaternion.identity);
-		}
-		return master;
-	}
-
 	// A player at the origin with 100 money, holding the kit with one charge.
 	CharacterMaster Player(bool local = false)
 	{
-		CharacterMaster player = Master("CommandoBody", Vector3.zero);
+		CharacterMaster player = scene.Master("CommandoBody", Vector3.zero, "kit-user", local);
 		player.money = 100;
-		NetworkUser user = player.gameObject.AddComponent<NetworkUser>();
-		player.gameObject.AddComponent<PlayerCharacterMasterController>().networkUser = user;
-		if (local)
-			localUser = LocalUserManager.AddUser(user);
 		player.inventory.SetEquipmentIndex(Index);
 		return player;
 	}
@@ -79,7 +40,7 @@ public class DroneRepairKitTests : IDisposable
 	// A minion of owner with its body down to 30 health.
 	HealthComponent DamagedMinion(string bodyName, CharacterMaster owner)
 	{
-		CharacterMaster minion = Master(bodyName, new Vector3(20f, 0f, 0f), owner.teamIndex);
+		CharacterMaster minion = scene.Master(bodyName, new Vector3(20f, 0f, 0f), team: owner.teamIndex);
 		minion.minionOwnership.SetOwner(owner);
 		HealthComponent health = minion.GetBody().healthComponent;
 		health.health = 30f;
@@ -87,12 +48,9 @@ public class DroneRepairKitTests : IDisposable
 	}
 
 	// A broken Drone1 (cost 40) at the given place.
-	PurchaseInteraction BrokenDrone(Vector3 at)
-	{
-		GameObject drone = Object.Instantiate(Resources.Load<GameObject>("prefabs/networkedobjects/brokendrones/Drone1Broken"), at, Quaternion.identity);
-		made.Add(drone);
-		return drone.GetComponent<PurchaseInteraction>();
-	}
+	PurchaseInteraction BrokenDrone(Vector3 at) =>
+		scene.Add(UnityEngine.Object.Instantiate(Resources.Load<GameObject>("prefabs/networkedobjects/brokendrones/Drone1Broken"), at, Quaternion.identity))
+			.GetComponent<PurchaseInteraction>();
 
 	static bool Use(CharacterMaster player) => player.GetBody().equipmentSlot.ExecuteIfReady();
 
@@ -112,31 +70,22 @@ public class DroneRepairKitTests : IDisposable
 	[InlineData(true)]
 	public void UsingItHealsTheTeamsMechanicalMinionsToFullOnceTheOrbsArrive(bool healSquidTurrets)
 	{
-		ConfigEntry<bool> setting = Setting("HealSquidTurrets");
-		bool before = setting.Value;
-		setting.Value = healSquidTurrets;
-		try
-		{
-			CharacterMaster player = Player();
-			HealthComponent drone = DamagedMinion("Drone1Body", player);
-			HealthComponent alliesTurret = DamagedMinion("Turret1Body", Master(null, Vector3.zero));
-			HealthComponent lemurian = DamagedMinion("LemurianBody", player);
-			HealthComponent squid = DamagedMinion("SquidTurretBody", player);
-			HealthComponent enemysDrone = DamagedMinion("Drone1Body", Master(null, Vector3.zero, TeamIndex.Monster));
-			Assert.True(Use(player));
-			Assert.Equal(0, player.inventory.currentEquipmentCharges);
-			Assert.Equal(30f, drone.health);
-			Engine.RunSeconds(0.5f);
-			Assert.Equal(drone.fullHealth, drone.health);
-			Assert.Equal(alliesTurret.fullHealth, alliesTurret.health);
-			Assert.Equal(30f, lemurian.health);
-			Assert.Equal(healSquidTurrets ? squid.fullHealth : 30f, squid.health);
-			Assert.Equal(30f, enemysDrone.health);
-		}
-		finally
-		{
-			setting.Value = before;
-		}
+		scene.Set(Setting("HealSquidTurrets"), healSquidTurrets);
+		CharacterMaster player = Player();
+		HealthComponent drone = DamagedMinion("Drone1Body", player);
+		HealthComponent alliesTurret = DamagedMinion("Turret1Body", scene.Master(null));
+		HealthComponent lemurian = DamagedMinion("LemurianBody", player);
+		HealthComponent squid = DamagedMinion("SquidTurretBody", player);
+		HealthComponent enemysDrone = DamagedMinion("Drone1Body", scene.Master(null, team: TeamIndex.Monster));
+		Assert.True(Use(player));
+		Assert.Equal(0, player.inventory.currentEquipmentCharges);
+		Assert.Equal(30f, drone.health);
+		Engine.RunSeconds(0.5f);
+		Assert.Equal(drone.fullHealth, drone.health);
+		Assert.Equal(alliesTurret.fullHealth, alliesTurret.health);
+		Assert.Equal(30f, lemurian.health);
+		Assert.Equal(healSquidTurrets ? squid.fullHealth : 30f, squid.health);
+		Assert.Equal(30f, enemysDrone.health);
 	}
 
 	[Fact]
@@ -158,34 +107,21 @@ public class DroneRepairKitTests : IDisposable
 	[Fact]
 	public void WithNothingToHealOrBuyTheUseFailsAndTheChargeIsKept()
 	{
-		CharacterMaster player = Player();
+		CharacterMaster player = Player(local: true);
 		DamagedMinion("LemurianBody", player);
 		BrokenDrone(new Vector3(15f, 0f, 0f));
 		Assert.False(Use(player));
 		Assert.Equal(1, player.inventory.currentEquipmentCharges);
-	}
 
-	[Fact]
-	public void WithBuyNearbyDronesOffNothingIsBoughtOrMarked()
-	{
-		ConfigEntry<bool> setting = Setting("BuyNearbyDrones");
-		bool before = setting.Value;
-		setting.Value = false;
-		try
-		{
-			CharacterMaster player = Player(local: true);
-			PurchaseInteraction near = BrokenDrone(new Vector3(5f, 0f, 0f));
-			Engine.Step(2);
-			Assert.False(Use(player));
-			Engine.RunSeconds(0.5f);
-			Assert.True(near.available);
-			Assert.Equal(100u, player.money);
-			Assert.Null(near.GetComponent(PurchaseEffect));
-		}
-		finally
-		{
-			setting.Value = before;
-		}
+		// With BuyNearbyDrones off, a drone in range is neither marked nor bought.
+		scene.Set(Setting("BuyNearbyDrones"), false);
+		PurchaseInteraction near = BrokenDrone(new Vector3(5f, 0f, 0f));
+		Engine.Step(2);
+		Assert.False(Use(player));
+		Engine.RunSeconds(0.5f);
+		Assert.True(near.available);
+		Assert.Equal(100u, player.money);
+		Assert.Null(near.GetComponent(PurchaseEffect));
 	}
 
 	[Fact]

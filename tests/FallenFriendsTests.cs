@@ -1,11 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using BepInEx.Configuration;
 using RoR2;
 using UnityEngine;
 using Xunit;
-using Object = UnityEngine.Object;
 
 // 002 Fallen Friends: a fallen player takes over an ally (or a missile drone) and plays on as a drone.
 [Collection("Plugins")]
@@ -13,60 +11,31 @@ public class FallenFriendsTests : IDisposable
 {
 	static readonly Type Plugin = LoaderFixture.PluginAssembly("FallenFriends").GetType("Obravan.FallenFriends.FallenFriends");
 
-	readonly List<GameObject> made = new List<GameObject>();
+	readonly GameScene scene = new GameScene();
 	readonly Run run;
 
 	// Each test is a new run: its start (through the plug-in's Run.Start hook) forgets the drone players of earlier runs.
 	public FallenFriendsTests()
 	{
-		run = Make("Run").AddComponent<Run>();
+		run = scene.Make("Run").AddComponent<Run>();
 		Engine.Step();
 	}
 
-	public void Dispose()
-	{
-		foreach (GameObject go in made)
-		{
-			CharacterMaster master = go.GetComponent<CharacterMaster>();
-			if (master)
-				master.DestroyBody();
-			Object.Destroy(go);
-		}
-	}
+	public void Dispose() => scene.Dispose();
 
 	static ConfigEntry<bool> Setting(string field) => (ConfigEntry<bool>)Plugin.GetField(field).GetValue(null);
 
-	GameObject Make(string name)
-	{
-		GameObject go = new GameObject(name);
-		made.Add(go);
-		return go;
-	}
-
-	// A master with a body at the given place; a player when named.
-	CharacterMaster Master(string body, Vector3 at, string player = null)
-	{
-		GameObject go = Make(body + "Master");
-		CharacterMaster master = go.AddComponent<CharacterMaster>();
-		master.bodyPrefab = BodyCatalog.FindBodyPrefab(body);
-		if (player != null)
-		{
-			NetworkUser user = go.AddComponent<NetworkUser>();
-			user.userName = player;
-			go.AddComponent<PlayerCharacterMasterController>().networkUser = user;
-		}
-		master.Respawn(at, Quaternion.identity);
-		return master;
-	}
+	// Me and a friend at the origin, both players.
+	(CharacterMaster me, CharacterMaster friend) Players(Vector3 myPlace = default) =>
+		(scene.Master("CommandoBody", myPlace, "ff-me"), scene.Master("HuntressBody", Vector3.zero, "ff-friend"));
 
 	static void Kill(CharacterMaster master) => master.GetBody().healthComponent.Suicide();
 
 	[Fact]
-	public void AFallenPlayerTakesOverALivingAllyTwoSecondsLater()
+	public void AFallenPlayerTakesOverALivingAllyTwoSecondsLaterUntilTheNextStage()
 	{
-		CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-		Master("HuntressBody", Vector3.zero, "ff-friend");
-		CharacterMaster drone = Master("Drone1Body", new Vector3(5f, 0f, 3f));
+		CharacterMaster me = Players().me;
+		CharacterMaster drone = scene.Master("Drone1Body", new Vector3(5f, 0f, 3f));
 		Kill(me);
 		Assert.False(drone.hasBody);
 		Engine.RunSeconds(1.9f);
@@ -75,68 +44,41 @@ public class FallenFriendsTests : IDisposable
 		Assert.Equal("Drone1Body", me.bodyPrefab.name);
 		Assert.Equal(new Vector3(5f, 0f, 3f), me.GetBody().footPosition);
 		Assert.True(me.GetBody().healthComponent.alive);
+
+		scene.Make("Stage").AddComponent<Stage>();
+		Engine.Step();
+		Assert.Equal("CommandoBody", me.bodyPrefab.name);
+		Assert.True(me.hasBody);
+		Assert.True(GenericPickupController.BodyHasPickupPermission(me.GetBody()));
 	}
 
 	[Fact]
-	public void WithNoAllyTheFallenPlayerComesBackAsAMissileDrone()
+	public void WithNoAllyTheFallenPlayerIsAMissileDroneThatMayNotPickUpOrBuyAndDiesUnreported()
 	{
-		CharacterMaster me = Master("CommandoBody", new Vector3(2f, 0f, 2f), "ff-me");
-		Master("HuntressBody", Vector3.zero, "ff-friend");
-		Kill(me);
-		Engine.RunSeconds(2f);
-		Assert.Equal("MissileDroneBody", me.bodyPrefab.name);
-		Assert.Equal(new Vector3(2f, 0f, 2f), me.GetBody().footPosition);
-	}
-
-	[Fact]
-	public void ADronePlayerMayNotPickUpNorBuyUnlessAllowedAndItsDeathIsNotReported()
-	{
-		CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-		CharacterMaster friend = Master("HuntressBody", Vector3.zero, "ff-friend");
+		(CharacterMaster me, CharacterMaster friend) = Players(new Vector3(2f, 0f, 2f));
 		int chat = Chat.readOnlyLog.Count;
 		Kill(me);
 		Engine.RunSeconds(2f);
 		CharacterBody drone = me.GetBody();
+		Assert.Equal("MissileDroneBody", me.bodyPrefab.name);
+		Assert.Equal(new Vector3(2f, 0f, 2f), drone.footPosition);
+
 		Interactor activator = drone.gameObject.AddComponent<Interactor>();
-		PurchaseInteraction shop = Make("Shop").AddComponent<PurchaseInteraction>();
+		PurchaseInteraction shop = scene.Make("Shop").AddComponent<PurchaseInteraction>();
 		shop.cost = 10;
 		me.money = friend.money = 100;
 		Assert.False(GenericPickupController.BodyHasPickupPermission(drone));
 		Assert.False(shop.CanBeAffordedByInteractor(activator));
 		Assert.True(GenericPickupController.BodyHasPickupPermission(friend.GetBody()));
 		Assert.True(shop.CanBeAffordedByInteractor(friend.GetBody().GetComponent<Interactor>()));
-		ConfigEntry<bool> allow = Setting("PickupItems");
-		bool old = allow.Value;
-		allow.Value = true;
-		try
-		{
-			Assert.True(shop.CanBeAffordedByInteractor(activator));
-			Assert.False(GenericPickupController.BodyHasPickupPermission(drone));
-		}
-		finally
-		{
-			allow.Value = old;
-		}
+		scene.Set(Setting("PickupItems"), true);
+		Assert.True(shop.CanBeAffordedByInteractor(activator));
+		Assert.False(GenericPickupController.BodyHasPickupPermission(drone));
+
 		Kill(me);
 		Engine.RunSeconds(2f);
 		Assert.False(me.hasBody);
 		Assert.DoesNotContain("ff-me has died.", Chat.readOnlyLog.Skip(chat));
-	}
-
-	[Fact]
-	public void OnTheNextStageTheDronePlayerGetsItsOwnBodyBack()
-	{
-		CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-		Master("HuntressBody", Vector3.zero, "ff-friend");
-		Master("Drone1Body", Vector3.one);
-		Kill(me);
-		Engine.RunSeconds(2f);
-		Assert.Equal("Drone1Body", me.bodyPrefab.name);
-		Make("Stage").AddComponent<Stage>();
-		Engine.Step();
-		Assert.Equal("CommandoBody", me.bodyPrefab.name);
-		Assert.True(me.hasBody);
-		Assert.True(GenericPickupController.BodyHasPickupPermission(me.GetBody()));
 	}
 
 	[Theory]
@@ -144,37 +86,27 @@ public class FallenFriendsTests : IDisposable
 	[InlineData(true)]
 	public void ASecondTakeoverOnOneStageHappensOnlyWithUnlimitedRespawns(bool unlimited)
 	{
-		ConfigEntry<bool> setting = Setting("UnlimitedRespawns");
-		bool old = setting.Value;
-		setting.Value = unlimited;
-		try
-		{
-			CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-			Master("HuntressBody", Vector3.zero, "ff-friend");
-			Master("Drone1Body", Vector3.one);
-			Kill(me);
-			Engine.RunSeconds(2f);
-			CharacterMaster second = Master("Drone2Body", new Vector3(-4f, 0f, 0f));
-			Kill(me);
-			Engine.RunSeconds(2f);
-			Assert.Equal(unlimited, !second.hasBody);
-			Assert.Equal(unlimited, me.hasBody);
-			Assert.Equal(unlimited ? "Drone2Body" : "Drone1Body", me.bodyPrefab.name);
-		}
-		finally
-		{
-			setting.Value = old;
-		}
+		scene.Set(Setting("UnlimitedRespawns"), unlimited);
+		CharacterMaster me = Players().me;
+		scene.Master("Drone1Body", Vector3.one);
+		Kill(me);
+		Engine.RunSeconds(2f);
+		CharacterMaster second = scene.Master("Drone2Body", new Vector3(-4f, 0f, 0f));
+		Kill(me);
+		Engine.RunSeconds(2f);
+		Assert.Equal(unlimited, !second.hasBody);
+		Assert.Equal(unlimited, me.hasBody);
+		Assert.Equal(unlimited ? "Drone2Body" : "Drone1Body", me.bodyPrefab.name);
 	}
 
+	// Each kind of extra life is checked on its own.
 	[Theory]
 	[InlineData(false)]
 	[InlineData(true)]
 	public void APlayerWithAnExtraLifeIsNotTakenOver(bool voidLife)
 	{
-		CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-		Master("HuntressBody", Vector3.zero, "ff-friend");
-		CharacterMaster drone = Master("Drone1Body", Vector3.one);
+		CharacterMaster me = Players().me;
+		CharacterMaster drone = scene.Master("Drone1Body", Vector3.one);
 		me.inventory.GiveItem(voidLife ? DLC1Content.Items.ExtraLifeVoid : RoR2Content.Items.ExtraLife);
 		Kill(me);
 		Engine.RunSeconds(2f);
@@ -186,9 +118,8 @@ public class FallenFriendsTests : IDisposable
 	[Fact]
 	public void WhenEveryOtherPlayerIsADroneTheDronesDieAndTheRunEnds()
 	{
-		CharacterMaster me = Master("CommandoBody", Vector3.zero, "ff-me");
-		CharacterMaster friend = Master("HuntressBody", Vector3.zero, "ff-friend");
-		Master("Drone1Body", Vector3.one);
+		(CharacterMaster me, CharacterMaster friend) = Players();
+		scene.Master("Drone1Body", Vector3.one);
 		Kill(friend);
 		Engine.RunSeconds(2f);
 		Assert.Equal("Drone1Body", friend.bodyPrefab.name);

@@ -9,12 +9,20 @@ using Xunit;
 public class HookLibraryTests
 {
 	[Fact]
-	public void OnHandlersRunInPlaceOfTheMethodNewestFirstAndMinusTakesThemOff()
+	public void OnHandlersChainNewestFirstOverAnIlRewriteAndMinusTakesEachOff()
 	{
 		Inventory inventory = new GameObject("Inventory").AddComponent<Inventory>();
 		List<string> calls = new List<string>();
 		On.RoR2.Inventory.hook_GetEquipmentSlotCount older = (orig, self) => { calls.Add("older"); return orig(self) + 10; };
 		On.RoR2.Inventory.hook_GetEquipmentSlotCount newer = (orig, self) => { calls.Add(self == inventory ? "newer" : "other"); return orig(self) * 2; };
+		// Adds 4 to the body's constant 1, through a closure.
+		int added = 4;
+		ILContext.Manipulator manipulator = il =>
+		{
+			ILCursor c = new ILCursor(il);
+			if (c.TryGotoNext(MoveType.After, x => x.MatchLdcI4(1)))
+				c.EmitDelegate<Func<int, int>>(slots => slots + added);
+		};
 		try
 		{
 			On.RoR2.Inventory.GetEquipmentSlotCount += older;
@@ -24,41 +32,16 @@ public class HookLibraryTests
 			Assert.Equal(new[] { "older", "newer", "older" }, calls);
 			On.RoR2.Inventory.GetEquipmentSlotCount -= older;
 			Assert.Equal(2, inventory.GetEquipmentSlotCount());
+			IL.RoR2.Inventory.GetEquipmentSlotCount += manipulator;
+			Assert.Equal(10, inventory.GetEquipmentSlotCount());
+			On.RoR2.Inventory.GetEquipmentSlotCount -= newer;
+			Assert.Equal(5, inventory.GetEquipmentSlotCount());
 		}
 		finally
 		{
+			IL.RoR2.Inventory.GetEquipmentSlotCount -= manipulator;
 			On.RoR2.Inventory.GetEquipmentSlotCount -= older;
 			On.RoR2.Inventory.GetEquipmentSlotCount -= newer;
-		}
-		Assert.Equal(1, inventory.GetEquipmentSlotCount());
-		UnityEngine.Object.Destroy(inventory.gameObject);
-	}
-
-	[Fact]
-	public void IlManipulatorRewritesTheBodyUnderOnHandlersAndMinusRestoresIt()
-	{
-		Inventory inventory = new GameObject("Inventory").AddComponent<Inventory>();
-		int added = 4;
-		ILContext.Manipulator manipulator = il =>
-		{
-			ILCursor c = new ILCursor(il);
-			if (c.TryGotoNext(MoveType.After, x => x.MatchLdcI4(1)))
-				c.EmitDelegate<Func<int, int>>(slots => slots + added);
-		};
-		On.RoR2.Inventory.hook_GetEquipmentSlotCount handler = (orig, self) => orig(self) * 10;
-		try
-		{
-			IL.RoR2.Inventory.GetEquipmentSlotCount += manipulator;
-			Assert.Equal(5, inventory.GetEquipmentSlotCount());
-			On.RoR2.Inventory.GetEquipmentSlotCount += handler;
-			Assert.Equal(50, inventory.GetEquipmentSlotCount());
-			IL.RoR2.Inventory.GetEquipmentSlotCount -= manipulator;
-			Assert.Equal(10, inventory.GetEquipmentSlotCount());
-		}
-		finally
-		{
-			IL.RoR2.Inventory.GetEquipmentSlotCount -= manipulator;
-			On.RoR2.Inventory.GetEquipmentSlotCount -= handler;
 		}
 		Assert.Equal(1, inventory.GetEquipmentSlotCount());
 		UnityEngine.Object.Destroy(inventory.gameObject);

@@ -6,7 +6,6 @@ using BepInEx.Configuration;
 using RoR2;
 using UnityEngine;
 using Xunit;
-using Object = UnityEngine.Object;
 
 [Collection("Plugins")]
 public class HyperbleedTests
@@ -29,32 +28,23 @@ public class HyperbleedTests
 	[InlineData(true, false, 250f, 14, 2.5f, 1f)]
 	public void ChanceOverOneHundredPercentRaisesTheDotMultiplier(bool affectBleed, bool affectCollapse, float bleedChance, int needleticks, float bleedMultiplier, float collapseMultiplier)
 	{
-		GameObject attacker = new GameObject("Attacker");
+		using GameScene scene = new GameScene();
+		GameObject attacker = scene.Make("Attacker"), victim = scene.Make("Victim");
 		CharacterBody body = attacker.AddComponent<CharacterBody>();
 		attacker.AddComponent<Inventory>().GiveItem(DLC1Content.Items.BleedOnHitVoid, needleticks);
 		body.bleedChance = bleedChance;
-		GameObject victim = new GameObject("Victim");
-		Setting("affectBleed").Value = affectBleed;
-		Setting("affectCollapse").Value = affectCollapse;
-		try
-		{
-			GlobalEventManager.instance.OnHitEnemy(new DamageInfo { attacker = attacker, procCoefficient = 1f, damage = 10f }, victim);
-			Assert.Equal(new[] { bleedMultiplier }, Multipliers(victim, DotController.DotIndex.Bleed));
-			Assert.Equal(new[] { collapseMultiplier }, Multipliers(victim, DotController.DotIndex.Fracture));
-		}
-		finally
-		{
-			Setting("affectBleed").Value = true;
-			Setting("affectCollapse").Value = true;
-			Object.Destroy(attacker);
-			Object.Destroy(victim);
-		}
+		scene.Set(Setting("affectBleed"), affectBleed);
+		scene.Set(Setting("affectCollapse"), affectCollapse);
+		GlobalEventManager.instance.OnHitEnemy(new DamageInfo { attacker = attacker, procCoefficient = 1f, damage = 10f }, victim);
+		Assert.Equal(new[] { bleedMultiplier }, Multipliers(victim, DotController.DotIndex.Bleed));
+		Assert.Equal(new[] { collapseMultiplier }, Multipliers(victim, DotController.DotIndex.Fracture));
 	}
 
 	[Fact]
 	public void QueuedBonusGoesOnceToTheNextDotOfTheSameAttackerAndKind()
 	{
-		GameObject attacker = new GameObject("Attacker"), other = new GameObject("Other"), victim = new GameObject("Victim");
+		using GameScene scene = new GameScene();
+		GameObject attacker = scene.Make("Attacker"), other = scene.Make("Other"), victim = scene.Make("Victim");
 		object plugin = LoaderFixture.Plugin("com.obteren.hyperbleed");
 		IList queue = (IList)PluginType.GetField("inflictHyperBleedInfos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plugin);
 		Type infoType = queue.GetType().GetGenericArguments()[0];
@@ -75,9 +65,6 @@ public class HyperbleedTests
 		finally
 		{
 			queue.Clear();
-			Object.Destroy(attacker);
-			Object.Destroy(other);
-			Object.Destroy(victim);
 		}
 	}
 }

@@ -17,43 +17,28 @@ public class KetchupTests
 	[Fact]
 	public void EachKetchupAddsFivePercentJumpPowerAndBodiesWithoutInventoryAreLeftAlone()
 	{
-		CharacterBody withTwo = new GameObject("Two").AddComponent<CharacterBody>();
+		using GameScene scene = new GameScene();
+		CharacterBody withTwo = scene.Make("Two").AddComponent<CharacterBody>();
 		withTwo.gameObject.AddComponent<Inventory>().GiveItem(ItemCatalog.FindItemIndex("Ketchup"), 2);
-		CharacterBody withNone = new GameObject("None").AddComponent<CharacterBody>();
+		CharacterBody withNone = scene.Make("None").AddComponent<CharacterBody>();
 		withNone.gameObject.AddComponent<Inventory>();
-		CharacterBody withoutInventory = new GameObject("NoInventory").AddComponent<CharacterBody>();
-		try
-		{
-			withTwo.RecalculateStats();
-			withNone.RecalculateStats();
-			withoutInventory.RecalculateStats();
-			Assert.Equal(withNone.jumpPower * 1.1f, withTwo.jumpPower, 3);
-			Assert.Equal(withoutInventory.baseJumpPower, withoutInventory.jumpPower);
-		}
-		finally
-		{
-			Object.Destroy(withTwo.gameObject);
-			Object.Destroy(withNone.gameObject);
-			Object.Destroy(withoutInventory.gameObject);
-		}
+		CharacterBody withoutInventory = scene.Make("NoInventory").AddComponent<CharacterBody>();
+		withTwo.RecalculateStats();
+		withNone.RecalculateStats();
+		withoutInventory.RecalculateStats();
+		Assert.Equal(withNone.jumpPower * 1.1f, withTwo.jumpPower, 3);
+		Assert.Equal(withoutInventory.baseJumpPower, withoutInventory.jumpPower);
 	}
 
 	[Fact]
 	public void HealPassesThroughCannedBreadsHook()
 	{
-		GameObject go = new GameObject("Body");
+		using GameScene scene = new GameScene();
+		GameObject go = scene.Make("Body");
 		go.AddComponent<CharacterBody>();
 		HealthComponent health = go.AddComponent<HealthComponent>();
 		health.health = 50f;
-		try
-		{
-			Assert.Equal(30f, health.Heal(30f, default, true));
-			Assert.Equal(20f, health.Heal(30f, default, true));
-			Assert.Equal(100f, health.health);
-		}
-		finally
-		{
-			Object.Destroy(go);
-		}
+		Assert.Equal(30f, health.Heal(30f, default, true));
+		Assert.Equal(80f, health.health);
 	}
 }

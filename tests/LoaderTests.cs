@@ -21,6 +21,8 @@ public class LoaderTests
 			.Where(t => !t.IsAbstract && typeof(BaseUnityPlugin).IsAssignableFrom(t) && t.GetCustomAttribute<BepInPlugin>() != null)
 			.ToArray();
 
+		// The start loads all eight plug-ins.
+		Assert.Equal(8, pluginClasses.Length);
 		Assert.Equal(pluginClasses.Length, Chainloader.PluginInfos.Count);
 		foreach (Type type in pluginClasses)
 		{
@@ -37,9 +39,6 @@ public class LoaderTests
 	[Fact]
 	public void BindReadsAValueAlreadyInTheConfigFileAndSettingItSaves()
 	{
-		// Only once 009 is in the build.
-		if (LoaderFixture.PluginAssembly("PingItemDescription") == null)
-			return;
 		Assert.Equal(LoaderFixture.SeededDescriptionTime, LoaderFixture.DescriptionTimeAtLoad);
 		Assert.Contains("DefaultDescriptionTime = " + LoaderFixture.SeededDescriptionTime, LoaderFixture.ConfigFileAtLoad);
 		Assert.Contains("[General]", LoaderFixture.ConfigFileAtLoad);

@@ -10,16 +10,6 @@ public class PingItemDescriptionTests
 {
 	static dynamic Config => ((dynamic)LoaderFixture.Plugin("ExampleAuthor.PingItemDescription")).GetConfig();
 
-	static GameObject Player(string name)
-	{
-		GameObject master = new GameObject(name);
-		master.AddComponent<CharacterMaster>();
-		NetworkUser user = master.AddComponent<NetworkUser>();
-		user.userName = name;
-		master.AddComponent<PlayerCharacterMasterController>().networkUser = user;
-		return master;
-	}
-
 	static GameObject Target<T>(PickupIndex pickupIndex, bool hidden = false) where T : Component
 	{
 		GameObject target = new GameObject(typeof(T).Name);
@@ -48,32 +38,20 @@ public class PingItemDescriptionTests
 	[Fact]
 	public void PingsShowTheirItemOrEquipmentOnlyWhereTheSettingsAllow()
 	{
-		GameObject me = Player("me"), other = Player("other");
-		LocalUser local = LocalUserManager.AddUser(me.GetComponent<NetworkUser>());
+		using GameScene scene = new GameScene();
+		GameObject me = scene.Master(null, player: "me", local: true).gameObject, other = scene.Master(null, player: "other").gameObject;
 		PickupIndex item = PickupCatalog.FindPickupIndex("ItemIndex.BleedOnHit");
-		try
-		{
-			Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<GenericPickupController>(item)));
-			Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<ShopTerminalBehavior>(item)));
-			Assert.Same(RoR2Content.Equipment.Scanner, Shown(me, Target<PickupDropletController>(PickupCatalog.FindPickupIndex("EquipmentIndex.Scanner"))));
-			Assert.Null(Shown(me, Target<ShopTerminalBehavior>(item, true)));
-			Assert.Null(Shown(other, Target<GenericPickupController>(item)));
-			Config.SeeQuestionMarkDescription.Value = true;
-			Config.ShowPingDescriptionFromOtherPlayers.Value = true;
-			Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<ShopTerminalBehavior>(item, true)));
-			Assert.Same(RoR2Content.Items.BleedOnHit, Shown(other, Target<GenericPickupController>(item)));
-			Config.EnableMod.Value = false;
-			Assert.Null(Shown(me, Target<GenericPickupController>(item)));
-		}
-		finally
-		{
-			Config.SeeQuestionMarkDescription.Value = false;
-			Config.ShowPingDescriptionFromOtherPlayers.Value = false;
-			Config.EnableMod.Value = true;
-			LocalUserManager.RemoveUser(local);
-			Object.Destroy(me);
-			Object.Destroy(other);
-		}
+		Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<GenericPickupController>(item)));
+		Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<ShopTerminalBehavior>(item)));
+		Assert.Same(RoR2Content.Equipment.Scanner, Shown(me, Target<PickupDropletController>(PickupCatalog.FindPickupIndex("EquipmentIndex.Scanner"))));
+		Assert.Null(Shown(me, Target<ShopTerminalBehavior>(item, true)));
+		Assert.Null(Shown(other, Target<GenericPickupController>(item)));
+		scene.Set<bool>(Config.SeeQuestionMarkDescription, true);
+		scene.Set<bool>(Config.ShowPingDescriptionFromOtherPlayers, true);
+		Assert.Same(RoR2Content.Items.BleedOnHit, Shown(me, Target<ShopTerminalBehavior>(item, true)));
+		Assert.Same(RoR2Content.Items.BleedOnHit, Shown(other, Target<GenericPickupController>(item)));
+		scene.Set<bool>(Config.EnableMod, false);
+		Assert.Null(Shown(me, Target<GenericPickupController>(item)));
 	}
 
 	[Theory]
@@ -81,29 +59,24 @@ public class PingItemDescriptionTests
 	[InlineData("/pid time 0", "Value must be between 1 and 60 seconds")]
 	[InlineData("/pid time x", "Requires 1 number argument. Input: x")]
 	[InlineData("/pid toggle", "PingItemDescription disabled.")]
+	[InlineData("/pid others", "Ping description of other players will be shown.")]
+	[InlineData("/pid hidden", "Ping description of question marks are now shown.")]
 	[InlineData("/pid nope", "PingItemDescription: Command not found: nope")]
 	public void PidChatCommandsReplyInARun(string said, string reply)
 	{
-		RoR2.Console console = new GameObject("Console").AddComponent<RoR2.Console>();
-		try
-		{
-			Chat.Clear();
-			console.RunCmd(default, "say", new List<string> { said });
-			Assert.Equal(new[] { said }, Chat.readOnlyLog);
-			GameObject run = new GameObject("Run");
-			run.AddComponent<Run>();
-			console.RunCmd(default, "say", new List<string> { said });
-			Object.Destroy(run);
-			Assert.Equal(new[] { said, said, reply }, Chat.readOnlyLog);
-			Assert.Equal(said == "/pid time 10" ? 10 : 5, (int)Config.DefaultDescriptionTime.Value);
-			Assert.Equal(said != "/pid toggle", (bool)Config.EnableMod.Value);
-		}
-		finally
-		{
-			Config.DefaultDescriptionTime.Value = 5;
-			Config.EnableMod.Value = true;
-			Object.Destroy(console.gameObject);
-			Chat.Clear();
-		}
+		using GameScene scene = new GameScene();
+		scene.Keep(Config.DefaultDescriptionTime);
+		scene.Keep(Config.EnableMod);
+		scene.Keep(Config.ShowPingDescriptionFromOtherPlayers);
+		scene.Keep(Config.SeeQuestionMarkDescription);
+		RoR2.Console console = scene.Make("Console").AddComponent<RoR2.Console>();
+		Chat.Clear();
+		console.RunCmd(default, "say", new List<string> { said });
+		Assert.Equal(new[] { said }, Chat.readOnlyLog);
+		scene.Make("Run").AddComponent<Run>();
+		console.RunCmd(default, "say", new List<string> { said });
+		Assert.Equal(new[] { said, said, reply }, Chat.readOnlyLog);
+		Assert.Equal(said == "/pid time 10" ? 10 : 5, (int)Config.DefaultDescriptionTime.Value);
+		Assert.Equal(said != "/pid toggle", (bool)Config.EnableMod.Value);
 	}
 }

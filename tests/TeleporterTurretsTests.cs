@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using System.Linq;
 using RoR2;
 using UnityEngine;
 using Xunit;
@@ -9,46 +9,27 @@ public class TeleporterTurretsTests
 	[Fact]
 	public void IdleTeleporterGathersTurretsOnACircleAndStillCharges()
 	{
-		GameObject bodyPrefab = new GameObject("TurretBody");
-		bodyPrefab.AddComponent<CharacterBody>();
-		bodyPrefab.SetActive(false);
-		List<CharacterMaster> masters = new List<CharacterMaster>();
-		foreach (string name in new[] { "Turret1Master(Clone)", "Turret1Master(Clone)", "Drone1Master(Clone)", "Turret1Master(Clone)", "Turret1Master(Clone)" })
-		{
-			CharacterMaster master = new GameObject(name).AddComponent<CharacterMaster>();
-			master.bodyPrefab = bodyPrefab;
-			master.SpawnBody(new Vector3(-50f, 0f, -50f), Quaternion.identity);
-			masters.Add(master);
-		}
-		TeleporterInteraction teleporter = new GameObject("Teleporter").AddComponent<TeleporterInteraction>();
+		using GameScene scene = new GameScene();
+		CharacterMaster[] masters = new[] { "Turret1Body", "Turret1Body", "Drone1Body", "Turret1Body", "Turret1Body" }
+			.Select(body => scene.Master(body, new Vector3(-50f, 0f, -50f)))
+			.ToArray();
+		TeleporterInteraction teleporter = scene.Make("Teleporter").AddComponent<TeleporterInteraction>();
 		teleporter.transform.position = new Vector3(10f, 5f, 20f);
-		try
-		{
-			teleporter.OnInteractionBegin(null);
-			Assert.True(teleporter.isCharging);
-			// With four turrets the circle's points are a quarter turn apart, starting on +x.
-			Vector3[] expected = { new Vector3(17f, 5.35f, 20f), new Vector3(10f, 5.35f, 27f), new Vector3(3f, 5.35f, 20f), new Vector3(10f, 5.35f, 13f) };
-			int turret = 0;
-			foreach (CharacterMaster master in masters)
-			{
-				Vector3 feet = master.GetBody().footPosition;
-				Vector3 want = master.name.StartsWith("Turret1") ? expected[turret++] : new Vector3(-50f, 0f, -50f);
-				Assert.True(Vector3.Distance(want, feet) < 1e-4f, want + " != " + feet);
-			}
 
-			masters[0].GetBody().transform.position = Vector3.zero;
-			teleporter.OnInteractionBegin(null);
-			Assert.Equal(Vector3.zero, masters[0].GetBody().footPosition);
-		}
-		finally
+		teleporter.OnInteractionBegin(null);
+		Assert.True(teleporter.isCharging);
+		// With four turrets the circle's points are a quarter turn apart, starting on +x.
+		Vector3[] expected = { new Vector3(17f, 5.35f, 20f), new Vector3(10f, 5.35f, 27f), new Vector3(3f, 5.35f, 20f), new Vector3(10f, 5.35f, 13f) };
+		int turret = 0;
+		foreach (CharacterMaster master in masters)
 		{
-			foreach (CharacterMaster master in masters)
-			{
-				master.DestroyBody();
-				Object.Destroy(master.gameObject);
-			}
-			Object.Destroy(bodyPrefab);
-			Object.Destroy(teleporter.gameObject);
+			Vector3 feet = master.GetBody().footPosition;
+			Vector3 want = master.name.StartsWith("Turret1") ? expected[turret++] : new Vector3(-50f, 0f, -50f);
+			Assert.True(Vector3.Distance(want, feet) < 1e-4f, want + " != " + feet);
 		}
+
+		masters[0].GetBody().transform.position = Vector3.zero;
+		teleporter.OnInteractionBegin(null);
+		Assert.Equal(Vector3.zero, masters[0].GetBody().footPosition);
 	}
 }

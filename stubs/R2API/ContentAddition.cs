@@ -8,20 +8,8 @@ namespace R2API
 {
 	public static class ContentAddition
 	{
-		public static bool AddEffect(GameObject effect)
-		{
-			if (!effect || ContentManager.effectPrefabs.Contains(effect))
-				return false;
-			ContentManager.AddEffectPrefab(effect);
-			return true;
-		}
+		public static bool AddEffect(GameObject effect) => ContentManager.AddEffectPrefab(effect);
 
-		public static bool AddBuffDef(BuffDef buffDef)
-		{
-			if (!buffDef || ContentManager.buffDefs.Contains(buffDef))
-				return false;
-			ContentManager.AddBuffDef(buffDef);
-			return true;
-		}
+		public static bool AddBuffDef(BuffDef buffDef) => ContentManager.AddBuffDef(buffDef);
 	}
 }

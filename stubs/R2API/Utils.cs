@@ -1,7 +1,7 @@
 // Stand-in for R2API's attributes and networking namespaces (a plain stand-in written for this project, not R2API's
 // code): R2APISubmoduleDependency (the submodules a mod needs) and NetworkCompatibility (whether every player must
-// have the mod, in the same version) in R2API.Utils; R2API.Networking.Messages and .Interfaces, which 008 names in
-// `using` lines and nothing uses.
+// have the mod, in the same version) in R2API.Utils, which the stand-in takes and does not check;
+// R2API.Networking.Messages and .Interfaces, which 008 names in `using` lines and nothing uses.
 using System;
 
 namespace R2API.Utils
@@ -9,37 +9,26 @@ namespace R2API.Utils
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
 	public class R2APISubmoduleDependency : Attribute
 	{
-		public string[] SubmoduleNames { get; }
-
 		public R2APISubmoduleDependency(params string[] submoduleName)
 		{
-			SubmoduleNames = submoduleName;
 		}
 	}
 
 	public enum CompatibilityLevel
 	{
-		NoNeedForSync,
 		EveryoneMustHaveMod
 	}
 
 	public enum VersionStrictness
 	{
-		DifferentModVersionsAreOk,
 		EveryoneNeedSameModVersion
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly)]
 	public class NetworkCompatibility : Attribute
 	{
-		public CompatibilityLevel CompatibilityLevel { get; }
-
-		public VersionStrictness VersionStrictness { get; }
-
-		public NetworkCompatibility(CompatibilityLevel compatibility = CompatibilityLevel.EveryoneMustHaveMod, VersionStrictness versionStrictness = VersionStrictness.EveryoneNeedSameModVersion)
+		public NetworkCompatibility(CompatibilityLevel compatibility, VersionStrictness versionStrictness)
 		{
-			CompatibilityLevel = compatibility;
-			VersionStrictness = versionStrictness;
 		}
 	}
 }

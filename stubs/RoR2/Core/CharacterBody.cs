@@ -14,20 +14,10 @@ namespace RoR2
 		public enum BodyFlags : uint
 		{
 			None = 0u,
-			IgnoreFallDamage = 1u,
-			Mechanical = 2u,
-			Masterless = 4u,
-			ImmuneToGoo = 8u,
-			ImmuneToExecutes = 16u,
-			SprintAnyDirection = 32u,
-			ResistantToAOE = 64u,
-			HasBackstabPassive = 128u,
-			Void = 256u
+			Mechanical = 2u
 		}
 
 		public BodyFlags bodyFlags;
-		public string baseNameToken = "";
-		public float baseMaxHealth = 100f;
 		public float baseJumpPower = 15f;
 
 		// Buff stacks by buff index; made on the first buff, so a copied prefab doesn't share it.
@@ -47,19 +37,13 @@ namespace RoR2
 
 		public HealthComponent healthComponent => GetComponent<HealthComponent>();
 
-		public CharacterMotor characterMotor => GetComponent<CharacterMotor>();
-
 		public EquipmentSlot equipmentSlot => GetComponent<EquipmentSlot>();
-
-		public TeamComponent teamComponent => GetComponent<TeamComponent>();
 
 		public HurtBox mainHurtBox => GetComponentInChildren<HurtBox>();
 
 		public Vector3 footPosition => transform.position;
 
 		public bool isPlayerControlled => master && master.playerCharacterMasterController;
-
-		public float maxHealth { get; set; } = 100f;
 
 		public float jumpPower { get; set; } = 15f;
 
@@ -70,23 +54,15 @@ namespace RoR2
 		public void RecalculateStats()
 		{
 			Inventory inv = inventory;
-			maxHealth = baseMaxHealth;
 			jumpPower = baseJumpPower;
 			bleedChance = inv ? 10f * inv.GetItemCount(RoR2Content.Items.BleedOnHit) : 0f;
 		}
 
 		public void AddBuff(BuffDef buffDef)
 		{
-			AddBuff(BuffCatalog.IndexOf(buffDef));
-		}
-
-		public void AddBuff(BuffIndex buffType)
-		{
-			if (buffType == BuffIndex.None)
-				return;
-			BuffDef def = BuffCatalog.GetBuffDef(buffType);
+			BuffIndex buffType = BuffCatalog.IndexOf(buffDef);
 			int count = GetBuffCount(buffType);
-			if (def != null && !def.canStack && count > 0)
+			if (buffType == BuffIndex.None || (!buffDef.canStack && count > 0))
 				return;
 			if (buffs == null)
 				buffs = new Dictionary<BuffIndex, int>();
@@ -95,11 +71,7 @@ namespace RoR2
 
 		public void RemoveBuff(BuffDef buffDef)
 		{
-			RemoveBuff(BuffCatalog.IndexOf(buffDef));
-		}
-
-		public void RemoveBuff(BuffIndex buffType)
-		{
+			BuffIndex buffType = BuffCatalog.IndexOf(buffDef);
 			int count = GetBuffCount(buffType);
 			if (count == 0)
 				return;
@@ -111,20 +83,10 @@ namespace RoR2
 
 		public bool HasBuff(BuffDef buffDef)
 		{
-			return GetBuffCount(buffDef) > 0;
+			return GetBuffCount(BuffCatalog.IndexOf(buffDef)) > 0;
 		}
 
-		public bool HasBuff(BuffIndex buffType)
-		{
-			return GetBuffCount(buffType) > 0;
-		}
-
-		public int GetBuffCount(BuffDef buffDef)
-		{
-			return GetBuffCount(BuffCatalog.IndexOf(buffDef));
-		}
-
-		public int GetBuffCount(BuffIndex buffType)
+		int GetBuffCount(BuffIndex buffType)
 		{
 			return buffs != null && buffs.TryGetValue(buffType, out int count) ? count : 0;
 		}

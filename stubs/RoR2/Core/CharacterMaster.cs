@@ -49,16 +49,10 @@ namespace RoR2
 
 		void OnEnable()
 		{
-			if (!instancesList.Contains(this))
-				instancesList.Add(this);
+			instancesList.Add(this);
 		}
 
 		void OnDisable()
-		{
-			instancesList.Remove(this);
-		}
-
-		void OnDestroy()
 		{
 			instancesList.Remove(this);
 		}
@@ -74,7 +68,6 @@ namespace RoR2
 		}
 
 		// Makes a body from bodyPrefab with its feet at position, owned by this master.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CharacterBody SpawnBody(Vector3 position, Quaternion rotation)
 		{
 			if (!bodyPrefab)
@@ -89,9 +82,6 @@ namespace RoR2
 			}
 			bodyInstanceObject = bodyObject;
 			body.master = this;
-			TeamComponent team = bodyObject.GetComponent<TeamComponent>();
-			if (team)
-				team.teamIndex = teamIndex;
 			body.RecalculateStats();
 			HealthComponent health = body.healthComponent;
 			if (health)
@@ -141,9 +131,7 @@ namespace RoR2
 			PlayerCharacterMasterController player = playerCharacterMasterController;
 			if (player && player.networkUser)
 			{
-				HealthComponent health = body.healthComponent;
-				DamageReport report = new DamageReport(health ? health.lastDamageInfo : null, health, 0f, 0f);
-				GlobalEventManager.instance.OnPlayerCharacterDeath(report, player.networkUser);
+				GlobalEventManager.instance.OnPlayerCharacterDeath(new DamageReport(), player.networkUser);
 				// The run is over once no other player has a body or an extra life coming.
 				bool othersAlive = PlayerCharacterMasterController.instances.Any(p => p != player && p.master && (p.master.hasBody || p.master.IsExtraLifePendingServer()));
 				if (!othersAlive && Run.instance)
@@ -160,7 +148,6 @@ namespace RoR2
 		}
 
 		// Kills the body for good: no extra life is spent.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void TrueKill()
 		{
 			Inventory inv = inventory;
@@ -176,7 +163,6 @@ namespace RoR2
 		}
 
 		// Called by the inventory when its contents change.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnInventoryChanged()
 		{
 			CharacterBody body = GetBody();

@@ -8,7 +8,6 @@ namespace RoR2
 	public partial class CharacterMotor : MonoBehaviour
 	{
 		public Vector3 velocity;
-		public bool isGrounded = true;
 		// Set by a launch (a jump pad): no air control until the body hits something.
 		public bool disableAirControlUntilCollision;
 
@@ -17,7 +16,6 @@ namespace RoR2
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnLanded()
 		{
-			isGrounded = true;
 			disableAirControlUntilCollision = false;
 		}
 	}

@@ -16,16 +16,6 @@ namespace RoR2
 			log.Add(message);
 		}
 
-		public static void AddMessage(ChatMessageBase message)
-		{
-			AddMessage(message.ConstructChatString());
-		}
-
-		public static void SendBroadcastChat(ChatMessageBase message)
-		{
-			AddMessage(message);
-		}
-
 		public static void Clear()
 		{
 			log.Clear();
@@ -33,21 +23,10 @@ namespace RoR2
 
 		public partial class SimpleChatMessage : ChatMessageBase
 		{
-			public string baseToken;
-			public string[] paramTokens;
-
-			public override string ConstructChatString()
-			{
-				string text = Language.GetString(baseToken);
-				if (paramTokens != null && paramTokens.Length != 0)
-					text = string.Format(text, paramTokens);
-				return text;
-			}
 		}
 	}
 
 	public abstract partial class ChatMessageBase
 	{
-		public abstract string ConstructChatString();
 	}
 }

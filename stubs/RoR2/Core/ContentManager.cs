@@ -33,9 +33,6 @@ namespace RoR2.ContentManagement
 			AddGameDefs(typeof(RoR2Content.Items), items);
 			AddGameDefs(typeof(DLC1Content.Items), items);
 			AddGameDefs(typeof(RoR2Content.Equipment), equipment);
-			AddGameDefs(typeof(DLC1Content.Equipment), equipment);
-			AddGameDefs(typeof(RoR2Content.Buffs), buffs);
-			AddGameDefs(typeof(DLC1Content.Buffs), buffs);
 			AddGameDefs(typeof(RoR2Content.Artifacts), artifacts);
 		}
 
@@ -57,17 +54,19 @@ namespace RoR2.ContentManagement
 			return def != null && gameDefs.Contains(def);
 		}
 
-		static void Add<T>(List<T> list, T item) where T : class
+		// False for no def, or one already added.
+		static bool Add<T>(List<T> list, T item) where T : UnityEngine.Object
 		{
-			if (item == null || list.Contains(item))
-				return;
+			if (!item || list.Contains(item))
+				return false;
 			list.Add(item);
 			version++;
+			return true;
 		}
 
-		public static void AddItemDef(ItemDef itemDef) => Add(items, itemDef);
-		public static void AddEquipmentDef(EquipmentDef equipmentDef) => Add(equipment, equipmentDef);
-		public static void AddBuffDef(BuffDef buffDef) => Add(buffs, buffDef);
-		public static void AddEffectPrefab(GameObject effectPrefab) => Add(effects, effectPrefab);
+		public static bool AddItemDef(ItemDef itemDef) => Add(items, itemDef);
+		public static bool AddEquipmentDef(EquipmentDef equipmentDef) => Add(equipment, equipmentDef);
+		public static bool AddBuffDef(BuffDef buffDef) => Add(buffs, buffDef);
+		public static bool AddEffectPrefab(GameObject effectPrefab) => Add(effects, effectPrefab);
 	}
 }

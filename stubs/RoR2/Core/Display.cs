@@ -3,26 +3,19 @@
 // ItemDisplayRuleSet, and the model lookups ModelLocator (a body's model) and CharacterModel (ChildLocator, in the
 // global namespace, is in stubs/RoR2/DroneRepairKit).
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace RoR2
 {
 	public enum ItemDisplayRuleType
 	{
-		ParentedPrefab,
-		LimbMask
+		ParentedPrefab
 	}
 
 	[Flags]
 	public enum LimbFlags
 	{
-		None = 0,
-		Head = 1,
-		RightArm = 2,
-		LeftArm = 4,
-		RightCalf = 8,
-		LeftCalf = 16
+		None = 0
 	}
 
 	[Serializable]
@@ -45,18 +38,12 @@ namespace RoR2
 		public static readonly DisplayRuleGroup empty = new DisplayRuleGroup { rules = Array.Empty<ItemDisplayRule>() };
 	}
 
+	// The stand-in's models show no items: every group is empty.
 	public partial class ItemDisplayRuleSet : ScriptableObject
 	{
-		readonly Dictionary<EquipmentIndex, DisplayRuleGroup> equipmentRules = new Dictionary<EquipmentIndex, DisplayRuleGroup>();
-
 		public DisplayRuleGroup GetEquipmentDisplayRuleGroup(EquipmentIndex equipmentIndex)
 		{
-			return equipmentRules.TryGetValue(equipmentIndex, out DisplayRuleGroup group) ? group : DisplayRuleGroup.empty;
-		}
-
-		public void SetEquipmentDisplayRuleGroup(EquipmentIndex equipmentIndex, DisplayRuleGroup group)
-		{
-			equipmentRules[equipmentIndex] = group;
+			return DisplayRuleGroup.empty;
 		}
 	}
 

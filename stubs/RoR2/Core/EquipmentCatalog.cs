@@ -1,8 +1,6 @@
 // Stand-in for the game's RoR2.EquipmentCatalog, EquipmentDef and EquipmentIndex (a plain stand-in written for this
 // project, not the game's code): Init gives every equipment (the game's, then the added ones) its index; a lookup
 // builds the catalog first when content was added since.
-using System;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using RoR2.ContentManagement;
 using UnityEngine;
@@ -28,66 +26,26 @@ namespace RoR2
 		public bool enigmaCompatible;
 		public bool isBoss;
 		public bool isLunar;
-		public UnlockableDef unlockableDef;
 	}
 
 	public static partial class EquipmentCatalog
 	{
-		static EquipmentDef[] equipmentDefs = Array.Empty<EquipmentDef>();
-		static int builtVersion = -1;
+		static readonly DefList<EquipmentDef> equipmentDefs = new DefList<EquipmentDef>(Init);
 
-		public static int equipmentCount
-		{
-			get
-			{
-				EnsureInit();
-				return equipmentDefs.Length;
-			}
-		}
+		public static int equipmentCount => equipmentDefs.Count;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Init()
 		{
-			builtVersion = ContentManager.version;
-			equipmentDefs = new EquipmentDef[ContentManager.equipmentDefs.Count];
-			for (int i = 0; i < equipmentDefs.Length; i++)
-			{
-				equipmentDefs[i] = ContentManager.equipmentDefs[i];
-				equipmentDefs[i].equipmentIndex = (EquipmentIndex)i;
-			}
+			equipmentDefs.Build(ContentManager.equipmentDefs, (def, i) => def.equipmentIndex = (EquipmentIndex)i);
 		}
 
-		internal static void EnsureInit()
-		{
-			if (builtVersion != ContentManager.version)
-				Init();
-		}
-
-		public static EquipmentDef GetEquipmentDef(EquipmentIndex equipmentIndex)
-		{
-			EnsureInit();
-			int i = (int)equipmentIndex;
-			return i >= 0 && i < equipmentDefs.Length ? equipmentDefs[i] : null;
-		}
+		public static EquipmentDef GetEquipmentDef(EquipmentIndex equipmentIndex) => equipmentDefs.Get((int)equipmentIndex);
 
 		public static EquipmentIndex FindEquipmentIndex(string equipmentName)
 		{
-			EnsureInit();
-			foreach (EquipmentDef def in equipmentDefs)
-			{
-				if (def.name == equipmentName)
-					return def.equipmentIndex;
-			}
-			return EquipmentIndex.None;
-		}
-
-		// The def's index (None for no def, or one not in the catalog).
-		public static EquipmentIndex IndexOf(EquipmentDef equipmentDef)
-		{
-			if (!equipmentDef)
-				return EquipmentIndex.None;
-			EnsureInit();
-			return equipmentDef.equipmentIndex;
+			EquipmentDef def = equipmentDefs.Find(d => d.name == equipmentName);
+			return def ? def.equipmentIndex : EquipmentIndex.None;
 		}
 	}
 }

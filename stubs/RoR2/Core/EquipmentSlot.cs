@@ -39,8 +39,6 @@ namespace RoR2
 			}
 		}
 
-		public int maxStock => 1;
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void FixedUpdate()
 		{
@@ -52,7 +50,6 @@ namespace RoR2
 		}
 
 		// Uses the equipment if a charge is ready; true when it was used.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ExecuteIfReady()
 		{
 			if (equipmentIndex == EquipmentIndex.None || stock <= 0)
@@ -65,7 +62,6 @@ namespace RoR2
 		}
 
 		// Spends a charge and starts the cooldown.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnEquipmentExecuted()
 		{
 			Inventory inv = inventory;

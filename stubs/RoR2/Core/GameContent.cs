@@ -1,13 +1,14 @@
 // Stand-in for the game's own prefabs (a plain stand-in written for this project, not the game's code): blank
-// placeholders, registered with the engine stand-in's Resources under the game's paths when this assembly loads,
-// carrying only the components the plug-ins read. Bodies ("prefabs/characterbodies/<Name>Body"): a CharacterBody
-// (drones and turrets other than the squid turret are Mechanical), HealthComponent, TeamComponent, a collider and a
-// HurtBox child; survivors and monsters also a CharacterMotor, survivors an EquipmentSlot and Interactor. Masters of
-// drones, turrets and monsters ("prefabs/charactermasters/<Name>Master"): a CharacterMaster of the same-named body.
-// Broken drones ("prefabs/networkedobjects/brokendrones/<Name>Broken"): a PurchaseInteraction for money and a
-// SummonMasterBehavior of the drone's master, with a trigger collider on the interactable layer that locates them.
-// The orb effect "prefabs/effects/orbeffects/InfusionOrbEffect": an OrbEffect, two particle systems and a trail.
-// The sprite "textures/miscicons/texWIPIcon".
+// placeholders of the ones the plug-ins and tests load, registered with the engine stand-in's Resources under the
+// game's paths when this assembly loads, carrying only the components the plug-ins read. Bodies
+// ("prefabs/characterbodies/<Name>Body"): a CharacterBody (drones and turrets other than the squid turret are
+// Mechanical), HealthComponent, a collider and a HurtBox child; survivors and monsters also a CharacterMotor,
+// survivors an EquipmentSlot and Interactor. Masters of drones, turrets and monsters
+// ("prefabs/charactermasters/<Name>Master"): a CharacterMaster of the same-named body. The broken drone
+// "prefabs/networkedobjects/brokendrones/Drone1Broken": a PurchaseInteraction for money and a SummonMasterBehavior
+// of the drone's master, with a trigger collider on the interactable layer that locates it. The orb effect
+// "prefabs/effects/orbeffects/InfusionOrbEffect": an OrbEffect, two particle systems and a trail. The sprite
+// "textures/miscicons/texWIPIcon".
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using RoR2.Orbs;
@@ -17,15 +18,10 @@ namespace RoR2
 {
 	internal static class GameContent
 	{
-		static readonly string[] survivors = { "Commando", "Huntress", "Engi", "Mage", "Merc", "Toolbot" };
-		static readonly string[] monsters = { "Beetle", "Lemurian" };
-		static readonly string[] drones = { "Drone1", "Drone2", "MissileDrone", "EmergencyDrone", "EquipmentDrone", "FlameDrone", "MegaDrone" };
-		static readonly string[] turrets = { "Turret1", "EngiTurret", "SquidTurret" };
-		// Broken drones and what each costs to repair.
-		static readonly (string name, int cost)[] brokenDrones =
-		{
-			("Drone1", 40), ("Drone2", 40), ("MissileDrone", 60), ("EmergencyDrone", 100), ("EquipmentDrone", 60), ("FlameDrone", 60), ("MegaDrone", 350), ("Turret1", 35)
-		};
+		static readonly string[] survivors = { "Commando", "Huntress" };
+		static readonly string[] monsters = { "Lemurian" };
+		static readonly string[] drones = { "Drone1", "Drone2", "MissileDrone" };
+		static readonly string[] turrets = { "Turret1", "SquidTurret" };
 
 		internal static readonly List<GameObject> bodyPrefabs = new List<GameObject>();
 
@@ -49,8 +45,7 @@ namespace RoR2
 				AddMaster(name, TeamIndex.Player);
 			foreach (string name in turrets)
 				AddMaster(name, TeamIndex.Player);
-			foreach ((string name, int cost) in brokenDrones)
-				AddBrokenDrone(name, cost);
+			AddBrokenDrone("Drone1", 40);
 			AddOrbEffect("InfusionOrbEffect");
 			Resources.Register("textures/miscicons/texWIPIcon", new Sprite { name = "texWIPIcon", texture = new Texture2D(64, 64) });
 		}
@@ -61,9 +56,7 @@ namespace RoR2
 			Resources.Register("prefabs/characterbodies/" + body.name, body);
 			CharacterBody characterBody = body.AddComponent<CharacterBody>();
 			characterBody.bodyFlags = flags;
-			characterBody.baseNameToken = name.ToUpperInvariant() + "_BODY_NAME";
 			body.AddComponent<HealthComponent>();
-			body.AddComponent<TeamComponent>();
 			body.AddComponent<SphereCollider>();
 			if (walks)
 				body.AddComponent<CharacterMotor>();
@@ -95,7 +88,6 @@ namespace RoR2
 			PurchaseInteraction purchase = drone.AddComponent<PurchaseInteraction>();
 			purchase.costType = CostTypeIndex.Money;
 			purchase.cost = cost;
-			purchase.displayNameToken = name.ToUpperInvariant() + "_INTERACTABLE_NAME";
 			drone.AddComponent<SummonMasterBehavior>().masterPrefab = Resources.Load<GameObject>("prefabs/charactermasters/" + name + "Master");
 			GameObject collider = new GameObject("Collider");
 			collider.layer = LayerIndex.interactable.intVal;

@@ -17,7 +17,6 @@ namespace RoR2
 			return body && body.master && body.inventory;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnTriggerStay(Collider other)
 		{
 			CharacterBody body = other ? other.GetComponent<CharacterBody>() : null;
@@ -26,7 +25,6 @@ namespace RoR2
 		}
 
 		// Gives the pickup's item or equipment to the body and removes the pickup.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AttemptGrant(CharacterBody body)
 		{
 			PickupDef def = PickupCatalog.GetPickupDef(pickupIndex);

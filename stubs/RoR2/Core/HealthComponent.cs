@@ -11,21 +11,10 @@ namespace RoR2
 	{
 		public float health = 100f;
 
-		// The damage that killed the body, or the last one taken.
-		public DamageInfo lastDamageInfo { get; private set; }
-
 		public CharacterBody body => GetComponent<CharacterBody>();
 
-		public float fullHealth
-		{
-			get
-			{
-				CharacterBody b = body;
-				return b ? b.maxHealth : 100f;
-			}
-		}
-
-		public float missingCombinedHealth => fullHealth - health;
+		// Every body has the same full health in the stand-in.
+		public float fullHealth => 100f;
 
 		public bool alive => health > 0f;
 
@@ -34,41 +23,28 @@ namespace RoR2
 		{
 			if (!alive || damageInfo == null || damageInfo.rejected)
 				return;
-			lastDamageInfo = damageInfo;
 			float amount = Math.Max(0f, damageInfo.damage);
 			if ((damageInfo.damageType & DamageType.NonLethal) != 0)
 				amount = Math.Min(amount, health - 1f);
 			health = Math.Max(0f, health - amount);
 			if (!alive)
-				Die(damageInfo, amount);
+				Die();
 		}
 
 		// Kills the body at once, whatever its health.
-		public void Suicide(GameObject killerOverride = null, GameObject inflictorOverride = null, DamageType damageType = DamageType.Generic)
+		public void Suicide()
 		{
 			if (!alive)
 				return;
-			DamageInfo damageInfo = new DamageInfo
-			{
-				damage = health,
-				attacker = killerOverride,
-				inflictor = inflictorOverride,
-				damageType = damageType,
-				position = transform.position
-			};
-			lastDamageInfo = damageInfo;
-			float amount = health;
 			health = 0f;
-			Die(damageInfo, amount);
+			Die();
 		}
 
-		void Die(DamageInfo damageInfo, float amount)
+		void Die()
 		{
 			CharacterBody b = body;
-			DamageReport report = new DamageReport(damageInfo, this, amount, amount);
 			if (b && b.master)
 				b.master.OnBodyDeath(b);
-			GlobalEventManager.instance.OnCharacterDeath(report);
 			Destroy(gameObject);
 		}
 
@@ -80,11 +56,6 @@ namespace RoR2
 			float healed = Math.Min(amount, Math.Max(0f, fullHealth - health));
 			health += healed;
 			return healed;
-		}
-
-		public float HealFraction(float fraction, ProcChainMask procChainMask)
-		{
-			return Heal(fraction * fullHealth, procChainMask);
 		}
 	}
 

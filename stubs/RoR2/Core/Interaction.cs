@@ -11,7 +11,6 @@ namespace RoR2
 	public enum Interactability
 	{
 		Disabled,
-		ConditionsNotMet,
 		Available
 	}
 
@@ -25,17 +24,7 @@ namespace RoR2
 	public enum CostTypeIndex
 	{
 		None,
-		Money,
-		PercentHealth,
-		LunarCoin,
-		WhiteItem,
-		GreenItem,
-		RedItem,
-		Equipment,
-		VolatileBattery,
-		LunarItemOrEquipment,
-		BossItem,
-		Count
+		Money
 	}
 
 	public partial class EntityLocator : MonoBehaviour
@@ -46,37 +35,20 @@ namespace RoR2
 	public partial class Interactor : MonoBehaviour
 	{
 		// Uses the interactable on interactableObject if it is available to this interactor.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AttemptInteraction(GameObject interactableObject)
 		{
 			IInteractable interactable = interactableObject ? interactableObject.GetComponent<IInteractable>() : null;
 			if (interactable != null && interactable.GetInteractability(this) == Interactability.Available)
-				PerformInteraction(interactableObject);
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void PerformInteraction(GameObject interactableObject)
-		{
-			IInteractable interactable = interactableObject ? interactableObject.GetComponent<IInteractable>() : null;
-			if (interactable != null)
 				interactable.OnInteractionBegin(this);
 		}
 	}
 
 	public partial class PurchaseInteraction : MonoBehaviour, IInteractable
 	{
-		public string displayNameToken = "";
 		public CostTypeIndex costType = CostTypeIndex.Money;
 		public int cost;
 		public bool available = true;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetAvailable(bool newAvailable)
-		{
-			available = newAvailable;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Interactability GetInteractability(Interactor activator)
 		{
 			return available ? Interactability.Available : Interactability.Disabled;
@@ -95,7 +67,6 @@ namespace RoR2
 		}
 
 		// Pays the cost and makes the purchase: it is no longer available, and a summon happens if there is one.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void OnInteractionBegin(Interactor activator)
 		{
 			if (!available || !CanBeAffordedByInteractor(activator))
@@ -105,7 +76,7 @@ namespace RoR2
 				CharacterMaster payer = activator.GetComponent<CharacterBody>().master;
 				payer.money -= (uint)cost;
 			}
-			SetAvailable(false);
+			available = false;
 			SummonMasterBehavior summon = GetComponent<SummonMasterBehavior>();
 			if (summon)
 				summon.OpenSummon(activator);
@@ -115,20 +86,13 @@ namespace RoR2
 	public partial class SummonMasterBehavior : MonoBehaviour
 	{
 		public GameObject masterPrefab;
-		public bool destroyAfterSummoning = true;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
+		// Makes a master from masterPrefab, a minion of the activator's master, with its body here; the summoner is
+		// used up.
 		public void OpenSummon(Interactor activator)
 		{
-			OpenSummonReturnMaster(activator);
-		}
-
-		// Makes a master from masterPrefab, a minion of the activator's master, with its body here.
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CharacterMaster OpenSummonReturnMaster(Interactor activator)
-		{
 			if (!masterPrefab)
-				return null;
+				return;
 			CharacterBody activatorBody = activator ? activator.GetComponent<CharacterBody>() : null;
 			CharacterMaster owner = activatorBody ? activatorBody.master : null;
 			GameObject masterObject = Instantiate(masterPrefab, transform.position, transform.rotation);
@@ -140,9 +104,7 @@ namespace RoR2
 				master.minionOwnership.SetOwner(owner);
 			}
 			master.SpawnBody(transform.position, transform.rotation);
-			if (destroyAfterSummoning)
-				Destroy(gameObject);
-			return master;
+			Destroy(gameObject);
 		}
 	}
 }

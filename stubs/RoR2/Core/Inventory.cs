@@ -1,7 +1,6 @@
 // Stand-in for the game's RoR2.Inventory (a plain stand-in written for this project, not the game's code):
 // item stacks by index and the one equipment held with its charges; a change tells the master.
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace RoR2
@@ -44,8 +43,9 @@ namespace RoR2
 			GiveItem(ItemCatalog.IndexOf(itemDef), count);
 		}
 
-		public void RemoveItem(ItemIndex itemIndex, int count = 1)
+		public void RemoveItem(ItemDef itemDef, int count = 1)
 		{
+			ItemIndex itemIndex = ItemCatalog.IndexOf(itemDef);
 			int have = GetItemCount(itemIndex);
 			if (have == 0 || count <= 0)
 				return;
@@ -56,23 +56,12 @@ namespace RoR2
 			OnChanged();
 		}
 
-		public void RemoveItem(ItemDef itemDef, int count = 1)
-		{
-			RemoveItem(ItemCatalog.IndexOf(itemDef), count);
-		}
-
-		public void ResetItem(ItemIndex itemIndex)
-		{
-			RemoveItem(itemIndex, GetItemCount(itemIndex));
-		}
-
 		public void ResetItem(ItemDef itemDef)
 		{
-			ResetItem(ItemCatalog.IndexOf(itemDef));
+			RemoveItem(itemDef, GetItemCount(itemDef));
 		}
 
 		// Holds newEquipmentIndex with one charge ready.
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetEquipmentIndex(EquipmentIndex newEquipmentIndex)
 		{
 			currentEquipmentIndex = newEquipmentIndex;

@@ -1,9 +1,6 @@
 // Stand-in for the game's RoR2.ItemCatalog, ItemDef, ItemIndex, ItemTier and ItemTag (a plain stand-in written for
 // this project, not the game's code): Init gives every item (the game's, then the added ones) its index; a lookup
 // builds the catalog first when content was added since.
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using RoR2.ContentManagement;
 using UnityEngine;
 
@@ -16,33 +13,12 @@ namespace RoR2
 
 	public enum ItemTier
 	{
-		Tier1,
-		Tier2,
-		Tier3,
-		Lunar,
-		Boss,
-		NoTier,
-		VoidTier1,
-		VoidTier2,
-		VoidTier3,
-		VoidBoss,
-		AssignedAtRuntime
+		Tier1
 	}
 
 	public enum ItemTag
 	{
-		Any,
-		Damage,
-		Healing,
-		Utility,
-		OnKillEffect,
-		EquipmentRelated,
-		SprintRelated,
-		AIBlacklist,
-		Scrap,
-		WorldUnique,
-		CannotCopy,
-		Count
+		Any
 	}
 
 	public partial class UnlockableDef : ScriptableObject
@@ -52,67 +28,26 @@ namespace RoR2
 	public partial class ItemDef : ScriptableObject
 	{
 		public ItemIndex itemIndex { get; set; } = ItemIndex.None;
-		public ItemTier tier;
-		public ItemTag[] tags = Array.Empty<ItemTag>();
-		public bool hidden;
-		public bool canRemove = true;
-		public string nameToken;
-		public string pickupToken;
 		public string descriptionToken;
-		public string loreToken;
-		public Sprite pickupIconSprite;
-		public GameObject pickupModelPrefab;
-		public UnlockableDef unlockableDef;
 	}
 
 	public static partial class ItemCatalog
 	{
-		static ItemDef[] itemDefs = Array.Empty<ItemDef>();
-		static int builtVersion = -1;
+		static readonly DefList<ItemDef> itemDefs = new DefList<ItemDef>(Init);
 
-		public static int itemCount
-		{
-			get
-			{
-				EnsureInit();
-				return itemDefs.Length;
-			}
-		}
+		public static int itemCount => itemDefs.Count;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Init()
 		{
-			builtVersion = ContentManager.version;
-			itemDefs = new ItemDef[ContentManager.itemDefs.Count];
-			for (int i = 0; i < itemDefs.Length; i++)
-			{
-				itemDefs[i] = ContentManager.itemDefs[i];
-				itemDefs[i].itemIndex = (ItemIndex)i;
-			}
+			itemDefs.Build(ContentManager.itemDefs, (def, i) => def.itemIndex = (ItemIndex)i);
 		}
 
-		internal static void EnsureInit()
-		{
-			if (builtVersion != ContentManager.version)
-				Init();
-		}
-
-		public static ItemDef GetItemDef(ItemIndex itemIndex)
-		{
-			EnsureInit();
-			int i = (int)itemIndex;
-			return i >= 0 && i < itemDefs.Length ? itemDefs[i] : null;
-		}
+		public static ItemDef GetItemDef(ItemIndex itemIndex) => itemDefs.Get((int)itemIndex);
 
 		public static ItemIndex FindItemIndex(string itemName)
 		{
-			EnsureInit();
-			foreach (ItemDef def in itemDefs)
-			{
-				if (def.name == itemName)
-					return def.itemIndex;
-			}
-			return ItemIndex.None;
+			ItemDef def = itemDefs.Find(d => d.name == itemName);
+			return def ? def.itemIndex : ItemIndex.None;
 		}
 
 		// The def's index (None for no def, or one not in the catalog).
@@ -120,7 +55,7 @@ namespace RoR2
 		{
 			if (!itemDef)
 				return ItemIndex.None;
-			EnsureInit();
+			itemDefs.EnsureInit();
 			return itemDef.itemIndex;
 		}
 	}

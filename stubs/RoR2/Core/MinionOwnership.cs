@@ -9,8 +9,6 @@ namespace RoR2
 {
 	public partial class MinionOwnership : MonoBehaviour
 	{
-		public CharacterMaster ownerMaster { get; private set; }
-
 		public MinionGroup group { get; private set; }
 
 		// Makes this master a minion of newOwnerMaster (none with null).
@@ -19,7 +17,6 @@ namespace RoR2
 			if (group != null)
 				group.RemoveMember(this);
 			group = null;
-			ownerMaster = newOwnerMaster;
 			if (newOwnerMaster)
 			{
 				group = MinionGroup.FindGroup(newOwnerMaster) ?? new MinionGroup(newOwnerMaster);
@@ -53,18 +50,6 @@ namespace RoR2
 			public static MinionGroup FindGroup(CharacterMaster ownerMaster)
 			{
 				return instancesList.Find(g => ReferenceEquals(g.resolvedOwnerMaster, ownerMaster));
-			}
-
-			public static void ForEachMinion(CharacterMaster ownerMaster, Action<CharacterMaster> callback)
-			{
-				MinionGroup group = FindGroup(ownerMaster);
-				if (group == null)
-					return;
-				foreach (MinionOwnership member in group.members)
-				{
-					if (member)
-						callback(member.GetComponent<CharacterMaster>());
-				}
 			}
 
 			public void AddMember(MinionOwnership minion)

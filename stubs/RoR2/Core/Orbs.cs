@@ -2,7 +2,6 @@
 // the game's code): an orb travels from origin to its target for duration seconds; OrbManager.AddOrb starts it
 // (Begin) and, duration seconds of fixed steps later, it arrives (OnArrival).
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -17,8 +16,6 @@ namespace RoR2.Orbs
 
 		// OrbManager's clock when the orb arrives.
 		internal float arrivalTime;
-
-		public float distanceToTarget => target ? Vector3.Distance(origin, target.transform.position) : 0f;
 
 		public virtual void Begin()
 		{
@@ -47,13 +44,6 @@ namespace RoR2.Orbs
 			}
 		}
 
-		void OnDestroy()
-		{
-			if (current == this)
-				current = null;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddOrb(Orb orb)
 		{
 			orb.Begin();

@@ -17,15 +17,6 @@ namespace RoR2
 
 		public CharacterMaster master => GetComponent<CharacterMaster>();
 
-		public CharacterBody body
-		{
-			get
-			{
-				CharacterMaster m = master;
-				return m ? m.GetBody() : null;
-			}
-		}
-
 		// Setting it links the user back to this controller.
 		public NetworkUser networkUser
 		{
@@ -40,16 +31,10 @@ namespace RoR2
 
 		void OnEnable()
 		{
-			if (!instancesList.Contains(this))
-				instancesList.Add(this);
+			instancesList.Add(this);
 		}
 
 		void OnDisable()
-		{
-			instancesList.Remove(this);
-		}
-
-		void OnDestroy()
 		{
 			instancesList.Remove(this);
 		}
@@ -66,28 +51,14 @@ namespace RoR2
 
 		public PlayerCharacterMasterController masterController;
 
-		public LocalUser localUser;
-
 		public CharacterMaster master => masterController ? masterController.master : null;
-
 	}
 
 	public partial class LocalUser
 	{
-		NetworkUser user;
+		public NetworkUser currentNetworkUser;
 
-		public NetworkUser currentNetworkUser
-		{
-			get { return user; }
-			set
-			{
-				user = value;
-				if (value)
-					value.localUser = this;
-			}
-		}
-
-		public PlayerCharacterMasterController cachedMasterController => user ? user.masterController : null;
+		public PlayerCharacterMasterController cachedMasterController => currentNetworkUser ? currentNetworkUser.masterController : null;
 
 		public CharacterMaster cachedMaster
 		{
@@ -112,8 +83,6 @@ namespace RoR2
 	{
 		static readonly List<LocalUser> localUsersList = new List<LocalUser>();
 
-		public static readonly ReadOnlyCollection<LocalUser> readOnlyLocalUsersList = new ReadOnlyCollection<LocalUser>(localUsersList);
-
 		public static LocalUser GetFirstLocalUser()
 		{
 			return localUsersList.Count > 0 ? localUsersList[0] : null;
@@ -130,8 +99,6 @@ namespace RoR2
 		public static void RemoveUser(LocalUser localUser)
 		{
 			localUsersList.Remove(localUser);
-			if (localUser.currentNetworkUser && localUser.currentNetworkUser.localUser == localUser)
-				localUser.currentNetworkUser.localUser = null;
 		}
 	}
 }

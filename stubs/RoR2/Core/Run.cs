@@ -2,7 +2,6 @@
 // not the game's code). A run is a Run component on a GameObject: Run.instance while it is enabled; its clock
 // (fixedTime, which FixedTimeStamp.now reads) advances with the engine's fixed steps. A stage is a Stage component:
 // on Start it spawns every player's body (RespawnCharacter).
-using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -13,12 +12,8 @@ namespace RoR2
 	{
 		public static Run instance { get; private set; }
 
-		public int stageClearCount;
-
 		// Seconds of run time, advanced by FixedUpdate.
 		public float fixedTime;
-
-		public float time => fixedTime;
 
 		public bool isGameOverServer { get; private set; }
 
@@ -36,7 +31,6 @@ namespace RoR2
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Start()
 		{
-			stageClearCount = 0;
 			fixedTime = 0f;
 			isGameOverServer = false;
 		}
@@ -52,7 +46,7 @@ namespace RoR2
 		}
 
 		// A point in run time (Run.instance's fixedTime; 0 without a run).
-		public partial struct FixedTimeStamp : IEquatable<FixedTimeStamp>, IComparable<FixedTimeStamp>
+		public partial struct FixedTimeStamp
 		{
 			public readonly float t;
 
@@ -65,12 +59,6 @@ namespace RoR2
 
 			public static FixedTimeStamp now => new FixedTimeStamp(tNow);
 
-			public static readonly FixedTimeStamp positiveInfinity = new FixedTimeStamp(float.PositiveInfinity);
-
-			public float timeUntil => t - tNow;
-
-			public float timeSince => tNow - t;
-
 			public bool hasPassed => t <= tNow;
 
 			public int CompareTo(FixedTimeStamp other)
@@ -78,97 +66,19 @@ namespace RoR2
 				return t.CompareTo(other.t);
 			}
 
-			public bool Equals(FixedTimeStamp other)
-			{
-				return t.Equals(other.t);
-			}
-
-			public override bool Equals(object obj)
-			{
-				return obj is FixedTimeStamp other && Equals(other);
-			}
-
-			public override int GetHashCode()
-			{
-				return t.GetHashCode();
-			}
-
-			public override string ToString()
-			{
-				return "FixedTimeStamp{ t=" + t + " }";
-			}
-
 			public static FixedTimeStamp operator +(FixedTimeStamp a, float b)
 			{
 				return new FixedTimeStamp(a.t + b);
-			}
-
-			public static FixedTimeStamp operator -(FixedTimeStamp a, float b)
-			{
-				return new FixedTimeStamp(a.t - b);
-			}
-
-			public static float operator -(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t - b.t;
-			}
-
-			public static bool operator <(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t < b.t;
-			}
-
-			public static bool operator >(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t > b.t;
-			}
-
-			public static bool operator <=(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t <= b.t;
-			}
-
-			public static bool operator >=(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t >= b.t;
-			}
-
-			public static bool operator ==(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t == b.t;
-			}
-
-			public static bool operator !=(FixedTimeStamp a, FixedTimeStamp b)
-			{
-				return a.t != b.t;
 			}
 		}
 	}
 
 	public partial class SceneDef : ScriptableObject
 	{
-		public string baseSceneName => name;
-
-		public string cachedName => name;
 	}
 
 	public partial class Stage : MonoBehaviour
 	{
-		public static Stage instance { get; private set; }
-
-		public SceneDef sceneDef;
-
-		void OnEnable()
-		{
-			instance = this;
-		}
-
-		void OnDisable()
-		{
-			if (instance == this)
-				instance = null;
-		}
-
 		// Each player gets a body on the stage.
 		void Start()
 		{

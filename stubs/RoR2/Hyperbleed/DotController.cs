@@ -10,24 +10,20 @@ namespace RoR2
 	{
 		public enum DotIndex
 		{
-			None = -1,
 			Bleed,
-			Fracture,
-			Count
+			Fracture
 		}
 
 		public readonly List<InflictDotInfo> inflictedDots = new List<InflictDotInfo>();
 
-		public static void InflictDot(GameObject victimObject, GameObject attackerObject, DotIndex dotIndex, float duration = 8f, float damageMultiplier = 1f, uint? maxStacksFromAttacker = null)
+		public static void InflictDot(GameObject victimObject, GameObject attackerObject, DotIndex dotIndex, float duration = 8f, float damageMultiplier = 1f)
 		{
 			InflictDotInfo inflictDotInfo = new InflictDotInfo
 			{
 				victimObject = victimObject,
 				attackerObject = attackerObject,
 				dotIndex = dotIndex,
-				duration = duration,
-				damageMultiplier = damageMultiplier,
-				maxStacksFromAttacker = maxStacksFromAttacker
+				damageMultiplier = damageMultiplier
 			};
 			InflictDot(ref inflictDotInfo);
 		}

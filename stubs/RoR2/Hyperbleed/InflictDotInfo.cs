@@ -8,8 +8,6 @@ namespace RoR2
 		public GameObject victimObject;
 		public GameObject attackerObject;
 		public DotController.DotIndex dotIndex;
-		public float duration;
 		public float damageMultiplier;
-		public uint? maxStacksFromAttacker;
 	}
 }

@@ -10,12 +10,10 @@ namespace RoR2
 		public partial class NotificationInfo
 		{
 			public object data;
-			public TransformationInfo transformation;
 
 			public NotificationInfo(object data, TransformationInfo transformation = null)
 			{
 				this.data = data;
-				this.transformation = transformation;
 			}
 		}
 
