@@ -1,7 +1,8 @@
 // Stand-in for R2API's ItemAPI, CustomItem, CustomEquipment and ItemDisplayRuleDict (a plain stand-in written for
 // this project, not R2API's code): Add puts the item or equipment def into the game's content, so it enters the
 // item or equipment catalog, with an index, when that initialises. A def without a name, or one already added, is
-// refused (false). The display rules are taken and not used: the stand-in shows no item on a model.
+// refused (false). The display rules are kept by model name; the stand-in shows no item on a model.
+using System.Collections.Generic;
 using RoR2;
 using RoR2.ContentManagement;
 using UnityEngine;
@@ -21,12 +22,22 @@ namespace R2API
 	{
 		public ItemDef ItemDef;
 
-		// Makes the ItemDef from the parts given (of which the stand-in keeps the name and description).
+		// Makes the ItemDef from the parts given.
 		public CustomItem(string name, string nameToken, string descriptionToken, string loreToken, string pickupToken, Sprite pickupIconSprite, GameObject pickupModelPrefab, ItemTier tier, ItemTag[] tags, bool canRemove, bool hidden, UnlockableDef unlockableDef = null, ItemDisplayRuleDict itemDisplayRules = null)
 		{
 			ItemDef = ScriptableObject.CreateInstance<ItemDef>();
 			ItemDef.name = name;
+			ItemDef.nameToken = nameToken;
 			ItemDef.descriptionToken = descriptionToken;
+			ItemDef.loreToken = loreToken;
+			ItemDef.pickupToken = pickupToken;
+			ItemDef.pickupIconSprite = pickupIconSprite;
+			ItemDef.pickupModelPrefab = pickupModelPrefab;
+			ItemDef.tier = tier;
+			ItemDef.tags = tags ?? new ItemTag[0];
+			ItemDef.canRemove = canRemove;
+			ItemDef.hidden = hidden;
+			ItemDef.unlockableDef = unlockableDef;
 		}
 	}
 
@@ -40,15 +51,20 @@ namespace R2API
 		}
 	}
 
-	// Display rules by model name, with default rules for models not listed (not kept: see above).
+	// Display rules by model name, with the default rules for models not listed.
 	public class ItemDisplayRuleDict
 	{
+		readonly Dictionary<string, ItemDisplayRule[]> rules = new Dictionary<string, ItemDisplayRule[]>();
+		readonly ItemDisplayRule[] defaultRules;
+
 		public ItemDisplayRuleDict(params ItemDisplayRule[] defaultRules)
 		{
+			this.defaultRules = defaultRules;
 		}
 
 		public void Add(string bodyPrefabName, params ItemDisplayRule[] itemDisplayRules)
 		{
+			rules[bodyPrefabName] = itemDisplayRules;
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the game's RoR2.ItemCatalog, ItemDef, ItemIndex, ItemTier and ItemTag (a plain stand-in written for
 // this project, not the game's code): Init gives every item (the game's, then the added ones) its index; a lookup
 // builds the catalog first when content was added since.
+using System;
 using RoR2.ContentManagement;
 using UnityEngine;
 
@@ -28,7 +29,17 @@ namespace RoR2
 	public partial class ItemDef : ScriptableObject
 	{
 		public ItemIndex itemIndex { get; set; } = ItemIndex.None;
+		public ItemTier tier;
+		public ItemTag[] tags = Array.Empty<ItemTag>();
+		public bool hidden;
+		public bool canRemove = true;
+		public string nameToken;
+		public string pickupToken;
 		public string descriptionToken;
+		public string loreToken;
+		public Sprite pickupIconSprite;
+		public GameObject pickupModelPrefab;
+		public UnlockableDef unlockableDef;
 	}
 
 	public static partial class ItemCatalog
