@@ -115,9 +115,13 @@ public class FallenFriendsTests : IDisposable
 		Assert.Equal("CommandoBody", me.bodyPrefab.name);
 	}
 
-	[Fact]
-	public void WhenEveryOtherPlayerIsADroneTheDronesDieAndTheRunEnds()
+	// With UnlimitedRespawns on too, the killed drones take over nobody again: the run's end is decided first.
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void WhenEveryOtherPlayerIsADroneTheDronesDieAndTheRunEnds(bool unlimited)
 	{
+		scene.Set(Setting("UnlimitedRespawns"), unlimited);
 		(CharacterMaster me, CharacterMaster friend) = Players();
 		scene.Master("Drone1Body", Vector3.one);
 		Kill(friend);
@@ -127,8 +131,9 @@ public class FallenFriendsTests : IDisposable
 		Kill(me);
 		Assert.False(friend.hasBody);
 		Assert.True(run.isGameOverServer);
-		Engine.RunSeconds(2f);
+		Engine.RunSeconds(3f);
 		Assert.False(me.hasBody);
+		Assert.False(friend.hasBody);
 		Assert.Contains("ff-me has died.", Chat.readOnlyLog.Skip(chat));
 		Assert.DoesNotContain("ff-friend has died.", Chat.readOnlyLog.Skip(chat));
 	}

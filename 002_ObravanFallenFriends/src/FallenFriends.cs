@@ -247,6 +247,7 @@ namespace Obravan.FallenFriends
 					// the run can end instead of continuing with only minions.
 					if (nonDroned.Count == 0 && !debug)
 					{
+						gameHasEnded =  true;
 						foreach (PlayerCharacterMasterController plr in dronedPlrs)
 						{
 							if (NetworkServer.active)
@@ -256,7 +257,6 @@ namespace Obravan.FallenFriends
 							}
 						}
 						Print("Game should end now!");
-						gameHasEnded =  true;
 					}
 					PlayerCharacterMasterController component = self.GetComponent<PlayerCharacterMasterController>();
 					if (component != null)
