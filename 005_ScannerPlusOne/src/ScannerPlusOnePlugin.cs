@@ -2,17 +2,19 @@ using BepInEx;
 using RoR2;
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine;
 
 namespace ScannerPlusOne
 {
 	/// <summary>
-	/// Counts what each scanner pulse reveals, as it is revealed, and sends the stage's totals to
-	/// chat once the pulse has revealed everything.
+	/// Counts what scanner pulses reveal, as it is revealed and each object once a stage, and sends
+	/// the stage's totals to chat once the pulse has revealed everything.
 	/// </summary>
 	[BepInPlugin("com.ScannerPlusOne", "ScannerPlusOne", "1.0.0")]
 	public class ScannerPlusOnePlugin : BaseUnityPlugin
 	{
 		private readonly List<PendingRevealInteractable> pendingReveals = new List<PendingRevealInteractable>();
+		private readonly HashSet<GameObject> countedObjects = new HashSet<GameObject>();
 		private ChatTreasureInfo chatTreasureInfo = new ChatTreasureInfo();
 
 		public void Awake()
@@ -24,6 +26,8 @@ namespace ScannerPlusOne
 		private void SceneDirector_Start(On.RoR2.SceneDirector.orig_Start orig, SceneDirector self)
 		{
 			chatTreasureInfo = new ChatTreasureInfo();
+			countedObjects.Clear();
+			pendingReveals.Clear();
 			orig(self);
 		}
 
@@ -46,7 +50,10 @@ namespace ScannerPlusOne
 			}
 			while (pendingReveals.Count > 0 && pendingReveals[0].time.hasPassed)
 			{
-				Count(pendingReveals[0]);
+				if (countedObjects.Add(pendingReveals[0].gameObject))
+				{
+					Count(pendingReveals[0]);
+				}
 				pendingReveals.RemoveAt(0);
 			}
 			if (pendingReveals.Count == 0)
