@@ -15,8 +15,9 @@ public class TeleporterTurretsTests
 			.ToArray();
 		TeleporterInteraction teleporter = scene.Make("Teleporter").AddComponent<TeleporterInteraction>();
 		teleporter.transform.position = new Vector3(10f, 5f, 20f);
+		Interactor player = scene.Master("CommandoBody", new Vector3(30f, 0f, 0f), "tt-player").GetBody().GetComponent<Interactor>();
 
-		teleporter.OnInteractionBegin(null);
+		player.AttemptInteraction(teleporter.gameObject);
 		Assert.True(teleporter.isCharging);
 		// With four turrets the circle's points are a quarter turn apart, starting on +x.
 		Vector3[] expected = { new Vector3(17f, 5.35f, 20f), new Vector3(10f, 5.35f, 27f), new Vector3(3f, 5.35f, 20f), new Vector3(10f, 5.35f, 13f) };
@@ -29,7 +30,8 @@ public class TeleporterTurretsTests
 		}
 
 		masters[0].GetBody().transform.position = Vector3.zero;
-		teleporter.OnInteractionBegin(null);
+		player.AttemptInteraction(teleporter.gameObject);
+		Assert.True(teleporter.isCharging);
 		Assert.Equal(Vector3.zero, masters[0].GetBody().footPosition);
 	}
 }
