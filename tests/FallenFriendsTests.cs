@@ -31,9 +31,13 @@ public class FallenFriendsTests : IDisposable
 
 	static void Kill(CharacterMaster master) => master.GetBody().healthComponent.Suicide();
 
-	[Fact]
-	public void AFallenPlayerTakesOverALivingAllyTwoSecondsLaterUntilTheNextStage()
+	// RespawnWithoutAllies on or off, a living ally is taken over.
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void AFallenPlayerTakesOverALivingAllyTwoSecondsLaterUntilTheNextStage(bool withoutAllies)
 	{
+		scene.Set(Setting("alwaysRespawn"), withoutAllies);
 		CharacterMaster me = Players().me;
 		CharacterMaster drone = scene.Master("Drone1Body", new Vector3(5f, 0f, 3f));
 		Kill(me);
@@ -52,10 +56,17 @@ public class FallenFriendsTests : IDisposable
 		Assert.True(GenericPickupController.BodyHasPickupPermission(me.GetBody()));
 	}
 
+	// Without RespawnWithoutAllies a player with no ally stays dead; with it, the player comes back as a missile drone.
 	[Fact]
 	public void WithNoAllyTheFallenPlayerIsAMissileDroneThatMayNotPickUpOrBuyAndDiesUnreported()
 	{
 		(CharacterMaster me, CharacterMaster friend) = Players(new Vector3(2f, 0f, 2f));
+		CharacterMaster other = scene.Master("CommandoBody", Vector3.zero, "ff-other");
+		Kill(other);
+		Engine.RunSeconds(2f);
+		Assert.False(other.hasBody);
+
+		scene.Set(Setting("alwaysRespawn"), true);
 		int chat = Chat.readOnlyLog.Count;
 		Kill(me);
 		Engine.RunSeconds(2f);
@@ -73,7 +84,7 @@ public class FallenFriendsTests : IDisposable
 		Assert.True(shop.CanBeAffordedByInteractor(friend.GetBody().GetComponent<Interactor>()));
 		scene.Set(Setting("PickupItems"), true);
 		Assert.True(shop.CanBeAffordedByInteractor(activator));
-		Assert.False(GenericPickupController.BodyHasPickupPermission(drone));
+		Assert.True(GenericPickupController.BodyHasPickupPermission(drone));
 
 		Kill(me);
 		Engine.RunSeconds(2f);

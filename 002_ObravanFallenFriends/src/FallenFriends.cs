@@ -56,13 +56,13 @@ namespace Obravan.FallenFriends
         }
 
         /// <summary>
-        /// Drone players can never pick up items here, whatever AllowItemPickup is set to.
+        /// Drone players cannot pick up items unless AllowItemPickup is on.
         /// </summary>
         private bool GenericPickupController_BodyHasPickupPermission(On.RoR2.GenericPickupController.orig_BodyHasPickupPermission orig, CharacterBody body)
         {
             if (body.master != null)
             {
-                if (fallenPlayers.Contains(body.master))
+                if (fallenPlayers.Contains(body.master) && !PickupItems.Value)
                 {
                     return false;
                 }
@@ -274,10 +274,10 @@ namespace Obravan.FallenFriends
 							{
 								// Candidates are living, non-player minions on the player team;
 								// several named prefabs and anything with a suicide timer are
-								// excluded. An empty list falls through to the missile drone
-								// branch below.
+								// excluded. With RespawnWithoutAllies on, an empty list falls
+								// through to the missile drone branch below.
 								List<CharacterMaster> list = CharacterMaster.readOnlyInstancesList.Where(x => { var b = x.GetBody(); return b != null && !b.isPlayerControlled && x.teamIndex == TeamIndex.Player && x.bodyPrefab.name != "Turret1Body" && x.bodyPrefab.name != "SniperDecoy" && x.bodyPrefab.name != "LemurianMonsterMaster" && x.bodyPrefab.name != "SquidTurretBody" && x.gameObject.GetComponent<MasterSuicideOnTimer>() == null; }).Cast<CharacterMaster>().ToList();
-								if (!alwaysRespawn.Value && list.Count != 0)
+								if (list.Count != 0)
 								{
 									CharacterMaster characterMaster = list[rnd.Next(0, list.Count)];
 
@@ -308,9 +308,9 @@ namespace Obravan.FallenFriends
 										StartCoroutine("RespawnAs", new RespawnClass(component, name, footPosition, rotation));
 									}
 								}
-								else
+								else if (alwaysRespawn.Value)
 								{
-									// This path is taken when RespawnWithoutAllies is on or no
+									// This path is taken when RespawnWithoutAllies is on and no
 									// ally qualifies. The list holds one name, so the random pick
 									// always returns the missile drone.
 									List<string> names = new List<string>();
