@@ -64,6 +64,10 @@ public class BetterJumpPadsTests
 			director.Start();
 			Assert.Equal(new Vector3(-13.4416f, 44.981f, 8.4832f), pads[0].jumpVelocity);
 			Assert.Equal(new Vector3(38.2099f, 64.9923f, -5.1331f), pads[1].jumpVelocity);
+
+			// A listed scene without its pads' objects: the director still starts.
+			SceneManager.LoadScene("frozenwall");
+			director.Start();
 		}
 		finally
 		{

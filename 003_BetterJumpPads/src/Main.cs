@@ -113,7 +113,14 @@ namespace BetterJumpPads{
 		/// </summary>
 		private void SceneDirector_Start(On.RoR2.SceneDirector.orig_Start orig, RoR2.SceneDirector self)
 		{
-			ApplyJumpPadChanges(SceneManager.GetActiveScene().name);
+			try
+			{
+				ApplyJumpPadChanges(SceneManager.GetActiveScene().name);
+			}
+			catch (Exception e)
+			{
+				BJPLogger.LogError(e);
+			}
 
 			orig(self);
 		}
