@@ -40,8 +40,8 @@ namespace On {
         /// avoid binding the other overload.
         /// </summary>
         public static event hook_DebugCalculateOdds_Single DebugCalculateOdds_Single {
-            add => HookEndpointManager.Add<hook_DebugCalculateOdds_Single>(typeof(global::DCCS_DisplayOdds).GetMethod("DebugCalculateOdds_Single", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_DebugCalculateOdds_Single>(typeof(global::DCCS_DisplayOdds).GetMethod("DebugCalculateOdds_Single", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_DebugCalculateOdds_Single>(typeof(global::DCCS_DisplayOdds).GetMethod("DebugCalculateOdds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_DebugCalculateOdds_Single>(typeof(global::DCCS_DisplayOdds).GetMethod("DebugCalculateOdds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), (Delegate)value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
