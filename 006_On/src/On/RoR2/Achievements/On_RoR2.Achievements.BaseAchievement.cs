@@ -10,6 +10,7 @@ using RoR2.Achievements;
 using UnityEngine;
 
 namespace On.RoR2.Achievements {
+    using RoR2 = global::RoR2;
     /// <summary>
     /// Each hookable method gets a pair of delegates: orig_X has the target method's own signature
     /// with the instance passed as self, and hook_X takes that orig_X as its first parameter so a
