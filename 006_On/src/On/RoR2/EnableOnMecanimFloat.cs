@@ -5,7 +5,7 @@ namespace On.RoR2 {
     /// <summary>
     /// Signatures for the component that toggles objects from an animator float value.
     /// </summary>
-    public static class EnableOnMecanimFloat {
+    public static partial class EnableOnMecanimFloat {
         /// <summary>
         /// Update runs once per rendered frame, so a handler here runs at frame rate.
         /// </summary>
