@@ -33,5 +33,11 @@ public class TeleporterTurretsTests
 		player.AttemptInteraction(teleporter.gameObject);
 		Assert.True(teleporter.isCharging);
 		Assert.Equal(Vector3.zero, masters[0].GetBody().footPosition);
+
+		// A turret master without a body is passed over, and the teleporter still charges.
+		scene.Master("Turret1Body").DestroyBody();
+		TeleporterInteraction second = scene.Make("Teleporter").AddComponent<TeleporterInteraction>();
+		player.AttemptInteraction(second.gameObject);
+		Assert.True(second.isCharging);
 	}
 }

@@ -73,8 +73,10 @@ namespace SyraRio
                 Vector3 offset = new Vector3(Mathf.Cos(spreadAngle * i) * distance, 0.25f, Mathf.Sin(spreadAngle * i) * distance);
                 i += 1;
                 Vector3 targetPosition = self.transform.position + offset;
-                // Assumes every matched master has a live body.
+                // Masters without a live body are skipped.
                 CharacterBody body = master.GetBody();
+                if (body == null)
+                    continue;
                 Vector3 deltaHeight = new Vector3(0, 0.1f, 0);
                 // Subtracting the foot offset makes the feet, not the body pivot, land on the
                 // target point, and the extra 0.1 lifts them clear of the ground.
