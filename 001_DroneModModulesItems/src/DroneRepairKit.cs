@@ -103,7 +103,7 @@ namespace DroneMod.Modules.Items
             On.RoR2.EquipmentSlot.PerformEquipmentAction += EquipmentSlot_PerformEquipmentAction;
             // The index can only be looked up after the catalog has initialised, so it is fetched
             // in a hook that runs after the original Init.
-            On.RoR2.EquipmentCatalog.Init += EquipmentSlot_Init;
+            On.RoR2.EquipmentCatalog.Init += EquipmentCatalog_Init;
 
             Hooks();
         }
@@ -122,7 +122,7 @@ namespace DroneMod.Modules.Items
             FixedUpdate(self);
         }
 
-        internal static void EquipmentSlot_Init(On.RoR2.EquipmentCatalog.orig_Init orig)
+        internal static void EquipmentCatalog_Init(On.RoR2.EquipmentCatalog.orig_Init orig)
         {
             orig.Invoke();
 
