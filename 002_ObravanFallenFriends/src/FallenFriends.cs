@@ -11,7 +11,7 @@ using UnityEngine.Networking;
 
 namespace Obravan.FallenFriends
 {
-	[BepInPlugin("com.obravan.fallenfriends", "Fallen Friends", "6.0.1")]
+	[BepInPlugin(ModGuid, ModName, ModVer)]
 	public class FallenFriends : BaseUnityPlugin
 	{
 		public static ConfigEntry<bool> alwaysRespawn;
@@ -143,7 +143,7 @@ namespace Obravan.FallenFriends
 				}
 			}
 
-			CharacterBody orig2 = orig.Invoke(self, footPosition, rotation, wasRevivedMidStage);
+			CharacterBody body = orig.Invoke(self, footPosition, rotation, wasRevivedMidStage);
 
 			if (self.GetComponent<PlayerCharacterMasterController>() != null)
             {
@@ -164,7 +164,7 @@ namespace Obravan.FallenFriends
 
 
 
-			return orig2;
+			return body;
 		}
 
 		private void Stage_RespawnCharacter(On.RoR2.Stage.orig_RespawnCharacter orig, Stage self, CharacterMaster characterMaster)
@@ -276,7 +276,7 @@ namespace Obravan.FallenFriends
 								// several named prefabs and anything with a suicide timer are
 								// excluded. With RespawnWithoutAllies on, an empty list falls
 								// through to the missile drone branch below.
-								List<CharacterMaster> list = CharacterMaster.readOnlyInstancesList.Where(x => { var b = x.GetBody(); return b != null && !b.isPlayerControlled && x.teamIndex == TeamIndex.Player && x.bodyPrefab.name != "Turret1Body" && x.bodyPrefab.name != "SniperDecoy" && x.bodyPrefab.name != "LemurianMonsterMaster" && x.bodyPrefab.name != "SquidTurretBody" && x.gameObject.GetComponent<MasterSuicideOnTimer>() == null; }).Cast<CharacterMaster>().ToList();
+								List<CharacterMaster> list = CharacterMaster.readOnlyInstancesList.Where(x => { var b = x.GetBody(); return b != null && !b.isPlayerControlled && x.teamIndex == TeamIndex.Player && x.bodyPrefab.name != "Turret1Body" && x.bodyPrefab.name != "SniperDecoy" && x.bodyPrefab.name != "LemurianMonsterMaster" && x.bodyPrefab.name != "SquidTurretBody" && x.gameObject.GetComponent<MasterSuicideOnTimer>() == null; }).ToList();
 								if (list.Count != 0)
 								{
 									CharacterMaster characterMaster = list[rnd.Next(0, list.Count)];
@@ -367,7 +367,7 @@ namespace Obravan.FallenFriends
 						lastPrefab.Add(player.master, player.master.bodyPrefab.name);
 					}
 
-					CharacterBody body = player.master.Respawn(position, rotation);
+					player.master.Respawn(position, rotation);
 
 				}	
 				
