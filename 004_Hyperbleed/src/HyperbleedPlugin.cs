@@ -89,16 +89,16 @@ namespace Hyperbleed {
                         CharacterBody characterBody = damageInfo.attacker.GetComponent<CharacterBody>();
                         // if the attacker has a character body
                         if (characterBody) {
-                            // calculate the percentage above or below 100% (abpa)
-                            float abpa = (characterBody.bleedChance - 100f) * damageInfo.procCoefficient; // proc coefficient is from Tri-Tip Daggers themselves, and is 1 for other sources of bleed
+                            // calculate the percentage above or below 100%
+                            float percentAboveHundred = (characterBody.bleedChance - 100f) * damageInfo.procCoefficient; // proc coefficient is from Tri-Tip Daggers themselves, and is 1 for other sources of bleed
 
                             // if there is a percentage above 100%
-                            if (abpa > 0f) {
+                            if (percentAboveHundred > 0f) {
                                 // add the info to our list that's used in the main hook
                                 inflictHyperBleedInfos.Add(new InflictHyperbleedInfo {
                                     attacker = damageInfo.attacker,
                                     dotIndex = DotController.DotIndex.Bleed,
-                                    damageBonus = abpa / 100f
+                                    damageBonus = percentAboveHundred / 100f
                                 });
                             }
                         }
@@ -131,17 +131,17 @@ namespace Hyperbleed {
                         CharacterBody characterBody = damageInfo.attacker.GetComponent<CharacterBody>();
                         // if the attacker has a character body and inventory
                         if (characterBody && characterBody.inventory) {
-                            // calculate the percentage above or below 100% (abpa)
+                            // calculate the percentage above or below 100%
                             // 10% chance is contained within this item, so items 1-9 would show as negative values counting down (0 = 100% chance)
-                            float abpa = (characterBody.inventory.GetItemCount(DLC1Content.Items.BleedOnHitVoid) * 10f - 100f) * damageInfo.procCoefficient; // proc coefficient is 1 so it's unnecessary - kept in case this ever changes
+                            float percentAboveHundred = (characterBody.inventory.GetItemCount(DLC1Content.Items.BleedOnHitVoid) * 10f - 100f) * damageInfo.procCoefficient; // proc coefficient is 1 so it's unnecessary - kept in case this ever changes
 
                             // if there is a percentage above 100%
-                            if (abpa > 0f) {
+                            if (percentAboveHundred > 0f) {
                                 // add the info to our list that's used in the main hook
                                 inflictHyperBleedInfos.Add(new InflictHyperbleedInfo {
                                     attacker = damageInfo.attacker,
                                     dotIndex = DotController.DotIndex.Fracture,
-                                    damageBonus = abpa / 100f
+                                    damageBonus = percentAboveHundred / 100f
                                 });
                             }
                         }
