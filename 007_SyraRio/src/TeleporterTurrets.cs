@@ -43,7 +43,7 @@ namespace SyraRio
             }
 
             ReadOnlyCollection<CharacterMaster> masters = CharacterMaster.readOnlyInstancesList;
-            List<CharacterMaster> mastersList = masters.ToList().Cast<CharacterMaster>().ToList();
+            List<CharacterMaster> mastersList = masters.ToList();
             List<CharacterMaster> teleportMasters = new List<CharacterMaster>();
             // Find turrets
             foreach (CharacterMaster master in mastersList)
