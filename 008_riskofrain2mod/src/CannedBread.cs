@@ -18,7 +18,6 @@ namespace risk_of_rain_2_mod
         private static CustomItem cannedBread;
         public static void init()
         {
-            string path = System.IO.Path.GetDirectoryName(Assembly.GetCallingAssembly().Location);
             // Reuses the bundle opened by Ketchup.init; calling this first would hit a null
             // bundle.
             AssetBundle resources = Ketchup.resources;
