@@ -61,8 +61,7 @@ namespace PingItemDescription
                 return "Requires 1 number argument";
             }
 
-            bool parse = int.TryParse(args[1], out var time);
-            if (parse)
+            if (int.TryParse(args[1], out var time))
             {
                 // The range is enforced only here; the config entry itself has no limit.
                 if (time >= 1 && time <= 60)
@@ -119,14 +118,14 @@ namespace PingItemDescription
                 return;
             }
 
-            if (!_chatCommands.TryGetValue(commandArgs[0].ToUpperInvariant(), out var c))
+            if (!_chatCommands.TryGetValue(commandArgs[0].ToUpperInvariant(), out var subcommand))
             {
                 Chat.AddMessage("PingItemDescription: Command not found: " + commandArgs[0]);
                 return;
             }
 
             // The full argument array is passed, so handlers see the subcommand at index 0.
-            var message = c.Handler.Invoke(commandArgs);
+            var message = subcommand.Handler.Invoke(commandArgs);
             if (!string.IsNullOrWhiteSpace(message))
             {
                 Chat.AddMessage(message);

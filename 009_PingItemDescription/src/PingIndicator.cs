@@ -92,7 +92,6 @@ namespace PingItemDescription
             notificationQueueForMaster.notifications.Clear();
             if (itemDef != null)
             {
-                var description = Language.GetString(itemDef.descriptionToken);
                 notificationQueueForMaster.PushNotification(
                     new CharacterMasterNotificationQueue.NotificationInfo(itemDef, null),
                     _config.DefaultDescriptionTime.Value);
