@@ -1,26 +1,23 @@
+namespace On.RoR2;
+
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour.HookGen;
 using Epic.OnlineServices;
-using MonoMod.Cil;
-using UnityEngine;
 
-namespace On.RoR2
+/// <summary>
+/// ToProductUserId is static and takes one EpicAccountId. The lookup passes that exact parameter
+/// type, so only this overload is hooked. Handlers get the account id with no self and return the
+/// ProductUserId the game will use.
+/// </summary>
+public static class EOSExtensions
 {
-    /// <summary>
-    /// Hook signature for a static extension method, so there is no self parameter; the account id
-    /// being converted is the only argument.
-    /// </summary>
-    public static class EOSExtensions
-    {
-        /// <summary>
-        /// Returns the ProductUserId mapped from the given EpicAccountId; a hook may substitute its
-        /// own id.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ProductUserId orig_ToProductUserId(EpicAccountId epicAccountId);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ProductUserId hook_ToProductUserId(orig_ToProductUserId orig, EpicAccountId epicAccountId);
-
-    }
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate ProductUserId orig_ToProductUserId(EpicAccountId epicAccountId);
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate ProductUserId hook_ToProductUserId(orig_ToProductUserId orig, EpicAccountId epicAccountId);
+	public static event hook_ToProductUserId ToProductUserId
+	{
+		add => HookEndpointManager.Add<hook_ToProductUserId>(typeof(global::RoR2.EOSExtensions).GetMethod("ToProductUserId", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, types: new System.Type[] {typeof(EpicAccountId)}, binder: null, callConvention: System.Reflection.CallingConventions.Any, modifiers: null), value);
+		remove => HookEndpointManager.Remove<hook_ToProductUserId>(typeof(global::RoR2.EOSExtensions).GetMethod("ToProductUserId", bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, types: new System.Type[] {typeof(EpicAccountId)}, binder: null, callConvention: System.Reflection.CallingConventions.Any, modifiers: null), value);
+	}
 }

@@ -1,215 +1,339 @@
-namespace On.RoR2 {
-	#pragma warning disable 1591
-	/// <summary>
-	/// Holds the hook delegates and events for OutsideInteractableLocker, plus nested classes for
-	/// its comparer and LockInfo types. The lock and unlock hooks come in matching pairs for
-	/// purchasables and Lemurian eggs.
-	/// </summary>
-	public static class OutsideInteractableLocker {
-		/// <see cref="global::RoR2.OutsideInteractableLocker.Awake"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Awake(global::On.RoR2.OutsideInteractableLocker.orig_Awake orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.Awake"/> UnityEngine.MonoBehaviour function is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_Awake" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example"/> on how to use hooks properly</example>
-		public static event hook_Awake Awake;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.ChestLockCoroutine"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator hook_ChestLockCoroutine(global::On.RoR2.OutsideInteractableLocker.orig_ChestLockCoroutine orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.ChestLockCoroutine"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_ChestLockCoroutine" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_ChestLockCoroutine ChestLockCoroutine;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.FixedUpdate"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_FixedUpdate(global::On.RoR2.OutsideInteractableLocker.orig_FixedUpdate orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.FixedUpdate"/> UnityEngine.MonoBehaviour function is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_FixedUpdate" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example"/> on how to use hooks properly</example>
-		public static event hook_FixedUpdate FixedUpdate;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.LockLemurianEgg"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LockLemurianEgg(global::On.RoR2.OutsideInteractableLocker.orig_LockLemurianEgg orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.LockLemurianEgg"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_LockLemurianEgg" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_LockLemurianEgg LockLemurianEgg;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.LockPurchasable"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LockPurchasable(global::On.RoR2.OutsideInteractableLocker.orig_LockPurchasable orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.LockPurchasable"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_LockPurchasable" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_LockPurchasable LockPurchasable;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.OnDisable"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnDisable(global::On.RoR2.OutsideInteractableLocker.orig_OnDisable orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.OnDisable"/> UnityEngine.MonoBehaviour function is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_OnDisable" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example"/> on how to use hooks properly</example>
-		public static event hook_OnDisable OnDisable;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.OnEnable"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnEnable(global::On.RoR2.OutsideInteractableLocker.orig_OnEnable orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.OnEnable"/> UnityEngine.MonoBehaviour function is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_OnEnable" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example"/> on how to use hooks properly</example>
-		public static event hook_OnEnable OnEnable;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.UnlockAll"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UnlockAll(global::On.RoR2.OutsideInteractableLocker.orig_UnlockAll orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.UnlockAll"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_UnlockAll" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_UnlockAll UnlockAll;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.UnlockLemurianEgg"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UnlockLemurianEgg(global::On.RoR2.OutsideInteractableLocker.orig_UnlockLemurianEgg orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.UnlockLemurianEgg"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_UnlockLemurianEgg" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_UnlockLemurianEgg UnlockLemurianEgg;
-		/// <see cref="global::RoR2.OutsideInteractableLocker.UnlockPurchasable"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UnlockPurchasable(global::On.RoR2.OutsideInteractableLocker.orig_UnlockPurchasable orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker.UnlockPurchasable"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_UnlockPurchasable" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_UnlockPurchasable UnlockPurchasable;
-		/// <see cref="global::RoR2.OutsideInteractableLocker..ctor"/>
-		/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.RoR2.OutsideInteractableLocker.orig_ctor orig, global::RoR2.OutsideInteractableLocker self);
-		/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker..ctor"/> is called.</summary>
-		/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.hook_ctor" path="/remarks"/></remarks>
-		/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-		public static event hook_ctor ctor;
-		/// <summary>
-		/// This delegate stands for Awake, which takes only the instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Awake(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate returns an IEnumerator, so a handler must return one too. If the game
-		/// method is an iterator, calling orig only creates the enumerator, and none of its body
-		/// runs until that enumerator is iterated. A handler can wrap the enumerator or replace it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_ChestLockCoroutine(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate stands for FixedUpdate, called once per physics tick.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_FixedUpdate(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate stands for LockLemurianEgg. It is paired with UnlockLemurianEgg, so a
-		/// handler that blocks one side may leave an egg locked or unlocked with nothing to reverse
-		/// it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_LockLemurianEgg(global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
-		/// <summary>
-		/// This delegate stands for LockPurchasable. It is paired with UnlockPurchasable, and the
-		/// same balance between the two applies.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_LockPurchasable(global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
-		/// <summary>
-		/// This delegate stands for OnDisable.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnDisable(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate stands for OnEnable, which can run each time the component is turned on.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnEnable(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate stands for UnlockAll, which takes no arguments beyond the instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_UnlockAll(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// This delegate stands for UnlockLemurianEgg and takes the same egg type as
-		/// LockLemurianEgg.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_UnlockLemurianEgg(global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
-		/// <summary>
-		/// This delegate stands for UnlockPurchasable and takes the same PurchaseInteraction type
-		/// as LockPurchasable.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_UnlockPurchasable(global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
-		/// <summary>
-		/// This delegate stands for the constructor and takes only the instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::RoR2.OutsideInteractableLocker self);
-		/// <summary>
-		/// Mirrors the game's nested CandidateDistanceCompararer type, with the name spelled
-		/// exactly as the game spells it.
-		/// </summary>
-		public static class CandidateDistanceCompararer {
-			/// <see cref="global::RoR2.OutsideInteractableLocker/CandidateDistanceCompararer.Compare"/>
-			/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int hook_Compare(global::On.RoR2.OutsideInteractableLocker.CandidateDistanceCompararer.orig_Compare orig, ref global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer self, global::RoR2.OutsideInteractableLocker.Candidate a, global::RoR2.OutsideInteractableLocker.Candidate b);
-			/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker/CandidateDistanceCompararer.Compare"/> is called.</summary>
-			/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.CandidateDistanceCompararer.hook_Compare" path="/remarks"/></remarks>
-			/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-			public static event hook_Compare Compare;
-			/// <summary>
-			/// self is passed by ref, which marks the comparer as a value type. Changes a handler
-			/// makes to self reach the caller's copy. The int returned follows the usual compare
-			/// rule: below zero means a sorts first, zero means a and b are equal, and above zero
-			/// means b sorts first.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_Compare(ref global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer self, global::RoR2.OutsideInteractableLocker.Candidate a, global::RoR2.OutsideInteractableLocker.Candidate b);
-		}
-		/// <summary>
-		/// Mirrors the game's nested LockInfo type, which has hooks for IsLocked and for its
-		/// constructor.
-		/// </summary>
-		public static class LockInfo {
-			/// <see cref="global::RoR2.OutsideInteractableLocker/LockInfo.IsLocked"/>
-			/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_IsLocked(global::On.RoR2.OutsideInteractableLocker.LockInfo.orig_IsLocked orig, global::RoR2.OutsideInteractableLocker.LockInfo self);
-			/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker/LockInfo.IsLocked"/> is called.</summary>
-			/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.LockInfo.hook_IsLocked" path="/remarks"/></remarks>
-			/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-			public static event hook_IsLocked IsLocked;
-			/// <see cref="global::RoR2.OutsideInteractableLocker/LockInfo..ctor"/>
-			/// <remarks>No summary available. If one is is needed, please add it via https://github.com/risk-of-thunder/R2Wiki/wiki/Mod-Hooks-List-and-Documentation</remarks>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.RoR2.OutsideInteractableLocker.LockInfo.orig_ctor orig, global::RoR2.OutsideInteractableLocker.LockInfo self);
-			/// <summary>Allows to run methods before and after <see cref="global::RoR2.OutsideInteractableLocker/LockInfo..ctor"/> is called.</summary>
-			/// <remarks><inheritdoc cref="global::On.RoR2.OutsideInteractableLocker.LockInfo.hook_ctor" path="/remarks"/></remarks>
-			/// <example>See <see href="https://github.com/BepInEx/HookGenPatcher/wiki/Basic-hook-example" /> on how to use hooks properly</example>
-			public static event hook_ctor ctor;
-			/// <summary>
-			/// This delegate returns bool, so a handler's return value replaces orig's answer
-			/// wherever the game checks IsLocked.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_IsLocked(global::RoR2.OutsideInteractableLocker.LockInfo self);
-			/// <summary>
-			/// This delegate stands for the LockInfo constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::RoR2.OutsideInteractableLocker.LockInfo self);
-		}
-	}
+namespace On.RoR2
+{
+    /// <summary>
+    /// Each event below mirrors one method or constructor of RoR2.OutsideInteractableLocker. Adding
+    /// a handler hooks that member and removing it unhooks it. The nested static classes do the
+    /// same for members of nested types.
+    /// </summary>
+    public static class OutsideInteractableLocker
+    {
+        public static event hook_OnEnable OnEnable
+        {
+            add
+            {
+                // Public, NonPublic and Instance together let the lookup find private instance
+                // methods such as Unity message handlers. Type.EmptyTypes selects only the
+                // parameterless overload. If the target is renamed or gains parameters, GetMethod
+                // returns null instead of the intended method.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                // Removal resolves the target the same way add does, so both lookups must stay
+                // identical. Pass the same delegate instance that was added, because a new lambda
+                // with the same body is a different delegate.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        public static event hook_OnDisable OnDisable
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        public static event hook_Awake Awake
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        public static event hook_FixedUpdate FixedUpdate
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        /// <summary>
+        /// The parameter type array must match the target's signature exactly. Changing it to a
+        /// base or derived type of PurchaseInteraction makes the lookup miss.
+        /// </summary>
+        public static event hook_LockPurchasable LockPurchasable
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LockPurchasable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("LockPurchasable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.PurchaseInteraction)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LockPurchasable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("LockPurchasable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.PurchaseInteraction)}, null), value);
+            }
+        }
+        public static event hook_UnlockPurchasable UnlockPurchasable
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnlockPurchasable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockPurchasable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.PurchaseInteraction)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnlockPurchasable>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockPurchasable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.PurchaseInteraction)}, null), value);
+            }
+        }
+        public static event hook_UnlockAll UnlockAll
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnlockAll>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnlockAll>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockAll", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        /// <summary>
+        /// The egg parameter is typed as RoR2.CharacterAI.LemurianEggController, a different
+        /// namespace from the locker itself. The lookup here and in UnlockLemurianEgg must name
+        /// that exact type.
+        /// </summary>
+        public static event hook_LockLemurianEgg LockLemurianEgg
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LockLemurianEgg>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("LockLemurianEgg", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterAI.LemurianEggController)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LockLemurianEgg>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("LockLemurianEgg", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterAI.LemurianEggController)}, null), value);
+            }
+        }
+        public static event hook_UnlockLemurianEgg UnlockLemurianEgg
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnlockLemurianEgg>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockLemurianEgg", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterAI.LemurianEggController)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnlockLemurianEgg>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("UnlockLemurianEgg", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.CharacterAI.LemurianEggController)}, null), value);
+            }
+        }
+        /// <summary>
+        /// The hooked method returns an IEnumerator, so a handler must return one too. Code after
+        /// calling orig runs once the enumerator is created. If the original is an iterator, its
+        /// body runs only when the enumerator is stepped, so acting around each step means wrapping
+        /// what orig returns.
+        /// </summary>
+        public static event hook_ChestLockCoroutine ChestLockCoroutine
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ChestLockCoroutine>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("ChestLockCoroutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ChestLockCoroutine>(typeof(global::RoR2.OutsideInteractableLocker).GetMethod("ChestLockCoroutine", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+        /// <summary>
+        /// GetConstructor with Type.EmptyTypes targets the parameterless instance constructor. A
+        /// handler runs during construction, so fields assigned by the original are set only after
+        /// orig returns.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.OutsideInteractableLocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.OutsideInteractableLocker).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            }
+        }
+
+        /// <summary>
+        /// Every hook_ delegate receives orig first, then self, then the target's own parameters.
+        /// Code before the orig call runs before the original body and code after it runs
+        /// afterwards. Returning without calling orig skips the original entirely. EditorBrowsable
+        /// Never only hides these types from completion lists; they remain usable.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LockPurchasable(orig_LockPurchasable orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockPurchasable(orig_UnlockPurchasable orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockAll(orig_UnlockAll orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LockLemurianEgg(orig_LockLemurianEgg orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockLemurianEgg(orig_UnlockLemurianEgg orig, global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
+
+        /// <summary>
+        /// For a hook with a return value, the handler's return replaces the caller's result.
+        /// Return orig's value unless the result is meant to be overridden.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator hook_ChestLockCoroutine(orig_ChestLockCoroutine orig, global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.OutsideInteractableLocker self);
+
+        /// <summary>
+        /// Each orig_ delegate has the same signature as the hooked member, with self first.
+        /// Calling it with a different self runs the original on that instance.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnDisable(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_FixedUpdate(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LockPurchasable(global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnlockPurchasable(global::RoR2.OutsideInteractableLocker self, global::RoR2.PurchaseInteraction purchaseInteraction);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnlockAll(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LockLemurianEgg(global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_UnlockLemurianEgg(global::RoR2.OutsideInteractableLocker self, global::RoR2.CharacterAI.LemurianEggController egg);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator orig_ChestLockCoroutine(global::RoR2.OutsideInteractableLocker self);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RoR2.OutsideInteractableLocker self);
+
+        /// <summary>
+        /// This mirrors the nested LockInfo type. Its events target LockInfo's own members, not the
+        /// outer locker's.
+        /// </summary>
+        public static class LockInfo
+        {
+            /// <summary>
+            /// Whatever bool the handler returns becomes the lock-state result seen by the caller.
+            /// Returning a constant without calling orig overrides the check for every LockInfo.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_IsLocked(orig_IsLocked orig, global::RoR2.OutsideInteractableLocker.LockInfo self);
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::RoR2.OutsideInteractableLocker.LockInfo self);
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_IsLocked(global::RoR2.OutsideInteractableLocker.LockInfo self);
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::RoR2.OutsideInteractableLocker.LockInfo self);
+
+            public static event hook_IsLocked IsLocked
+            {
+                add
+                {
+                    // The lookup is on LockInfo, not the outer type. IsLocked must stay a
+                    // parameterless instance method for it to resolve.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsLocked>(typeof(global::RoR2.OutsideInteractableLocker.LockInfo).GetMethod("IsLocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                }
+
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsLocked>(typeof(global::RoR2.OutsideInteractableLocker.LockInfo).GetMethod("IsLocked", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                }
+            }
+
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // This constructor hook is separate from the outer ctor event. Subscribing to
+                    // one does not affect the other.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.OutsideInteractableLocker.LockInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                }
+
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.OutsideInteractableLocker.LockInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The nested name is used exactly as declared on the target type. Any spelling change here
+        /// makes the typeof reference fail to compile.
+        /// </summary>
+        public static class CandidateDistanceCompararer
+        {
+            /// <summary>
+            /// self is passed by ref, so a handler sees and can change the comparer's own state
+            /// rather than a copy. The result follows the usual comparison convention: negative if
+            /// a sorts first, zero if equal, positive if b sorts first. An override must stay
+            /// consistent, since returning -1 for both (a, b) and (b, a) leaves any sort that uses
+            /// it with no coherent order.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate int hook_Compare(orig_Compare orig, ref global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer self, global::RoR2.OutsideInteractableLocker.Candidate a, global::RoR2.OutsideInteractableLocker.Candidate b);
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate int orig_Compare(ref global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer self, global::RoR2.OutsideInteractableLocker.Candidate a, global::RoR2.OutsideInteractableLocker.Candidate b);
+
+            public static event hook_Compare Compare
+            {
+                add
+                {
+                    // Compare takes two Candidate arguments, so the lookup lists Candidate twice.
+                    // The array must stay in parameter order and length, or the lookup finds
+                    // nothing.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Compare>(typeof(global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer).GetMethod("Compare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.OutsideInteractableLocker.Candidate), typeof(global::RoR2.OutsideInteractableLocker.Candidate)}, null), value);
+                }
+
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Compare>(typeof(global::RoR2.OutsideInteractableLocker.CandidateDistanceCompararer).GetMethod("Compare", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::RoR2.OutsideInteractableLocker.Candidate), typeof(global::RoR2.OutsideInteractableLocker.Candidate)}, null), value);
+                }
+            }
+        }
+    }
 }

@@ -1,13 +1,13 @@
-using System.ComponentModel;
-
-namespace On.RoR2.Networking;
-/// <summary>
-/// Only the static constructor is hookable here.
-/// </summary>
-public static class QosChannelIndex
+namespace On.RoR2.Networking
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
+    public static class QosChannelIndex
+    {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+        /// <summary>
+        /// Hook code may run before or after orig to wrap setup.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+    }
 }

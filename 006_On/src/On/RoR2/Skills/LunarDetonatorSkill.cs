@@ -1,75 +1,155 @@
-using System;
-using System.ComponentModel;
-using MonoMod.RuntimeDetour;
-using UnityEngine;
-using RoR2;
-using RoR2.Stats;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
-
-namespace On.RoR2.Skills
-{
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Cil;
+namespace On.RoR2.Skills {
     /// <summary>
-    /// Hook signatures for LunarDetonatorSkill. Each orig_X mirrors the target method with the
-    /// instance first, and each hook_X takes that orig as its first parameter so a handler can run
-    /// the wrapped logic or skip it.
+    /// Attach points for one skill type. Adding to an event wraps the method of the same name, and
+    /// removing from it detaches that wrapper. The event named ctor stands for the parameterless
+    /// constructor.
     /// </summary>
-    public static class LunarDetonatorSkill 
-    {
+    public static class LunarDetonatorSkill {
+
         /// <summary>
-        /// The attribute only hides these delegates from editor completion; it does not change how
-        /// they bind or run.
+        /// These delegate types are hidden from editor completion so only the events show up. A
+        /// hook gets the original method as orig plus the original arguments. The caller receives
+        /// whatever the hook returns, so a hook that never calls orig skips the original body
+        /// entirely.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Skills.LunarDetonatorSkill self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Skills.LunarDetonatorSkill self);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate float hook_GetRechargeInterval(global::On.RoR2.Skills.LunarDetonatorSkill.orig_GetRechargeInterval orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
         /// <summary>
-        /// Init takes no self, so both delegates here have no instance parameter, unlike the other
-        /// members of this class.
+        /// Init is static, so neither this hook nor orig_Init carries a self argument.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Init(global::On.RoR2.Skills.LunarDetonatorSkill.orig_Init orig);
+
         /// <summary>
-        /// A handler that skips orig must still return the instance data the slot keeps; whatever
-        /// it returns is what the slot holds afterwards.
+        /// The instance data a hook returns stands in for what the original would have returned.
+        /// Hand back orig's result unless it is meant to be replaced.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.Skills.SkillDef.BaseSkillInstanceData orig_OnAssigned(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.Skills.SkillDef.BaseSkillInstanceData hook_OnAssigned(orig_OnAssigned orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUnassigned(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUnassigned(orig_OnUnassigned orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::RoR2.Skills.SkillDef.BaseSkillInstanceData hook_OnAssigned(global::On.RoR2.Skills.LunarDetonatorSkill.orig_OnAssigned orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnUnassigned(global::On.RoR2.Skills.LunarDetonatorSkill.orig_OnUnassigned orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.RoR2.Skills.LunarDetonatorSkill.orig_ctor orig, global::RoR2.Skills.LunarDetonatorSkill self);
+
         /// <summary>
-        /// The float returned here is the recharge interval the slot uses, so a handler's result
-        /// replaces the original value.
+        /// Hooks for the nested per-slot InstanceData type. The nesting keeps event names on the
+        /// same path as the target type.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single orig_GetRechargeInterval(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single hook_GetRechargeInterval(orig_GetRechargeInterval orig, global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
-        /// <summary>
-        /// Nested under the skill class so each InstanceData's hooks sit apart from the outer
-        /// class's hooks of the same name.
-        /// </summary>
-        public static class InstanceData 
-        {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
-            /// <summary>
-            /// Takes only self, so a handler sees no inventory argument and must read what it needs
-            /// from the instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
+        public static class InstanceData {
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_OnInventoryChanged(global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnInventoryChanged(orig_OnInventoryChanged orig, global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_OnInventoryChanged(global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.orig_OnInventoryChanged orig, global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.orig_ctor orig, global::RoR2.Skills.LunarDetonatorSkill.InstanceData self);
+
+            public static event global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_OnInventoryChanged OnInventoryChanged {
+                add {
+                    // Instance | Public | NonPublic finds the method whatever its visibility. The
+                    // empty type array selects only the parameterless overload. If no such method
+                    // exists, GetMethod returns null.
+                    HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_OnInventoryChanged>(typeof(global::RoR2.Skills.LunarDetonatorSkill.InstanceData).GetMethod("OnInventoryChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                }
+                remove {
+                    // Removal resolves the method the same way as add and must be given the same
+                    // delegate instance that was added. A new lambda with the same body is a
+                    // different instance.
+                    HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_OnInventoryChanged>(typeof(global::RoR2.Skills.LunarDetonatorSkill.InstanceData).GetMethod("OnInventoryChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                }
+            }
+
+            public static event global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_ctor ctor {
+                add {
+                    // Only the parameterless constructor matches; a constructor taking arguments
+                    // is not hooked.
+                    HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_ctor>(typeof(global::RoR2.Skills.LunarDetonatorSkill.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                }
+                remove {
+                    HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.InstanceData.hook_ctor>(typeof(global::RoR2.Skills.LunarDetonatorSkill.InstanceData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each orig delegate mirrors its target's signature, with the instance passed first as
+        /// self.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate float orig_GetRechargeInterval(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Init();
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::RoR2.Skills.SkillDef.BaseSkillInstanceData orig_OnAssigned(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_OnUnassigned(global::RoR2.Skills.LunarDetonatorSkill self, global::RoR2.GenericSkill skillSlot);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RoR2.Skills.LunarDetonatorSkill self);
+
+        public static event global::On.RoR2.Skills.LunarDetonatorSkill.hook_Init Init {
+            add {
+                // Static rather than Instance here, because Init belongs to the type and not to an
+                // object. With Instance the lookup would find nothing.
+                HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.hook_Init>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("Init", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.hook_Init>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("Init", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
+        public static event global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnAssigned OnAssigned {
+            add {
+                // The type array pins the overload taking a single GenericSkill. If that parameter
+                // list changes, no method matches.
+                HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnAssigned>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("OnAssigned", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnAssigned>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("OnAssigned", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+        }
+
+        public static event global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnUnassigned OnUnassigned {
+            add {
+                HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnUnassigned>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("OnUnassigned", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.hook_OnUnassigned>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("OnUnassigned", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+        }
+
+        public static event global::On.RoR2.Skills.LunarDetonatorSkill.hook_GetRechargeInterval GetRechargeInterval {
+            add {
+                // The float a hook returns replaces the recharge interval the original would give
+                // for that skill slot.
+                HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.hook_GetRechargeInterval>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("GetRechargeInterval", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.hook_GetRechargeInterval>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetMethod("GetRechargeInterval", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::RoR2.GenericSkill) }, null), value);
+            }
+        }
+
+        public static event global::On.RoR2.Skills.LunarDetonatorSkill.hook_ctor ctor {
+            add {
+                // A hook that does not call orig leaves the constructor body unrun for this
+                // object.
+                HookEndpointManager.Add<global::On.RoR2.Skills.LunarDetonatorSkill.hook_ctor>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            }
+            remove {
+                HookEndpointManager.Remove<global::On.RoR2.Skills.LunarDetonatorSkill.hook_ctor>(typeof(global::RoR2.Skills.LunarDetonatorSkill).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            }
         }
     }
 }

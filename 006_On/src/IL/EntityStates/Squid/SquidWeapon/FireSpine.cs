@@ -1,94 +1,94 @@
-using System;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Cil;
-using UnityEngine;
-
-namespace IL.EntityStates.Squid.SquidWeapon
-{
+namespace IL.EntityStates.Squid.SquidWeapon {
 	/// <summary>
-	/// IL rewrite events for FireSpine. Each event uses the matching On hook delegate type as the
-	/// key for its target.
+	/// Each event here lets a mod rewrite the IL of one FireSpine member through MonoMod's
+	/// ILContext; adding a manipulator changes the compiled body, removing it undoes that change.
 	/// </summary>
-	public static class FireSpine
-	{
-		public static event MonoMod.Cil.ILContext.Manipulator OnEnter
-		{
-			add
-			{
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+	public static class FireSpine {
+		public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
+			add {
+				// The target is found by name among public and non-public instance methods with an
+				// empty parameter list, so a renamed method or a new parameterless overload would
+				// change what gets resolved.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnEnter>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		
-		public static event MonoMod.Cil.ILContext.Manipulator OnExit
-		{
-			add
-			{
-				// OnExit can be rewritten like the other methods. Changes apply to every FireSpine
-				// instance from the moment of registration.
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnExit>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnExit>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			// Removal resolves the same method again and must pass the same delegate instance that
+			// was added, or nothing is detached.
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnEnter>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
 		}
-		
-		public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate
-		{
-			add
-			{
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+
+		/// <summary>
+		/// FireOrbArrow is looked up with no parameters, so only a parameterless FireOrbArrow can
+		/// be the target.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator FireOrbArrow {
+			add {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FireOrbArrow>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FireOrbArrow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FixedUpdate>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-		}
-		
-		public static event MonoMod.Cil.ILContext.Manipulator GetMinimumInterruptPriority
-		{
-			add
-			{
-				// The rewritten body must keep the InterruptPriority return type. Leaving a
-				// different type on the stack makes the method invalid.
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_GetMinimumInterruptPriority>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_GetMinimumInterruptPriority>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("GetMinimumInterruptPriority", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FireOrbArrow>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FireOrbArrow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
 		}
-		
-		public static event MonoMod.Cil.ILContext.Manipulator FireOrbArrow
-		{
-			add
-			{
-				// A manipulator for FireOrbArrow sees the whole body of that method. Any cursor
-				// matches it makes will break if the game changes that method.
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FireOrbArrow>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FireOrbArrow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+
+		/// <summary>
+		/// The generic argument names the On hook type for OnExit, which keys the manipulator to
+		/// the same endpoint that wrapping hooks on OnExit use.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator OnExit {
+			add {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnExit>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FireOrbArrow>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FireOrbArrow", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_OnExit>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("OnExit", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
 		}
-		
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
-		{
-			add
-			{
-				// This targets the parameterless instance constructor. The static constructor has
-				// no IL event in this class.
-				HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_ctor>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+
+		public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate {
+			add {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FixedUpdate>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
-			remove
-			{
-				HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_ctor>((MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_FixedUpdate>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
+			}
+		}
+
+		/// <summary>
+		/// GetMinimumInterruptPriority returns a value, so a manipulator here must leave a value of
+		/// the right type on the stack at every return.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator GetMinimumInterruptPriority {
+			add {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_GetMinimumInterruptPriority>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
+			}
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_GetMinimumInterruptPriority>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetMethod("GetMinimumInterruptPriority", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
+			}
+		}
+
+		/// <summary>
+		/// The constructor is found with GetConstructor rather than GetMethod, and only the
+		/// parameterless instance constructor is matched; the static constructor is not reachable
+		/// through this event.
+		/// </summary>
+		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			add {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
+			}
+			remove {
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EntityStates.Squid.SquidWeapon.FireSpine.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::EntityStates.Squid.SquidWeapon.FireSpine).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] {
+			}, null), (System.Delegate)(object)value);
 			}
 		}
 	}

@@ -1,53 +1,73 @@
-using Mono.Cecil.Cil;
-using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using RoR2;
 using System;
 using System.Reflection;
 
-namespace IL.EntityStates.VoidRaidCrab.Leg {
+namespace IL.EntityStates.VoidRaidCrab.Leg
+{
     /// <summary>
-    /// Instruction edits for the stomp state. Every member is looked up as an instance method with
-    /// public or non-public visibility.
+    /// IL-level hooks for the leg stomp base state. Each event passes a manipulator to
+    /// HookEndpointManager, keyed by the reflected target method and by the matching On hook
+    /// delegate type.
     /// </summary>
-    public static class BaseStompState {
-        public static event ILContext.Manipulator FixedUpdate {
-            // Runs each physics tick, so edits here apply on every tick of a stomp.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("FixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+    public static class BaseStompState
+    {
+        /// <summary>
+        /// An empty parameter array selects only the parameterless overload. If OnEnter gains
+        /// parameters, GetMethod returns null and the hook has no target.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            // Remove must resolve the same MethodBase and pass the same delegate instance as add,
+            // or the manipulator stays applied.
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_OnEnter>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-        public static event ILContext.Manipulator OnEnter {
-            // The enter and exit edits should stay in step, as anything an OnEnter edit creates is
-            // otherwise left unhandled by OnExit.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+
+        public static event MonoMod.Cil.ILContext.Manipulator OnExit {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_OnExit>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_OnExit>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-        public static event ILContext.Manipulator OnExit {
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+
+        /// <summary>
+        /// This lookup matches on the single EntityState parameter. An overload with a different
+        /// signature would not be picked up, so the Type array must follow the real signature.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator ModifyNextState {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_ModifyNextState>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("ModifyNextState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::EntityStates.EntityState) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_ModifyNextState>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("ModifyNextState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::EntityStates.EntityState) }, null), value);
         }
-        public static event ILContext.Manipulator UpdateWarningIndicatorInstance {
-            // Matched with no parameters; it is a separate method from SetWarningIndicatorActive.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("UpdateWarningIndicatorInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("UpdateWarningIndicatorInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+
+        /// <summary>
+        /// FixedUpdate runs every physics tick, so a manipulator here affects each tick the state
+        /// is active.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator FixedUpdate {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_FixedUpdate>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_FixedUpdate>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-        public static event ILContext.Manipulator SetWarningIndicatorActive {
-            // Matched by its single bool parameter; a signature change makes GetMethod return
-            // null.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("SetWarningIndicatorActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("SetWarningIndicatorActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+
+        /// <summary>
+        /// The bool in the Type array is the only thing separating this overload from any other
+        /// SetWarningIndicatorActive on the type.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator SetWarningIndicatorActive {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_SetWarningIndicatorActive>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("SetWarningIndicatorActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_SetWarningIndicatorActive>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("SetWarningIndicatorActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null), value);
         }
-        public static event ILContext.Manipulator ModifyNextState {
-            // Declared on BaseStompState itself, not the leg base type, so edits here do not reach
-            // BaseLegState.ModifyNextState.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityStates.EntityState) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("ModifyNextState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityStates.EntityState) }, null), value);
+
+        public static event MonoMod.Cil.ILContext.Manipulator UpdateWarningIndicatorInstance {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_UpdateWarningIndicatorInstance>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("UpdateWarningIndicatorInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_UpdateWarningIndicatorInstance>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetMethod("UpdateWarningIndicatorInstance", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-        public static event ILContext.Manipulator ctor {
-            // Only the parameterless constructor is matched; a change to the constructor's
-            // signature breaks both add and remove.
-            add => HookEndpointManager.Modify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+
+        /// <summary>
+        /// GetConstructor with no parameter types binds only the parameterless constructor.
+        /// Instance and NonPublic flags let a non-public constructor match too.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            add => HookEndpointManager.Modify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.EntityStates.VoidRaidCrab.Leg.BaseStompState.hook_ctor>(typeof(global::EntityStates.VoidRaidCrab.Leg.BaseStompState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
+
     }
 }

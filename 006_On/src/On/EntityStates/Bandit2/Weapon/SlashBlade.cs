@@ -1,87 +1,163 @@
+using System;
 using System.ComponentModel;
-using RoR2;
-using RoR2.Orbs;
+using System.Reflection;
 using EntityStates;
-using UnityEngine;
-using UnityEngine.Networking;
-using UnityEngine.AddressableAssets;
-using EntityStates.Bandit2;
-using RoR2.Skills;
+using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.EntityStates.Bandit2.Weapon
 {
     /// <summary>
-    /// Hook signatures for the slash state. Each orig_ delegate matches the target method with the
-    /// instance passed first as self. Each hook_ delegate takes that orig plus the same arguments,
-    /// so a hook can run code before or after the original, or skip it by never calling orig.
+    /// Detour hooks for the blade slash state. Every add and remove resolves its target again by
+    /// reflection, so the name, flags and parameter list in each pair must stay identical.
     /// </summary>
     public static class SlashBlade
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegates from IDE completion; they can still be named
-        /// and used in code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.SlashBlade self);
-
-        /// <summary>
-        /// A constructor hook that never calls orig leaves the instance without the field
-        /// initialisation the constructor would have done.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
-
-        /// <summary>
-        /// The static constructor takes no instance, so this delegate has no self parameter.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// The runtime runs a static constructor at most once per type, so this hook fires at most
-        /// once.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
+        /// <summary>
+        /// A hook that skips orig skips the game's OnEnter entirely, including any setup the state
+        /// does there.
+        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+        public delegate void hook_OnEnter(SlashBlade.orig_OnEnter orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.SlashBlade self);
+        public delegate void orig_AuthorityModifyOverlapAttack(global::EntityStates.Bandit2.Weapon.SlashBlade self, global::RoR2.OverlapAttack overlapAttack);
 
+        /// <summary>
+        /// The OverlapAttack is handed to the hook and then passed on to orig. The hook can change
+        /// it before or after orig runs, or keep orig from seeing it at all.
+        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnExit(orig_OnExit orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+        public delegate void hook_AuthorityModifyOverlapAttack(SlashBlade.orig_AuthorityModifyOverlapAttack orig, global::EntityStates.Bandit2.Weapon.SlashBlade self, global::RoR2.OverlapAttack overlapAttack);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
-
-
-        /// <summary>
-        /// The OverlapAttack is passed by reference, so a hook can change it before or after
-        /// calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AuthorityModifyOverlapAttack(global::EntityStates.Bandit2.Weapon.SlashBlade self, OverlapAttack overlapAttack);
+        public delegate void hook_Update(SlashBlade.orig_Update orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AuthorityModifyOverlapAttack(orig_AuthorityModifyOverlapAttack orig, global::EntityStates.Bandit2.Weapon.SlashBlade self, OverlapAttack overlapAttack);
-
+        public delegate void orig_OnExit(global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
         /// <summary>
-        /// A hook for a value-returning method must return an InterruptPriority itself; the result
-        /// of orig can be passed on or replaced.
+        /// Skipping orig here also skips the game's own OnExit, including whatever the state undoes
+        /// there.
         /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnExit(SlashBlade.orig_OnExit orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate InterruptPriority orig_GetMinimumInterruptPriority(global::EntityStates.Bandit2.Weapon.SlashBlade self);
 
+        /// <summary>
+        /// Because the method returns a value, the hook must return an InterruptPriority too,
+        /// either orig's result or one of its own.
+        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate InterruptPriority hook_GetMinimumInterruptPriority(orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+        public delegate InterruptPriority hook_GetMinimumInterruptPriority(SlashBlade.orig_GetMinimumInterruptPriority orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_cctor(SlashBlade.orig_cctor orig);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::EntityStates.Bandit2.Weapon.SlashBlade self);
+
+        /// <summary>
+        /// The hook runs in place of the constructor. The instance is only fully built once orig
+        /// has been called.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(SlashBlade.orig_ctor orig, global::EntityStates.Bandit2.Weapon.SlashBlade self);
+
+        public static event SlashBlade.hook_OnEnter OnEnter
+        {
+            add
+            {
+                HookEndpointManager.Add<SlashBlade.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_OnEnter>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+
+        public static event SlashBlade.hook_AuthorityModifyOverlapAttack AuthorityModifyOverlapAttack
+        {
+            add
+            {
+                // This matches AuthorityModifyOverlapAttack by name and exactly one OverlapAttack
+                // parameter. If the signature changes, nothing is found.
+                HookEndpointManager.Add<SlashBlade.hook_AuthorityModifyOverlapAttack>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("AuthorityModifyOverlapAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                {
+                    typeof(global::RoR2.OverlapAttack)
+                }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_AuthorityModifyOverlapAttack>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("AuthorityModifyOverlapAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+                {
+                    typeof(global::RoR2.OverlapAttack)
+                }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// Update is looked up with no parameters, so only the parameterless instance Update is
+        /// hooked.
+        /// </summary>
+        public static event SlashBlade.hook_Update Update
+        {
+            add
+            {
+                HookEndpointManager.Add<SlashBlade.hook_Update>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_Update>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+
+        public static event SlashBlade.hook_OnExit OnExit
+        {
+            add
+            {
+                HookEndpointManager.Add<SlashBlade.hook_OnExit>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_OnExit>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+
+        public static event SlashBlade.hook_GetMinimumInterruptPriority GetMinimumInterruptPriority
+        {
+            add
+            {
+                HookEndpointManager.Add<SlashBlade.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_GetMinimumInterruptPriority>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetMethod("GetMinimumInterruptPriority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
+
+        public static event SlashBlade.hook_ctor ctor
+        {
+            add
+            {
+                // Only the parameterless instance constructor is targeted. A constructor that
+                // takes arguments is never hooked here.
+                HookEndpointManager.Add<SlashBlade.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<SlashBlade.hook_ctor>(typeof(global::EntityStates.Bandit2.Weapon.SlashBlade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            }
+        }
     }
 }

@@ -1,46 +1,59 @@
-using Mono.Cecil.Cil;
-using MonoMod.Cil;
 using System;
 using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using RoR2;
 
-namespace On.RoR2.Achievements.Mage {
-    /// <summary>
-    /// Only the constructor and LookUpRequiredBodyIndex have delegate pairs here, and there is no
-    /// cctor pair, unlike the sibling classes. A hook on LookUpRequiredBodyIndex decides which
-    /// BodyIndex the achievement requires; returning a value other than orig's changes which body
-    /// is required.
-    /// </summary>
-    public static class MageClearGameMonsoonAchievement {
-        /// <summary>
-        /// Delegate of <see cref="orig_ctor"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The <see cref="global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement"/> instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
-        /// <summary>
-        /// Delegate of <see cref="orig_LookUpRequiredBodyIndex"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The <see cref="global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement"/> instance.</param>
-        /// <returns>The <see cref="global::RoR2.BodyIndex"/> value returned by the method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
+namespace On.RoR2.Achievements.Mage
+{
+	/// <summary>
+	/// On-hook wrapper. Each event detours a game method, and each hook receives an orig delegate.
+	/// The original runs only if the hook calls orig.
+	/// </summary>
+	public static class MageClearGameMonsoonAchievement
+	{
+		/// <summary>
+		/// EditorBrowsable(Never) hides these delegates from completion lists. They stay public
+		/// because hook methods must match them.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
 
-        /// <summary>
-        /// Delegate of ctor.
-        /// </summary>
-        /// <param name="self">this pointer</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
+		/// <summary>
+		/// Whatever BodyIndex the hook returns replaces the original method's result.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate BodyIndex hook_LookUpRequiredBodyIndex(orig_LookUpRequiredBodyIndex orig, global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
 
-        /// <summary>
-        /// Delegate of LookUpRequiredBodyIndex.
-        /// </summary>
-        /// <param name="self">this pointer</param>
-        /// <returns>The return type of LookUpRequiredBodyIndex currently</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::RoR2.BodyIndex orig_LookUpRequiredBodyIndex(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
+		public static event hook_LookUpRequiredBodyIndex LookUpRequiredBodyIndex
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_LookUpRequiredBodyIndex>(typeof(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement).GetMethod("LookUpRequiredBodyIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+			}
+			remove
+			{
+				// Detaching needs the same delegate instance that was passed to add.
+				HookEndpointManager.Remove<hook_LookUpRequiredBodyIndex>(typeof(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement).GetMethod("LookUpRequiredBodyIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+			}
+		}
 
-    }
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement self);
+
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				HookEndpointManager.Add<hook_ctor>(typeof(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+			}
+			remove
+			{
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::RoR2.Achievements.Mage.MageClearGameMonsoonAchievement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+			}
+		}
+	}
 }

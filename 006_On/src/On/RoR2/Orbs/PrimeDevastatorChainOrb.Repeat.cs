@@ -1,0 +1,36 @@
+using RoR2.Orbs;
+using System.ComponentModel;
+
+namespace On.RoR2.Orbs
+{
+    /// <summary>
+    /// Hook signatures for this chain orb type, each original paired with a replacement that
+    /// receives it first.
+    /// </summary>
+    public static class PrimeDevastatorChainOrb
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Begin(global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Begin(orig_Begin orig, global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+
+
+        /// <summary>
+        /// OnArrival runs when the orb reaches its target; skipping orig drops the orb's own
+        /// arrival behaviour.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnArrival(global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnArrival(orig_OnArrival orig, global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+
+
+        /// <summary>
+        /// Skipping orig in a ctor hook leaves the object without its constructor's setup.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.Orbs.PrimeDevastatorChainOrb self);
+    }
+}
