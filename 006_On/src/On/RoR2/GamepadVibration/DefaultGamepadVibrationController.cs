@@ -1,68 +1,68 @@
 using System;
-using System.ComponentModel;
+using System.Reflection;
 using System.Runtime.InteropServices;
-using MonoMod.Cil;
-using Rewired;
-using RoR2.GamepadVibration;
 
-namespace On.RoR2.GamepadVibration {
+namespace On.RoR2.GamepadVibration
+{
+    public static class DefaultGamepadVibrationController
+    {
+        #region Delegates
 
-    /// <summary>
-    /// The attribute constructor takes the controller Type it names.
-    /// </summary>
-    public static class GamepadVibrationControllerResolverAttribute {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.GamepadVibration.GamepadVibrationControllerResolverAttribute self,
-            Type vibrationControllerType);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::RoR2.GamepadVibration.GamepadVibrationControllerResolverAttribute self, Type vibrationControllerType);
-    }
-
-    /// <summary>
-    /// VibrationContext is a struct, so self goes by plain ref; a hook can change the caller's
-    /// value, unlike the [In] ref parameters above.
-    /// </summary>
-    public static class VibrationContext {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_CalcCamDisplacementMagnitude(ref global::RoR2.GamepadVibration.VibrationContext self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_CalcCamDisplacementMagnitude(orig_CalcCamDisplacementMagnitude orig,
-            ref global::RoR2.GamepadVibration.VibrationContext self);
-    }
-
-    public static class Xbox360GamepadVibrationController {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CalculateMotorValues(global::RoR2.GamepadVibration.Xbox360GamepadVibrationController self,
-            [In] ref global::RoR2.GamepadVibration.VibrationContext vibrationContext, float[] motorValues);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CalculateMotorValues(global::RoR2.GamepadVibration.DefaultGamepadVibrationController self, [global::System.Runtime.InteropServices.In] ref global::RoR2.GamepadVibration.VibrationContext vibrationContext, float[] motorValues);
 
         /// <summary>
-        /// Resolve is static and decides whether this controller type fits a joystick; returning
-        /// true claims that joystick.
+        /// vibrationContext is a read-only reference ([In] ref), so a handler forwards it to orig
+        /// by ref without copying. motorValues is an array reference, so element writes by orig or
+        /// the handler are seen by the caller.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Resolve(Joystick joystick);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CalculateMotorValues(orig_CalculateMotorValues orig, global::RoR2.GamepadVibration.DefaultGamepadVibrationController self, [global::System.Runtime.InteropServices.In] ref global::RoR2.GamepadVibration.VibrationContext vibrationContext, float[] motorValues);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RoR2.GamepadVibration.DefaultGamepadVibrationController self);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::RoR2.GamepadVibration.Xbox360GamepadVibrationController self);
+        /// <summary>
+        /// A handler that skips orig(self) leaves the original parameterless constructor body
+        /// unrun.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::RoR2.GamepadVibration.DefaultGamepadVibrationController self);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CalculateMotorValues(orig_CalculateMotorValues orig,
-            global::RoR2.GamepadVibration.Xbox360GamepadVibrationController self,
-            [In] ref global::RoR2.GamepadVibration.VibrationContext vibrationContext, float[] motorValues);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Resolve(orig_Resolve orig, Joystick joystick);
+        #endregion
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
+        #region Events
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig,
-            global::RoR2.GamepadVibration.Xbox360GamepadVibrationController self);
+        public static event hook_CalculateMotorValues CalculateMotorValues
+        {
+            add
+            {
+                // The in parameter is by-ref in the method signature, so the lookup needs
+                // MakeByRefType. Plain typeof(VibrationContext) would not match, and GetMethod
+                // would return null.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::RoR2.GamepadVibration.DefaultGamepadVibrationController).GetMethod("CalculateMotorValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.GamepadVibration.VibrationContext).MakeByRefType(), typeof(float[]) }, null), value);
+            }
+            remove
+            {
+                // Remove must find the same method and be given the same handler that was added.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::RoR2.GamepadVibration.DefaultGamepadVibrationController).GetMethod("CalculateMotorValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoR2.GamepadVibration.VibrationContext).MakeByRefType(), typeof(float[]) }, null), value);
+            }
+        }
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::RoR2.GamepadVibration.DefaultGamepadVibrationController).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::RoR2.GamepadVibration.DefaultGamepadVibrationController).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
+        }
+
+
+        #endregion
     }
 }
