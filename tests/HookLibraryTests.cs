@@ -45,6 +45,14 @@ public class HookLibraryTests
 		}
 		Assert.Equal(1, inventory.GetEquipmentSlotCount());
 		UnityEngine.Object.Destroy(inventory.gameObject);
+		// A constructor may be rewritten from another assembly too.
+		int built = 0;
+		ILContext.Manipulator countBuilt = il => new ILCursor(il).EmitDelegate<Action>(() => built++);
+		IL.RoR2.CharacterBody.DelayedDamageInfo.ctor += countBuilt;
+		new CharacterBody.DelayedDamageInfo();
+		IL.RoR2.CharacterBody.DelayedDamageInfo.ctor -= countBuilt;
+		new CharacterBody.DelayedDamageInfo();
+		Assert.Equal(1, built);
 	}
 
 	[Fact]

@@ -12,6 +12,8 @@ public class KetchupTests
 		Assert.NotEqual(ItemIndex.None, ItemCatalog.FindItemIndex("Ketchup"));
 		Assert.NotEqual(ItemIndex.None, ItemCatalog.FindItemIndex("cannedbread"));
 		Assert.Equal("i am a test!!!", Language.GetString("ketchupLore"));
+		// Both items show the bundle's ketchup icon.
+		Assert.Same(ItemCatalog.GetItemDef(ItemCatalog.FindItemIndex("cannedbread")).pickupIconSprite, ItemCatalog.GetItemDef(ItemCatalog.FindItemIndex("Ketchup")).pickupIconSprite);
 	}
 
 	[Fact]

@@ -25,7 +25,7 @@ namespace risk_of_rain_2_mod
             // Expects a bundle file named "ketchup" beside the plugin assembly; the later asset
             // loads depend on it.
             resources = AssetBundle.LoadFromFile(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetCallingAssembly().Location), "ketchup"));
-            Sprite icon = resources.LoadAsset<Sprite>("Assets/Risk2Mod/ket chup.png");
+            Sprite icon = resources.LoadAsset<Sprite>("Assets/Risk2Mod/ketchup.png");
             GameObject model = resources.LoadAsset<GameObject>("Assets/Risk2Mod/Ketchup.prefab");
             ketchup = new CustomItem("Ketchup", "Heins Tomato Ketchup", "You can jump 5% higher if you consume an entire ketchup bottle. The effect is permanent and stackable.", "ketchupLore", "You can jump 5% higher if you consume an entire ketchup bottle. The effect is permanent and stackable.", icon, model, ItemTier.Tier1, new ItemTag[] { ItemTag.Any }, true, false, null, null);
             ItemAPI.Add(ketchup);

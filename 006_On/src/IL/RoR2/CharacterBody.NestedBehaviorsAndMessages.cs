@@ -333,11 +333,7 @@ namespace IL.RoR2
 
 		public static partial class DelayedDamageInfo
 		{
-			/// <summary>
-			/// This event is private, so it can only be subscribed from code inside
-			/// CharacterBody.DelayedDamageInfo's partial declarations, not from other mods.
-			/// </summary>
-			private static event ILContext.Manipulator ctor
+			public static event ILContext.Manipulator ctor
 			{
 				add
 				{

@@ -26,13 +26,10 @@ namespace On.RoR2.UI {
 		public delegate void hook_Awake(orig_Awake orig, global::RoR2.UI.MPDropdown self);
 
 		/// <summary>
-		/// This private delegate has the same parameters as next_DoStateTransition below. Callbacks
-		/// for DoStateTransition receive next_DoStateTransition as their first argument, not this
-		/// type. Because it is private, code outside this class cannot name it, so a hook written
-		/// against orig_DoStateTransition will not compile.
+		/// Contains the next level of On.RoR2.UI.MPDropdown.DoStateTransition(class On.RoR2.UI.MPDropdown, valuetype UnityEngine.UI.Selectable/SelectionState, bool) invocation.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		private delegate void orig_DoStateTransition(global::RoR2.UI.MPDropdown self, global::UnityEngine.UI.Selectable.SelectionState state, bool instant);
+		public delegate void orig_DoStateTransition(global::RoR2.UI.MPDropdown self, global::UnityEngine.UI.Selectable.SelectionState state, bool instant);
 
 		/// <summary>
 		/// Contains the next level of On.RoR2.UI.MPDropdown.DoStateTransition(class On.RoR2.UI.MPDropdown, valuetype UnityEngine.UI.Selectable/SelectionState, bool) invocation.
@@ -44,7 +41,7 @@ namespace On.RoR2.UI {
 		/// Signature of RoR2.UI.MPDropdown.DoStateTransition(class On.RoR2.UI.MPDropdown, valuetype UnityEngine.UI.Selectable/SelectionState, bool) callbacks.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_DoStateTransition(next_DoStateTransition orig, global::RoR2.UI.MPDropdown self, global::UnityEngine.UI.Selectable.SelectionState state, bool instant);
+		public delegate void hook_DoStateTransition(orig_DoStateTransition orig, global::RoR2.UI.MPDropdown self, global::UnityEngine.UI.Selectable.SelectionState state, bool instant);
 
 		/// <summary>
 		/// Contains the next level of On.RoR2.UI.MPDropdown.FilterSelectable(class On.RoR2.UI.MPDropdown, class UnityEngine.UI.Selectable) invocation.
